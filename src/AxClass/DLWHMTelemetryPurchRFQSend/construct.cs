@@ -1,0 +1,531 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Diagnostics;
+using System.Collections;
+using System.Linq;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    [CompilerType(default(CompilerElementType))]
+    public sealed class DLWHMTelemetryPurchRFQSend : DLWHMTelemetryBase
+    {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_DLWHMTelemetryPurchRFQSendId;
+        public PurchRFQTable purchRFQTable;
+        
+        [DebuggerHidden]
+        protected DLWHMTelemetryPurchRFQSend()
+        {
+            __InitFields();
+            if (__shouldCallNew(typeof(DLWHMTelemetryPurchRFQSend)))
+            {
+                @new();
+            }
+        }
+        
+        [DebuggerStepThrough]
+        protected override bool __shouldCallNew(Type _type)
+        {
+            return _type == typeof(DLWHMTelemetryPurchRFQSend);
+        }
+        
+        /// <summary>
+        /// The constructor as hook.
+        /// </summary>
+        [DebuggerHidden]
+        public static DLWHMTelemetryPurchRFQSend construct([In] PurchRFQTable _purchRFQTable)
+        {
+            if (DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.constructList.Count > 0)
+            {
+                try
+                {
+                    if (__constructListEnumeratorStack == null)
+                        __constructListEnumeratorStack = new Stack<int>();
+                    __constructListEnumeratorStack.Push(0);
+                    return DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.construct(null, _purchRFQTable);
+                }
+                finally
+                {
+                    __constructListEnumeratorStack.Pop();
+                    if (__constructListEnumeratorStack.Count <= 0) __constructListEnumeratorStack = null;
+                }
+            }
+            else return DLWHMTelemetryPurchRFQSend.constructCore(_purchRFQTable);
+        }
+        
+        /// <summary>
+        /// The constructor as real implementation.
+        /// </summary>
+        public static DLWHMTelemetryPurchRFQSend constructCore([In] PurchRFQTable _purchRFQTable)
+        {
+            XppPrePostArgs xppargs = null;
+            bool mse = false;
+            DLWHMTelemetryPurchRFQSend ret;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQSend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQSend::construct", 8);
+                
+                mse = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQSend.construct", 1, @"ixsalio");
+                if (DLWHMTelemetryPurchRFQSend.construct_Pre != null || DLWHMTelemetryPurchRFQSend.construct_Post != null)
+                {
+                    xppargs = new XppPrePostArgs(null);
+                    
+                    if (DLWHMTelemetryPurchRFQSend.construct_Pre != null)
+                    {
+                        xppargs.addArg(@"_purchRFQTable", @_purchRFQTable);
+                        DLWHMTelemetryPurchRFQSend.construct_Pre(xppargs);
+                        object argValue = CastHelper.ObjectToCommon(xppargs.getArg(@"_purchRFQTable"));
+                        Common common = argValue != null && argValue.GetType() != typeof(Common) ? argValue as Common : null;
+                        if (common != null)
+                        {
+                            @_purchRFQTable = (PurchRFQTable)common.GetMapTable();
+                        }
+                        else
+                        {
+                            @_purchRFQTable = new PurchRFQTable();
+                            @_purchRFQTable.SetNullCursor();
+                        }
+                    }
+                    
+                }
+                #region original method body
+                
+                ret = new DLWHMTelemetryPurchRFQSend( @_purchRFQTable);
+                
+                #endregion
+                if (DLWHMTelemetryPurchRFQSend.construct_Post != null)
+                {
+                    xppargs.setArg(@"_purchRFQTable", @_purchRFQTable);
+                    xppargs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    xppargs.setReturnValue(ret);
+                    DLWHMTelemetryPurchRFQSend.construct_Post(xppargs);
+                    ret = (DLWHMTelemetryPurchRFQSend)xppargs.getReturnValue();
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQSend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQSend::construct", 8);
+                if (mse)
+                    ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchRFQSend.construct", 1, @"ixsalio");
+            }
+            return ret;
+        }
+        
+        /// <summary>
+        /// The metricType as hook.
+        /// </summary>
+        [DebuggerHidden]
+        public static DLWHMTelemetryType metricType()
+        {
+            if (DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.metricTypeList.Count > 0)
+            {
+                try
+                {
+                    if (__metricTypeListEnumeratorStack == null)
+                        __metricTypeListEnumeratorStack = new Stack<int>();
+                    __metricTypeListEnumeratorStack.Push(0);
+                    return DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.metricType(null);
+                }
+                finally
+                {
+                    __metricTypeListEnumeratorStack.Pop();
+                    if (__metricTypeListEnumeratorStack.Count <= 0) __metricTypeListEnumeratorStack = null;
+                }
+            }
+            else return DLWHMTelemetryPurchRFQSend.metricTypeCore();
+        }
+        
+        /// <summary>
+        /// The metricType as real implementation.
+        /// </summary>
+        public static DLWHMTelemetryType metricTypeCore()
+        {
+            bool mse = false;
+            DLWHMTelemetryType ret;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQSend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQSend::metricType", 13);
+                
+                mse = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQSend.metricType", 1, @"ixsalio");
+                #region original method body
+                
+                ret = Dynamics.AX.Application.ExtensibleEnumValues.DLWHMTelemetryType_Values.PurchaseRFQ;
+                
+                #endregion
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQSend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQSend::metricType", 13);
+                if (mse)
+                    ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchRFQSend.metricType", 1, @"ixsalio");
+            }
+            return ret;
+        }
+        
+        [SpecialName]
+        [DebuggerHidden]
+        public static Stack<int> __constructListEnumeratorStack
+        {
+            get
+            {
+                return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(DLWHMTelemetryPurchRFQSend).TypeHandle.Value.ToInt64(), 1));
+            }
+            
+            set
+            {
+                XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(DLWHMTelemetryPurchRFQSend).TypeHandle.Value.ToInt64(), 1), value);
+            }
+        }
+        
+        [SpecialName]
+        [DebuggerHidden]
+        public static Stack<int> __metricTypeListEnumeratorStack
+        {
+            get
+            {
+                return (Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(DLWHMTelemetryPurchRFQSend).TypeHandle.Value.ToInt64(), 2));
+            }
+            
+            set
+            {
+                XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(DLWHMTelemetryPurchRFQSend).TypeHandle.Value.ToInt64(), 2), value);
+            }
+        }
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
+        internal object __Extensions
+        {
+            get
+            {
+                return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(DLWHMTelemetryPurchRFQSend), this);
+            }
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute(@"xppc", @"7.0.0.0")]
+        static DLWHMTelemetryPurchRFQSend()
+        {
+            try
+            {
+                ReflectionCallHelper.InitializeXppType(@"DLWHMTelemetryPurchRFQSend");
+                __k_DLWHMTelemetryPurchRFQSendId = PredefinedFunctions.ClassName2Id(@"DLWHMTelemetryPurchRFQSend");
+            }
+            catch (Exception __xppe)
+            {
+                throw new System.ApplicationException(@"InvalidObjectIDAssignment: No ID could be assigned by runtime", __xppe);
+            }
+        }
+        
+        private void __InitFields()
+        {
+            purchRFQTable = new PurchRFQTable();
+        }
+        
+        public override int handle()
+        {
+            return __k_DLWHMTelemetryPurchRFQSendId;
+        }
+        
+        [System.CodeDom.Compiler.GeneratedCodeAttribute(@"xppc", @"7.0.0.0")]
+        protected void @new([In] PurchRFQTable _purchRFQTable)
+        {
+            bool mse = false;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQSend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQSend::new", 20);
+                
+                mse = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQSend.new", 1, @"ixsalio");
+                #region original method body
+                base.@new();
+                
+                purchRFQTable = _purchRFQTable;
+                
+                
+                this.addBaseProperty(DLWHMConstants.PurchId, purchRFQTable.PurchId);
+                #endregion
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQSend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQSend::new", 20);
+                if (mse)
+                    ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchRFQSend.new", 1, @"ixsalio");
+            }
+        }
+        
+        protected DLWHMTelemetryPurchRFQSend([In] PurchRFQTable _purchRFQTable)
+        {
+            __InitFields();
+            if (__shouldCallNew(typeof(DLWHMTelemetryPurchRFQSend)))
+            {
+               @new(_purchRFQTable);
+            }
+        }
+        
+        /// <summary>
+        /// The shouldLogEvent as hook.
+        /// </summary>
+        [DebuggerHidden]
+        protected override bool shouldLogEvent()
+        {
+            if (DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.shouldLogEventList.Count <= 0)
+            {
+                return shouldLogEventCore();
+            }
+            Stack<int> recursionCallStack = null;
+            try
+            {
+                recursionCallStack = addFunctionRecursionCallStack("shouldLogEvent");
+                recursionCallStack.Push(0);
+                return DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.shouldLogEvent(this);
+            }
+            finally
+            {
+                recursionCallStack.Pop();
+                if (recursionCallStack.Count <= 0)
+                {
+                    removeFunctionRecursionCallStack("shouldLogEvent");
+                }
+            }
+        }
+        
+        /// <summary>
+        /// The shouldLogEvent as real implementation.
+        /// </summary>
+        protected bool shouldLogEventCore()
+        {
+            bool mse = false;
+            bool ret;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQSend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQSend::shouldLogEvent", 30);
+                
+                mse = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQSend.shouldLogEvent", 1, @"ixsalio");
+                #region original method body
+                
+                
+                if (this.telemetryLoggingParams.SeverityLevel > Microsoft.ApplicationInsights.Extensibility.Implementation.SeverityLevel.Warning)
+                {
+                    ret =  false;
+                }
+                else
+                {
+                    ret =  true;
+                }
+                
+                #endregion
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQSend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQSend::shouldLogEvent", 30);
+                if (mse)
+                    ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchRFQSend.shouldLogEvent", 1, @"ixsalio");
+            }
+            return ret;
+        }
+        
+        /// <summary>
+        /// The populateProperties as hook.
+        /// </summary>
+        [DebuggerHidden]
+        protected override void populateProperties()
+        {
+            if (DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.populatePropertiesList.Count <= 0)
+            {
+                populatePropertiesCore();
+                return;
+            }
+            Stack<int> recursionCallStack = null;
+            try
+            {
+                recursionCallStack = addFunctionRecursionCallStack("populateProperties");
+                recursionCallStack.Push(0);
+                DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.populateProperties(this);
+            }
+            finally
+            {
+                recursionCallStack.Pop();
+                if (recursionCallStack.Count <= 0)
+                {
+                    removeFunctionRecursionCallStack("populateProperties");
+                }
+            }
+        }
+        
+        /// <summary>
+        /// The populateProperties as real implementation.
+        /// </summary>
+        protected void populatePropertiesCore()
+        {
+            bool mse = false;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQSend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQSend::populateProperties", 36);
+                
+                mse = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQSend.populateProperties", 1, @"ixsalio");
+                #region original method body
+                
+                this.setElapsedMilliseconds();
+                #endregion
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQSend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQSend::populateProperties", 36);
+                if (mse)
+                    ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchRFQSend.populateProperties", 1, @"ixsalio");
+            }
+        }
+        
+        public class DLWHMTelemetryPurchRFQSendCoCHelper
+        {
+            public static List<DLWHMTelemetryPurchRFQSend.constructDelegate> constructList = new List<DLWHMTelemetryPurchRFQSend.constructDelegate>(4);
+            public static List<DLWHMTelemetryPurchRFQSend.metricTypeDelegate> metricTypeList = new List<DLWHMTelemetryPurchRFQSend.metricTypeDelegate>(4);
+            public static List<DLWHMTelemetryPurchRFQSend.shouldLogEventDelegate> shouldLogEventList = new List<DLWHMTelemetryPurchRFQSend.shouldLogEventDelegate>(4);
+            public static List<Type> shouldLogEventTypeList = new List<Type>(4);
+            public static List<DLWHMTelemetryPurchRFQSend.populatePropertiesDelegate> populatePropertiesList = new List<DLWHMTelemetryPurchRFQSend.populatePropertiesDelegate>(4);
+            public static List<Type> populatePropertiesTypeList = new List<Type>(4);
+            
+            [DebuggerHidden()]
+            public static DLWHMTelemetryPurchRFQSend construct(DLWHMTelemetryPurchRFQSend instance, PurchRFQTable _purchRFQTable)
+            {
+                Stack<int> listEnumeratorStack = DLWHMTelemetryPurchRFQSend.__constructListEnumeratorStack;
+                Stack<int> e = listEnumeratorStack;
+                if (listEnumeratorStack != null && DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.constructList != null && e.Count != 0)
+                {
+                    int index;
+                    if ((index = e.Peek()) < DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.constructList.Count)
+                    {
+                        DLWHMTelemetryPurchRFQSend.constructDelegate f = DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.constructList[index];
+                        PurchRFQTable arg0 = _purchRFQTable;
+                        Stack<int> temp0 = e;
+                        temp0.Pop();
+                        temp0.Push(index + 1);
+                        return f(arg0);
+                    }
+                }
+                return DLWHMTelemetryPurchRFQSend.constructCore(_purchRFQTable);
+            }
+            [DebuggerHidden()]
+            public static DLWHMTelemetryType metricType(DLWHMTelemetryPurchRFQSend instance)
+            {
+                Stack<int> listEnumeratorStack = DLWHMTelemetryPurchRFQSend.__metricTypeListEnumeratorStack;
+                Stack<int> e = listEnumeratorStack;
+                if (listEnumeratorStack != null && DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.metricTypeList != null && e.Count != 0)
+                {
+                    int index;
+                    if ((index = e.Peek()) < DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.metricTypeList.Count)
+                    {
+                        DLWHMTelemetryPurchRFQSend.metricTypeDelegate f = DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.metricTypeList[index];
+                        Stack<int> temp1 = e;
+                        temp1.Pop();
+                        temp1.Push(index + 1);
+                        return f();
+                    }
+                }
+                return DLWHMTelemetryPurchRFQSend.metricTypeCore();
+            }
+            [DebuggerHidden()]
+            public static bool shouldLogEvent(DLWHMTelemetryPurchRFQSend instance)
+            {
+                Stack<int> listEnumeratorStack = instance.addFunctionRecursionCallStack("shouldLogEvent");
+                Stack<int> e = listEnumeratorStack;
+                if (listEnumeratorStack != null && DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.shouldLogEventList != null && e.Count != 0)
+                {
+                    int index;
+                    if ((index = e.Peek()) < DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.shouldLogEventList.Count)
+                    {
+                        for (; index < DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.shouldLogEventTypeList.Count && 
+                            !instance.GetType().Equals(DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.shouldLogEventTypeList[index]) && 
+                            !instance.GetType().IsSubclassOf(DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.shouldLogEventTypeList[index]); 
+                            index++) ;
+                        if (index >= DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.shouldLogEventList.Count)
+                        {
+                            e.Pop();
+                            e.Push(index);
+                        }
+                        else
+                        {
+                            DLWHMTelemetryPurchRFQSend.shouldLogEventDelegate f = DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.shouldLogEventList[index];
+                            DLWHMTelemetryPurchRFQSend arg0 = instance;
+                            Stack<int> temp2 = e;
+                            temp2.Pop();
+                            temp2.Push(index + 1);
+                            return f(arg0);
+                        }
+                    }
+                }
+                return instance.shouldLogEventCore();
+            }
+            [DebuggerHidden()]
+            public static void populateProperties(DLWHMTelemetryPurchRFQSend instance)
+            {
+                Stack<int> listEnumeratorStack = instance.addFunctionRecursionCallStack("populateProperties");
+                Stack<int> e = listEnumeratorStack;
+                if (listEnumeratorStack != null && DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.populatePropertiesList != null && e.Count != 0)
+                {
+                    int index;
+                    if ((index = e.Peek()) < DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.populatePropertiesList.Count)
+                    {
+                        for (; index < DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.populatePropertiesTypeList.Count && 
+                            !instance.GetType().Equals(DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.populatePropertiesTypeList[index]) && 
+                            !instance.GetType().IsSubclassOf(DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.populatePropertiesTypeList[index]); 
+                            index++) ;
+                        if (index >= DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.populatePropertiesList.Count)
+                        {
+                            e.Pop();
+                            e.Push(index);
+                        }
+                        else
+                        {
+                            DLWHMTelemetryPurchRFQSend.populatePropertiesDelegate f = DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.populatePropertiesList[index];
+                            DLWHMTelemetryPurchRFQSend arg0 = instance;
+                            Stack<int> temp3 = e;
+                            temp3.Pop();
+                            temp3.Push(index + 1);
+                            f(arg0);
+                            return;
+                        }
+                    }
+                }
+                instance.populatePropertiesCore();
+            }
+        }
+        
+        public delegate DLWHMTelemetryPurchRFQSend constructDelegate(PurchRFQTable p0);
+        
+        public delegate DLWHMTelemetryType metricTypeDelegate();
+        
+        public delegate void populatePropertiesDelegate(DLWHMTelemetryPurchRFQSend p0);
+        
+        public delegate bool shouldLogEventDelegate(DLWHMTelemetryPurchRFQSend p0);
+        
+        public static XppPrePostDelegate construct_Pre;
+        
+        public static XppPrePostDelegate construct_Post;
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private Dictionary<string, Stack<int>> __functionRecursionCallDic;
+        
+        private Stack<int> addFunctionRecursionCallStack(string _functionName)
+        {
+            if (__functionRecursionCallDic == null)
+            {
+                __functionRecursionCallDic = new Dictionary<string, Stack<int>>();
+            }
+            Stack<int> recursionCallStack;
+            if (__functionRecursionCallDic.TryGetValue(_functionName, out recursionCallStack))
+            {
+                return recursionCallStack;
+            }
+            recursionCallStack = new Stack<int>();
+            __functionRecursionCallDic.Add(_functionName, recursionCallStack);
+            return recursionCallStack;
+        }
+        
+        private void removeFunctionRecursionCallStack(string _functionName)
+        {
+            __functionRecursionCallDic.Remove(_functionName);
+        }
+    }
+}

@@ -1,0 +1,335 @@
+using System;
+using Microsoft.Dynamics.Ax.Xpp;
+using System.CodeDom.Compiler;
+using Microsoft.Dynamics.Ax.Xpp.DataAccess;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Microsoft.Dynamics.AX.Xpp.Support;
+using Microsoft.Dynamics.AX.XppExecutionTraces;
+using Dynamics.AX.Application.Attributes;
+
+namespace Dynamics.AX.Application
+{
+    [CompilerType(CompilerElementType.Class)]
+    sealed public class DLWHMSysIntParametersFormEvents : XppObjectBase
+    {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        readonly public static int __k_DLWHMSysIntParametersFormEventsId;
+
+        public delegate void dk(xFormRun p0, FormEventArgs p1);
+        public delegate void dl(FormControl p0, FormControlEventArgs p1);
+        public static XppPrePostDelegate ul, um, un, uo;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> chainCounters;
+
+        [DebuggerHidden]
+        public DLWHMSysIntParametersFormEvents()
+        {
+
+        }
+
+        [GeneratedCode(tool: "xppc", version: "7.0.0.0")]
+        static DLWHMSysIntParametersFormEvents()
+        {
+            try
+            {
+                ReflectionCallHelper.InitializeXppType("DLWHMSysIntParametersFormEvents");
+                __k_DLWHMSysIntParametersFormEventsId = PredefinedFunctions.ClassName2Id("DLWHMSysIntParametersFormEvents");
+            }
+            catch (Exception e)
+            {
+                throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", e);
+            }
+        }
+
+        public override int handle() { return __k_DLWHMSysIntParametersFormEventsId; }
+
+
+        public class DLWHMSysIntParametersFormEventsCoCHelper
+        {
+            public static System.Collections.Generic.List<DLWHMSysIntParametersFormEvents.dk> SysIntParameters_OnInitializingList = new System.Collections.Generic.List<DLWHMSysIntParametersFormEvents.dk>(4);
+            public static System.Collections.Generic.List<DLWHMSysIntParametersFormEvents.dl> DLWHMSettings_OnPageActivatedList = new System.Collections.Generic.List<DLWHMSysIntParametersFormEvents.dl>(4);
+            [DebuggerHidden]
+            public static void acc(DLWHMSysIntParametersFormEvents instance, xFormRun arg0, FormEventArgs arg1)
+            {
+                System.Collections.Generic.Stack<int> current = DLWHMSysIntParametersFormEvents.uu();
+                System.Collections.Generic.Stack<int> stack = current;
+                Int32 index;
+                if (current != null && SysIntParameters_OnInitializingList != null && stack.Count != 0 && (index = stack.Peek()) < SysIntParameters_OnInitializingList.Count)
+                {
+                    DLWHMSysIntParametersFormEvents.dk handler = SysIntParameters_OnInitializingList[index];
+                    System.Collections.Generic.Stack<int> counters = stack;
+                    counters.Pop();
+                    counters.Push(index + 1);
+                    handler.Invoke(arg0, arg1);
+                }
+                else
+                {
+                    DLWHMSysIntParametersFormEvents.uq(arg0, arg1);
+                }
+            }
+
+            [DebuggerHidden]
+            public static void acd(DLWHMSysIntParametersFormEvents instance, FormControl arg0, FormControlEventArgs arg1)
+            {
+                System.Collections.Generic.Stack<int> current = DLWHMSysIntParametersFormEvents.uw();
+                System.Collections.Generic.Stack<int> stack = current;
+                Int32 index;
+                if (current != null && DLWHMSettings_OnPageActivatedList != null && stack.Count != 0 && (index = stack.Peek()) < DLWHMSettings_OnPageActivatedList.Count)
+                {
+                    DLWHMSysIntParametersFormEvents.dl handler = DLWHMSettings_OnPageActivatedList[index];
+                    System.Collections.Generic.Stack<int> counters = stack;
+                    counters.Pop();
+                    counters.Push(index + 1);
+                    handler.Invoke(arg0, arg1);
+                }
+                else
+                {
+                    DLWHMSysIntParametersFormEvents.ur(arg0, arg1);
+                }
+            }
+        }
+
+        [DebuggerHidden]
+        [FormEventHandler(@"SysIntParameters", FormEventType.Initializing)]
+        [SuppressBPWarning(@"BPParameterNotUsed", @"")]
+        public static void SysIntParameters_OnInitializing([In] xFormRun sender, [In] FormEventArgs e)
+        {
+            if (DLWHMSysIntParametersFormEventsCoCHelper.SysIntParameters_OnInitializingList.Count > 0)
+            {
+                try
+                {
+                    if (uu() == null)
+                    {
+                        uv(new System.Collections.Generic.Stack<int>());
+                    }
+                    uu().Push(0);
+                    DLWHMSysIntParametersFormEventsCoCHelper.acc((DLWHMSysIntParametersFormEvents)null, sender, e);
+                }
+                finally
+                {
+                    uu().Pop();
+                    if (uu().Count <= 0)
+                    {
+                        uv(null);
+                    }
+                }
+            }
+            else
+            {
+                uq(sender, e);
+            }
+        }
+
+
+        public static void uq([In] xFormRun sender, [In] FormEventArgs e)
+        {
+            bool isPublisherActivated = false;
+            XppPrePostArgs args = default(XppPrePostArgs);
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMSysIntParametersFormEvents.xpp", "Dynamics.AX.Application.DLWHMSysIntParametersFormEvents::SysIntParameters_OnInitializing", 67U);
+                isPublisherActivated = ManagedSessionState.EnterPublisherScope("class:DLWHMSysIntParametersFormEvents.SysIntParameters_OnInitializing", 1, "ixsalio");
+                if ((ul != null) || (um != null))
+                {
+                    args = new XppPrePostArgs(null);
+                    if (ul != null)
+                    {
+                        args.addArg("sender", sender);
+                        args.addArg("e", e);
+                        ul(args);
+                        sender = (xFormRun)args.getArg("sender");
+                        e = (FormEventArgs)args.getArg("e");
+                    }
+                }
+                SysDictClass bralerixHMTelemetryClass;
+                List elements = null;
+                ListEnumerator listEnumerator = null;
+                Set inserts = new Set(Types.String);
+                string className = PredefinedFunctions.GetNullString();
+                int classId = 0;
+                TreeNode treeNode = null;
+                DLWHMParameters parameters = new DLWHMParameters();
+                className = EdtHelper.GetEdtStringTruncated("DLWHMTelemetryBase", "ClassName");
+                bralerixHMTelemetryClass = new SysDictClass(Global.className2Id(className)).VerifyKernelClass() as SysDictClass;
+                elements = bralerixHMTelemetryClass.extendedBy();
+
+                if (TrueFalseHelper.TrueFalse(elements.elements()))
+                {
+                    ExecutePermission executePermission = new ExecutePermission().VerifyKernelClass() as ExecutePermission;
+                    listEnumerator = elements.getEnumerator();
+                    while (listEnumerator.Movenext())
+                    {
+                        classId = CastHelper.ObjectToInt(listEnumerator.Current());
+                        treeNode = TreeNode.findNode(PredefinedFunctions.strfmt(@"\Classes\%1", Global.classId2Name(classId)));
+                        DictClass dictClass = new DictClass(classId).VerifyKernelClass() as DictClass;
+
+                        DLWHMTelemetryType metricType = (DLWHMTelemetryType)CastHelper.ObjectToInt(dictClass.Callstatic("metricType"));
+                        parameters = DLWHMParameters.find(treeNode.AOTname());
+                        inserts.add(treeNode.AOTname());
+                        if (!TrueFalseHelper.TrueFalse(parameters))
+                        {
+                            //insert
+                            PredefinedFunctions.ttsbegin();
+                            parameters.Clear();
+                            parameters.TelemetryClass = EdtHelper.GetEdtStringTruncated(treeNode.AOTname(), "DLWHMTelemetryClass");
+                            parameters.IsEnabled = NoYes.No;
+                            parameters.SeverityLevel = DLWHMTelemetrySeverityLevel.Low;
+                            parameters.Type = metricType;
+                            parameters.Insert();
+                            PredefinedFunctions.ttscommit();
+                        }
+                    }
+
+                    parameters.Search(parameters.__tablehandle());
+                    parameters.ForUpdate();
+
+                    while (parameters.NextRec())
+                    {
+                        if (!inserts.In(parameters.TelemetryClass))
+                        {
+                            PredefinedFunctions.ttsbegin();
+                            parameters.Delete();
+                            PredefinedFunctions.ttscommit();
+                        }
+                    }
+
+                    CodeAccessPermission.revertAssert();
+                }
+
+                if (um != null)
+                {
+
+                    args.setArg("sender", sender);
+                    args.setArg("e", e);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    um(args);
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMSysIntParametersFormEvents.xpp", "Dynamics.AX.Application.DLWHMSysIntParametersFormEvents::SysIntParameters_OnInitializing", 67U);
+                if (isPublisherActivated) { ManagedSessionState.LeavePublisherScope("class:DLWHMSysIntParametersFormEvents.SysIntParameters_OnInitializing", 1, "ixsalio"); }
+            }
+        }
+
+        [DebuggerHidden]
+        [FormControlEventHandler(@"DLWHMSettings", FormControlEventType.PageActivated)]
+        [SuppressBPWarning(@"BPParameterNotUsed", @"Parameters are mandatory for the method signature but not required in the logic")]
+        public static void DLWHMSettings_OnPageActivated([In] FormControl sender, [In] FormControlEventArgs e)
+        {
+            if (DLWHMSysIntParametersFormEventsCoCHelper.DLWHMSettings_OnPageActivatedList.Count > 0)
+            {
+                try
+                {
+                    if (uw() == null)
+                    {
+                        ux(new System.Collections.Generic.Stack<int>());
+                    }
+                    uw().Push(0);
+                    DLWHMSysIntParametersFormEventsCoCHelper.acd((DLWHMSysIntParametersFormEvents)null, sender, e);
+                }
+                finally
+                {
+                    uw().Pop();
+                    if (uw().Count <= 0)
+                    {
+                        ux(null);
+                    }
+                }
+            }
+            else
+            {
+                ur(sender, e);
+            }
+        }
+
+
+        public static void ur([In] FormControl sender, [In] FormControlEventArgs e)
+        {
+            bool isPublisherActivated = false;
+            XppPrePostArgs args = default(XppPrePostArgs);
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMSysIntParametersFormEvents.xpp", "Dynamics.AX.Application.DLWHMSysIntParametersFormEvents::DLWHMSettings_OnPageActivated", 74U);
+                isPublisherActivated = ManagedSessionState.EnterPublisherScope("class:DLWHMSysIntParametersFormEvents.DLWHMSettings_OnPageActivated", 1, "ixsalio");
+                if ((un != null) || (uo != null))
+                {
+                    args = new XppPrePostArgs(null);
+                    if (un != null)
+                    {
+                        args.addArg("sender", sender);
+                        args.addArg("e", e);
+                        un(args);
+                        sender = (FormControl)args.getArg("sender");
+                        e = (FormControlEventArgs)args.getArg("e");
+                    }
+                }
+                DLWCLicenseChecker.check(DLWHMConstants.PackageCode);
+                if (uo != null)
+                {
+
+                    args.setArg("sender", sender);
+                    args.setArg("e", e);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    uo(args);
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMSysIntParametersFormEvents.xpp", "Dynamics.AX.Application.DLWHMSysIntParametersFormEvents::DLWHMSettings_OnPageActivated", 74U);
+                if (isPublisherActivated) { ManagedSessionState.LeavePublisherScope("class:DLWHMSysIntParametersFormEvents.DLWHMSettings_OnPageActivated", 1, "ixsalio"); }
+            }
+        }
+
+        private System.Collections.Generic.Stack<int> getChainCounter(string key)
+        {
+            if (chainCounters == null)
+            {
+                chainCounters = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+            }
+            System.Collections.Generic.Stack<int> ch = null;
+            if (chainCounters.TryGetValue(key, out ch))
+            {
+                return ch;
+            }
+            ch = new System.Collections.Generic.Stack<int>();
+            chainCounters.Add(key, ch);
+            return ch;
+        }
+
+        private void removeChainCounter(string key)
+        {
+            chainCounters.Remove(key);
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
+        internal object __Extensions { get { return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(DLWHMSysIntParametersFormEvents), this); } }
+
+        [SpecialName]
+        public static System.Collections.Generic.Stack<int> uu()
+        {
+            return (System.Collections.Generic.Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DLWHMSysIntParametersFormEvents).TypeHandle.Value, 1));
+        }
+
+        [SpecialName]
+        public static void uv(System.Collections.Generic.Stack<int> value)
+        {
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DLWHMSysIntParametersFormEvents).TypeHandle.Value, 1), value);
+        }
+
+        [SpecialName]
+        public static System.Collections.Generic.Stack<int> uw()
+        {
+            return (System.Collections.Generic.Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DLWHMSysIntParametersFormEvents).TypeHandle.Value, 2));
+        }
+
+        [SpecialName]
+        public static void ux(System.Collections.Generic.Stack<int> value)
+        {
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DLWHMSysIntParametersFormEvents).TypeHandle.Value, 2), value);
+        }
+    }
+}

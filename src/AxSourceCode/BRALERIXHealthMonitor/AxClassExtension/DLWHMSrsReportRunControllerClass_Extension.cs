@@ -1,0 +1,109 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Dynamics.AX.Application.Attributes;
+using Microsoft.Dynamics.Ax.Xpp;
+using Microsoft.Dynamics.AX.XppExecutionTraces;
+
+namespace Dynamics.AX.Application
+{
+    [ExtensionOf("SrsReportRunController")]
+    public sealed class DLWHMSrsReportRunControllerClass_Extension : XppObjectBase
+    {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_DLWHMSrsReportRunControllerClass_ExtensionId;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private static ConditionalWeakTable<SrsReportRunController, DLWHMSrsReportRunControllerClass_Extension> __HostToExtensionMap__;
+        public static XppPrePostDelegate startOperationPreHandler;
+        public static XppPrePostDelegate startOperationPostHandler;
+
+        [DebuggerHidden]
+        public DLWHMSrsReportRunControllerClass_Extension()
+        {
+        }
+
+        [GeneratedCode("xppc", "7.0.0.0")]
+        static DLWHMSrsReportRunControllerClass_Extension()
+        {
+            try
+            {
+                __HostToExtensionMap__ = new ConditionalWeakTable<SrsReportRunController, DLWHMSrsReportRunControllerClass_Extension>();
+                ReflectionCallHelper.InitializeXppType("DLWHMSrsReportRunControllerClass_Extension");
+                __k_DLWHMSrsReportRunControllerClass_ExtensionId = PredefinedFunctions.ClassName2Id("DLWHMSrsReportRunControllerClass_Extension");
+            }
+            catch (Exception e)
+            {
+                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", e);
+            }
+        }
+
+        public override int handle()
+        {
+            return __k_DLWHMSrsReportRunControllerClass_ExtensionId;
+        }
+
+        [DebuggerStepThrough]
+        protected override bool __shouldCallNew(Type _t)
+        {
+            return _t == typeof(DLWHMSrsReportRunControllerClass_Extension);
+        }
+
+        [DebuggerHidden]
+        public static DLWHMSrsReportRunControllerClass_Extension __GetExtensionFromHost__(SrsReportRunController _host)
+        {
+            return __HostToExtensionMap__.GetOrCreateValue(_host);
+        }
+
+        public static SysOperationStartResult startOperation([In] SrsReportRunController _this)
+        {
+            XppPrePostArgs ___xpp495abccc821c473d9d6e097a33755da1 = default(XppPrePostArgs);
+            bool _recursedf201b9334714445f9274ed3f6b36b3a8 = false;
+            SysOperationStartResult _resultf5d7e0627b5945ab9f359380984f5d75;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMSrsReportRunControllerClass_Extension.xpp", @"Dynamics.AX.Application.DLWHMSrsReportRunControllerClass_Extension::startOperation", 33);
+                _recursedf201b9334714445f9274ed3f6b36b3a8 = ManagedSessionState.EnterPublisherScope(@"class:DLWHMSrsReportRunControllerClass_Extension.startOperation", 1, @"ixsalio");
+                if (startOperationPreHandler != null || startOperationPostHandler != null)
+                {
+                    ___xpp495abccc821c473d9d6e097a33755da1 = new XppPrePostArgs(_this);
+                    if (startOperationPreHandler != null)
+                    {
+                        startOperationPreHandler(___xpp495abccc821c473d9d6e097a33755da1);
+                    }
+                }
+                SrsPrintDestinationSettings _printSettings = _this.parmReportContract().parmPrintSettings();
+                bool ___local_result = false;
+                DLWHMTelemetryReport _telemetryReport = DLWHMTelemetryReport.construct(_this.reportName, CastHelper.ToBoolean(XppObjectBase.MakeReflectionCallOnObjectType(_this, "isInBatch", new object[0])), _printSettings, _this.executionMode);
+                ___local_result = CastHelper.ToBoolean((int)SrsReportRunController.SrsReportRunControllerCoCHelper.__n5404df42a59105ff42b7dfec(_this));
+                SrsReportDataContract _srsReportDataContract = (SrsReportDataContract)XppObjectBase.MakeReflectionCallOnObjectType(_this, "getReportContract", new object[0]);
+                object _reportExecutionInfo = _srsReportDataContract.parmReportExecutionInfo();
+                int _numberOfDocuments = _reportExecutionInfo is SrsPrintMgmtExecutionInfo ? CastHelper.ObjectToInt(XppObjectBase.MakeReflectionCallOnObjectType(_reportExecutionInfo, "parmDocumentId", new object[0])) : 1;
+                _telemetryReport.addRuntimeProperty(DLWHMConstants.NumberOfOrdersPosted, PredefinedFunctions.strfmt("%1", new object[] { _numberOfDocuments }));
+                _telemetryReport.processEvent(DLWHMConstants.PrintDocuments);
+                _resultf5d7e0627b5945ab9f359380984f5d75 = (SysOperationStartResult)Convert.ToInt32(___local_result);
+                if (startOperationPostHandler != null)
+                {
+                    ___xpp495abccc821c473d9d6e097a33755da1.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    ___xpp495abccc821c473d9d6e097a33755da1.setReturnValue(_resultf5d7e0627b5945ab9f359380984f5d75);
+                    startOperationPostHandler(___xpp495abccc821c473d9d6e097a33755da1);
+                    _resultf5d7e0627b5945ab9f359380984f5d75 = (SysOperationStartResult)CastHelper.ObjectToInt(___xpp495abccc821c473d9d6e097a33755da1.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMSrsReportRunControllerClass_Extension.xpp", @"Dynamics.AX.Application.DLWHMSrsReportRunControllerClass_Extension::startOperation", 33);
+                if (_recursedf201b9334714445f9274ed3f6b36b3a8)
+                {
+                    ManagedSessionState.LeavePublisherScope(@"class:DLWHMSrsReportRunControllerClass_Extension.startOperation", 1, @"ixsalio");
+                }
+            }
+            return _resultf5d7e0627b5945ab9f359380984f5d75;
+        }
+
+        public class DLWHMSrsReportRunControllerClass_ExtensionCoCHelper
+        {
+        }
+    }
+}

@@ -1,0 +1,492 @@
+namespace Dynamics.AX.Application
+{
+    using global::Dynamics.AX.Application;
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.AX.XppExecutionTraces;
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Diagnostics;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [CompilerType(CompilerElementType.Class)]
+    public sealed class DLWHMTelemetrySalesPickingList : DLWHMTelemetryBase
+    {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_DLWHMTelemetrySalesPickingListId;
+        private SalesTable salesTable;
+        private string error;
+        public static XppPrePostDelegate rd;
+        public static XppPrePostDelegate re;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> chainStacks;
+
+        [DebuggerHidden]
+        protected DLWHMTelemetrySalesPickingList()
+        {
+            this.__InitFields();
+            if (this.__shouldCallNew(typeof(DLWHMTelemetrySalesPickingList)))
+            {
+                this.@new();
+            }
+        }
+
+        [GeneratedCode("xppc", "7.0.0.0")]
+        static DLWHMTelemetrySalesPickingList()
+        {
+            try
+            {
+                ReflectionCallHelper.InitializeXppType("DLWHMTelemetrySalesPickingList");
+                __k_DLWHMTelemetrySalesPickingListId = PredefinedFunctions.ClassName2Id("DLWHMTelemetrySalesPickingList");
+            }
+            catch (Exception exception)
+            {
+                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
+            }
+        }
+
+        private void __InitFields()
+        {
+            this.salesTable = new SalesTable();
+            this.error = PredefinedFunctions.GetNullString();
+        }
+
+        public override int handle()
+        {
+            return __k_DLWHMTelemetrySalesPickingListId;
+        }
+
+        [DebuggerStepThrough]
+        protected override bool __shouldCallNew(Type type)
+        {
+            return (type == typeof(DLWHMTelemetrySalesPickingList));
+        }
+
+        [DebuggerHidden]
+        public static DLWHMTelemetrySalesPickingList construct([In] SalesTable _salesTable)
+        {
+            if (DLWHMTelemetrySalesPickingListCoCHelper.constructList.Count <= 0)
+            {
+                return rg(_salesTable);
+            }
+            try
+            {
+                if (rm() == null)
+                {
+                    rn(new System.Collections.Generic.Stack<int>());
+                }
+                rm().Push(0);
+                return DLWHMTelemetrySalesPickingListCoCHelper.abe(null, _salesTable);
+            }
+            finally
+            {
+                rm().Pop();
+                if (rm().Count <= 0)
+                {
+                    rn(null);
+                }
+            }
+        }
+
+        public static DLWHMTelemetrySalesPickingList rg([In] SalesTable _salesTable)
+        {
+            XppPrePostArgs args = null;
+            bool flag = false;
+            DLWHMTelemetrySalesPickingList telemetry;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingList.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingList::construct", 9);
+                flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPickingList.construct", 1, "ixsalio");
+                if (rd != null || re != null)
+                {
+                    args = new XppPrePostArgs((object)null);
+                    if (rd != null)
+                    {
+                        args.addArg("_salesTable", _salesTable);
+                        rd(args);
+                        Common common = CastHelper.ObjectToCommon(args.getArg("_salesTable"));
+                        SalesTable mappedTable;
+                        if ((common != null) && !(common.GetType() == typeof(Common)))
+                        {
+                            mappedTable = (SalesTable) common.GetMapTable();
+                        }
+                        else
+                        {
+                            mappedTable = new SalesTable();
+                            ((Common) mappedTable).SetNullCursor();
+                        }
+                        _salesTable = mappedTable;
+                    }
+                }
+                telemetry = new DLWHMTelemetrySalesPickingList(_salesTable);
+                if (re != null)
+                {
+                    args.setArg("_salesTable", _salesTable);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.eventhandlercalledwhen_posthandler);
+                    args.setReturnValue(telemetry);
+                    re(args);
+                    telemetry = (DLWHMTelemetrySalesPickingList) args.getReturnValue();
+                }
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingList.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingList::construct", 9);
+                if (flag)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesPickingList.construct", 1, "ixsalio");
+                }
+            }
+            return telemetry;
+        }
+
+        [DebuggerHidden]
+        public static DLWHMTelemetryType metricType()
+        {
+            if (DLWHMTelemetrySalesPickingListCoCHelper.metricTypeList.Count <= 0)
+            {
+                return rh();
+            }
+            try
+            {
+                if (ro() == null)
+                {
+                    rp(new System.Collections.Generic.Stack<int>());
+                }
+                ro().Push(0);
+                return DLWHMTelemetrySalesPickingListCoCHelper.abf(null);
+            }
+            finally
+            {
+                ro().Pop();
+                if (ro().Count <= 0)
+                {
+                    rp(null);
+                }
+            }
+        }
+
+        public static DLWHMTelemetryType rh()
+        {
+            bool flag = false;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingList.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingList::metricType", 14);
+                flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPickingList.metricType", 1, "ixsalio");
+                return ExtensibleEnumValues.DLWHMTelemetryType_Values.Sales;
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingList.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingList::metricType", 14);
+                if (flag)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesPickingList.metricType", 1, "ixsalio");
+                }
+            }
+        }
+
+        [GeneratedCode("xppc", "7.0.0.0")]
+        protected void @new([In] SalesTable _salesTable)
+        {
+            bool flag = false;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingList.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingList::new", 0x18);
+                flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPickingList.new", 1, "ixsalio");
+                this.@new();
+                this.salesTable = _salesTable;
+                this.addBaseProperty(DLWHMConstants.SalesId, this.salesTable.SalesId);
+                this.addBaseProperty(DLWHMConstants.CustAccount, this.salesTable.CustAccount);
+                this.addBaseProperty(DLWHMConstants.SalesStatus, PredefinedFunctions.strfmt("%1", this.salesTable.SalesStatus));
+                this.addBaseProperty(DLWHMConstants.DeliveryDate, DateTimeUtil.toStr(CastHelper.DateToUtcdatetime(this.salesTable.DeliveryDate)));
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingList.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingList::new", 0x18);
+                if (flag)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesPickingList.new", 1, "ixsalio");
+                }
+            }
+        }
+
+        protected DLWHMTelemetrySalesPickingList(SalesTable _salesTable)
+        {
+            this.__InitFields();
+            if (this.__shouldCallNew(typeof(DLWHMTelemetrySalesPickingList)))
+            {
+                this.@new(_salesTable);
+            }
+        }
+
+        [DebuggerHidden]
+        protected override bool shouldLogEvent()
+        {
+            if (DLWHMTelemetrySalesPickingListCoCHelper.shouldLogEventList.Count <= 0)
+            {
+                return shouldLogEventBody();
+            }
+            System.Collections.Generic.Stack<int> stack = null;
+            try
+            {
+                stack = this.getChainStack("shouldLogEvent");
+                stack.Push(0);
+                return DLWHMTelemetrySalesPickingListCoCHelper.abg(this);
+            }
+            finally
+            {
+                stack.Pop();
+                if (stack.Count <= 0)
+                {
+                    this.removeChainStack("shouldLogEvent");
+                }
+            }
+        }
+
+        protected bool shouldLogEventBody()
+        {
+            bool flag = false;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingList.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingList::shouldLogEvent", 0x22);
+                flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPickingList.shouldLogEvent", 1, "ixsalio");
+                return ((int) this.telemetryLoggingParams.SeverityLevel <= 2);
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingList.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingList::shouldLogEvent", 0x22);
+                if (flag)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesPickingList.shouldLogEvent", 1, "ixsalio");
+                }
+            }
+        }
+
+        [DebuggerHidden]
+        protected override void populateProperties()
+        {
+            if (DLWHMTelemetrySalesPickingListCoCHelper.populatePropertiesList.Count > 0)
+            {
+                System.Collections.Generic.Stack<int> stack = null;
+                try
+                {
+                    stack = this.getChainStack("populateProperties");
+                    stack.Push(0);
+                    DLWHMTelemetrySalesPickingListCoCHelper.abh(this);
+                }
+                finally
+                {
+                    stack.Pop();
+                    if (stack.Count <= 0)
+                    {
+                        this.removeChainStack("populateProperties");
+                    }
+                }
+            }
+            else
+            {
+                this.populatePropertiesBody();
+            }
+        }
+
+        protected void populatePropertiesBody()
+        {
+            bool flag = false;
+            try
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingList.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingList::populateProperties", 40);
+                flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPickingList.populateProperties", 1, "ixsalio");
+                this.setElapsedMilliseconds();
+            }
+            finally
+            {
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingList.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingList::populateProperties", 40);
+                if (flag)
+                {
+                    ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesPickingList.populateProperties", 1, "ixsalio");
+                }
+            }
+        }
+
+        [GeneratedCode("xppc", "7.0.0.0")]
+        private System.Collections.Generic.Stack<int> getChainStack(string methodName)
+        {
+            if (this.chainStacks == null)
+            {
+                this.chainStacks = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
+            }
+            System.Collections.Generic.Stack<int> stack;
+            if (this.chainStacks.TryGetValue(methodName, out stack))
+            {
+                return stack;
+            }
+            stack = new System.Collections.Generic.Stack<int>();
+            this.chainStacks.Add(methodName, stack);
+            return stack;
+        }
+
+        [GeneratedCode("xppc", "7.0.0.0")]
+        private void removeChainStack(string methodName)
+        {
+            this.chainStacks.Remove(methodName);
+        }
+
+        [GeneratedCode("xppc", "7.0.0.0"), CompilerGenerated]
+        public static System.Collections.Generic.Stack<int> rm()
+        {
+            return (System.Collections.Generic.Stack<int>) XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(DLWHMTelemetrySalesPickingList).TypeHandle.Value, 1));
+        }
+
+        [GeneratedCode("xppc", "7.0.0.0"), CompilerGenerated]
+        public static void rn(System.Collections.Generic.Stack<int> value)
+        {
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(DLWHMTelemetrySalesPickingList).TypeHandle.Value, 1), value);
+        }
+
+        [GeneratedCode("xppc", "7.0.0.0"), CompilerGenerated]
+        public static System.Collections.Generic.Stack<int> ro()
+        {
+            return (System.Collections.Generic.Stack<int>) XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(DLWHMTelemetrySalesPickingList).TypeHandle.Value, 2));
+        }
+
+        [GeneratedCode("xppc", "7.0.0.0"), CompilerGenerated]
+        public static void rp(System.Collections.Generic.Stack<int> value)
+        {
+            XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(DLWHMTelemetrySalesPickingList).TypeHandle.Value, 2), value);
+        }
+
+        [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
+        internal object __Extensions
+        {
+            get { return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(DLWHMTelemetrySalesPickingList), this); }
+        }
+
+        [GeneratedCode("xppc", "7.0.0.0")]
+        public class DLWHMTelemetrySalesPickingListCoCHelper
+        {
+            public static System.Collections.Generic.List<DLWHMTelemetrySalesPickingList.cm> constructList = new System.Collections.Generic.List<DLWHMTelemetrySalesPickingList.cm>(4);
+            public static System.Collections.Generic.List<DLWHMTelemetrySalesPickingList.cn> metricTypeList = new System.Collections.Generic.List<DLWHMTelemetrySalesPickingList.cn>(4);
+            public static System.Collections.Generic.List<DLWHMTelemetrySalesPickingList.co> shouldLogEventList = new System.Collections.Generic.List<DLWHMTelemetrySalesPickingList.co>(4);
+            public static System.Collections.Generic.List<System.Type> shouldLogEventTypeList = new System.Collections.Generic.List<System.Type>(4);
+            public static System.Collections.Generic.List<DLWHMTelemetrySalesPickingList.cp> populatePropertiesList = new System.Collections.Generic.List<DLWHMTelemetrySalesPickingList.cp>(4);
+            public static System.Collections.Generic.List<System.Type> populatePropertiesTypeList = new System.Collections.Generic.List<System.Type>(4);
+
+            [DebuggerHidden]
+            public static DLWHMTelemetrySalesPickingList abe(DLWHMTelemetrySalesPickingList instance, SalesTable arg0)
+            {
+                System.Collections.Generic.Stack<int> stack = DLWHMTelemetrySalesPickingList.rm();
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (((stack != null) && (constructList != null)) && (chain.Count != 0))
+                {
+                    int index;
+                    if ((index = chain.Peek()) < constructList.Count)
+                    {
+                        DLWHMTelemetrySalesPickingList.cm next = constructList[index];
+                        SalesTable salesTableArg = arg0;
+                        System.Collections.Generic.Stack<int> chainStack = chain;
+                        chainStack.Pop();
+                        chainStack.Push(index + 1);
+                        return next(salesTableArg);
+                    }
+                }
+                return DLWHMTelemetrySalesPickingList.rg(arg0);
+            }
+
+            [DebuggerHidden]
+            public static DLWHMTelemetryType abf(DLWHMTelemetrySalesPickingList instance)
+            {
+                System.Collections.Generic.Stack<int> stack = DLWHMTelemetrySalesPickingList.ro();
+                System.Collections.Generic.Stack<int> chain = stack;
+                if (((stack != null) && (metricTypeList != null)) && (chain.Count != 0))
+                {
+                    int index;
+                    if ((index = chain.Peek()) < metricTypeList.Count)
+                    {
+                        DLWHMTelemetrySalesPickingList.cn next = metricTypeList[index];
+                        System.Collections.Generic.Stack<int> chainStack = chain;
+                        chainStack.Pop();
+                        chainStack.Push(index + 1);
+                        return next();
+                    }
+                }
+                return DLWHMTelemetrySalesPickingList.rh();
+            }
+
+            [DebuggerHidden]
+            public static bool abg(DLWHMTelemetrySalesPickingList instance)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.getChainStack("shouldLogEvent");
+                System.Collections.Generic.Stack<int> chain = stack;
+                int index;
+                if (((stack != null) && (shouldLogEventList != null)) && (chain.Count != 0) && ((index = chain.Peek()) < shouldLogEventList.Count))
+                {
+                    while (index < shouldLogEventTypeList.Count)
+                    {
+                        if (instance.GetType().Equals(shouldLogEventTypeList[index]) || instance.GetType().IsSubclassOf(shouldLogEventTypeList[index]))
+                        {
+                            break;
+                        }
+                        index++;
+                    }
+                    if (index >= shouldLogEventList.Count)
+                    {
+                        chain.Pop();
+                        chain.Push(index);
+                    }
+                    else
+                    {
+                        DLWHMTelemetrySalesPickingList.co next = shouldLogEventList[index];
+                        DLWHMTelemetrySalesPickingList target = instance;
+                        System.Collections.Generic.Stack<int> chainStack = chain;
+                        chainStack.Pop();
+                        chainStack.Push(index + 1);
+                        return next(target);
+                    }
+                }
+                return instance.shouldLogEventBody();
+            }
+
+            [DebuggerHidden]
+            public static void abh(DLWHMTelemetrySalesPickingList instance)
+            {
+                System.Collections.Generic.Stack<int> stack = instance.getChainStack("populateProperties");
+                System.Collections.Generic.Stack<int> chain = stack;
+                int index;
+                if (((stack != null) && (populatePropertiesList != null)) && (chain.Count != 0) && ((index = chain.Peek()) < populatePropertiesList.Count))
+                {
+                    while (index < populatePropertiesTypeList.Count)
+                    {
+                        if (instance.GetType().Equals(populatePropertiesTypeList[index]) || instance.GetType().IsSubclassOf(populatePropertiesTypeList[index]))
+                        {
+                            break;
+                        }
+                        index++;
+                    }
+                    if (index >= populatePropertiesList.Count)
+                    {
+                        chain.Pop();
+                        chain.Push(index);
+                    }
+                    else
+                    {
+                        DLWHMTelemetrySalesPickingList.cp next = populatePropertiesList[index];
+                        DLWHMTelemetrySalesPickingList target = instance;
+                        System.Collections.Generic.Stack<int> chainStack = chain;
+                        chainStack.Pop();
+                        chainStack.Push(index + 1);
+                        next(target);
+                        return;
+                    }
+                }
+                instance.populatePropertiesBody();
+            }
+        }
+
+        public delegate DLWHMTelemetrySalesPickingList cm(SalesTable salesTable);
+
+        public delegate DLWHMTelemetryType cn();
+
+        public delegate void cp(DLWHMTelemetrySalesPickingList instance);
+
+        public delegate bool co(DLWHMTelemetrySalesPickingList instance);
+    }
+}

@@ -1,0 +1,154 @@
+namespace Dynamics.AX.Application
+{
+    using Dynamics.AX.Application.Attributes;
+    using Microsoft.Dynamics.Ax.Xpp;
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Diagnostics;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System.Security.Permissions;
+    
+    
+    [CompilerTypeAttribute(CompilerElementType.Class)]
+    [ExtensionOf("PurchFormLetter_Confirmation")]
+    public sealed class DLWHMPurchFormLetter_ConfirmationClass_Extension : XppObjectBase
+    {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int __k_DLWHMPurchFormLetter_ConfirmationClass_ExtensionId;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private static ConditionalWeakTable<PurchFormLetter_Confirmation, DLWHMPurchFormLetter_ConfirmationClass_Extension> __HostToExtensionMap__;
+        public static XppPrePostDelegate iv;
+        public static XppPrePostDelegate iw;
+    
+        /// <summary>
+        /// Class constructor.
+        /// </summary>
+        [DebuggerHidden()]
+        public DLWHMPurchFormLetter_ConfirmationClass_Extension()
+        {
+        }
+    
+        /// <summary>
+        /// Ensures that all ids have been assigned to their respective items.
+        /// </summary>
+        [GeneratedCodeAttribute("xppc", "7.0.0.0")]
+        static DLWHMPurchFormLetter_ConfirmationClass_Extension()
+        {
+            try
+            {
+                __HostToExtensionMap__ = new ConditionalWeakTable<PurchFormLetter_Confirmation, DLWHMPurchFormLetter_ConfirmationClass_Extension>();
+                ReflectionCallHelper.InitializeXppType("DLWHMPurchFormLetter_ConfirmationClass_Extension");
+                __k_DLWHMPurchFormLetter_ConfirmationClass_ExtensionId = PredefinedFunctions.ClassName2Id("DLWHMPurchFormLetter_ConfirmationClass_Extension");
+    
+            }
+            catch (Exception innerException)
+            {
+                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", innerException);
+            }
+        }
+    
+        public override int handle()
+        {
+            return __k_DLWHMPurchFormLetter_ConfirmationClass_ExtensionId;
+        }
+    
+        [DebuggerStepThrough]
+        protected override bool __shouldCallNew(Type type)
+        {
+            return type == typeof(DLWHMPurchFormLetter_ConfirmationClass_Extension);
+        }
+    
+        /// <summary>
+        /// Gets the extension of the specified host.
+        /// </summary>
+        /// <param name="_host">
+        /// The host of the extension.
+        /// </param>
+        /// <returns>
+        /// The extension.
+        /// </returns>
+        [DebuggerHidden()]
+        public static DLWHMPurchFormLetter_ConfirmationClass_Extension __GetExtensionFromHost__(PurchFormLetter_Confirmation _host)
+        {
+            return __HostToExtensionMap__.GetOrCreateValue(_host);
+        }
+    
+        public static void run([In()] PurchFormLetter_Confirmation _this)
+        {
+            bool xppPublisherScopeAllocated = default;
+            XppPrePostArgs eventArgs = default;
+            PurchParmTable parmTable = default;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMPurchFormLetter_ConfirmationClass_Extension.xpp", @"Dynamics.AX.Application.DLWHMPurchFormLetter_ConfirmationClass_Extension::run", 29u);
+                xppPublisherScopeAllocated = ManagedSessionState.EnterPublisherScope(@"class:DLWHMPurchFormLetter_ConfirmationClass_Extension.run", 1, @"ixsalio");
+    
+                if (iv != null || iw != null)
+                {
+                    eventArgs = new XppPrePostArgs(_this);
+                    if (iv != null)
+                    {
+                        iv(eventArgs);
+                    }
+                }
+    
+                DLWHMTelemetryPurchConfirm telemetryEvent;
+                int numberOfOrdersPosted;
+    
+                telemetryEvent = DLWHMTelemetryPurchConfirm.construct(_this.purchTable());
+    
+                PurchFormLetter_Confirmation.PurchFormLetter_ConfirmationCoCHelper.__nf7bd29e02504a42676452a7d(_this);
+    
+                numberOfOrdersPosted = _this.getOutputContract().parmNumberOfOrdersPosted();
+                if (numberOfOrdersPosted == 0)
+                {
+                    parmTable = new PurchParmTable();
+                    parmTable.Find(parmTable.__tablehandle());
+    
+                    FieldList fieldList = new FieldList();
+                    int fieldId = PredefinedFunctions.Fieldname2id(parmTable.__tablehandle(), "RecId");
+                    fieldList.Add(fieldId, 121);
+                    parmTable.AggregationList(fieldList);
+    
+                    PredefinedFunctions.Where(
+                        PredefinedFunctions.newBinNode(
+                            PredefinedFunctions.newFieldExpr(parmTable, PurchParmTable.__k_ParmId_ID),
+                            new valueNode(_this.parmId()),
+                            18),
+                        parmTable);
+                    parmTable.EndFind();
+                    numberOfOrdersPosted = (int) parmTable.RecId;
+                }
+    
+                telemetryEvent.addRuntimeProperty(DLWHMConstants.NumberOfOrdersPosted, PredefinedFunctions.strfmt("%1", new object[] { numberOfOrdersPosted }));
+                telemetryEvent.addRuntimeProperty(DLWHMConstants.Printing, PredefinedFunctions.strfmt("%1", new object[] { _this.printFormLetter() }));
+                telemetryEvent.addRuntimeProperty(DLWHMConstants.Proforma, PredefinedFunctions.strfmt("%1", new object[] { _this.proforma() }));
+                telemetryEvent.processEvent(Global.classId2Name(PredefinedFunctions.classidget(_this, PurchFormLetter_Confirmation.__k_PurchFormLetter_ConfirmationId)));
+    
+                if (iw != null)
+                {
+                    eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    iw(eventArgs);
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMPurchFormLetter_ConfirmationClass_Extension.xpp", @"Dynamics.AX.Application.DLWHMPurchFormLetter_ConfirmationClass_Extension::run", 29u);
+                if (xppPublisherScopeAllocated)
+                {
+                    ManagedSessionState.LeavePublisherScope(@"class:DLWHMPurchFormLetter_ConfirmationClass_Extension.run", 1, @"ixsalio");
+                }
+                parmTable?.dispose();
+            }
+        }
+    
+        public class DLWHMPurchFormLetter_ConfirmationClass_ExtensionCoCHelper
+        {
+            static DLWHMPurchFormLetter_ConfirmationClass_ExtensionCoCHelper()
+            {
+            }
+        }
+    }
+
+}
