@@ -15,7 +15,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public enum Types { String }
 
-    public enum XppEventHandlerCalledWhen { Pre, Post, XppEventHandlerCalledWhen_Post = Post }
+    public enum XppEventHandlerCalledWhen { Post, XppEventHandlerCalledWhen_Post = Post }
 
     [AttributeUsage(AttributeTargets.All)]
     public sealed class CompilerTypeAttribute : Attribute
