@@ -63,14 +63,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public void Insert()
         {
-            this.RecId = ++lastRecId;
             lock (database)
             {
-                if (!database.TryGetValue(this.tableId, out List<Common> rows))
-                {
-                    database.Add(this.tableId, rows = new List<Common>());
-                }
-                rows.Add(this.data());
+                this.RecId = ++lastRecId;
+                this.rows().Add(this.data());
             }
         }
 
@@ -152,7 +148,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         private List<Common> rows()
         {
-            return database.TryGetValue(this.tableId, out List<Common> rows) ? rows : new List<Common>();
+            if (!database.TryGetValue(this.tableId, out List<Common> rows))
+            {
+                database.Add(this.tableId, rows = new List<Common>());
+            }
+            return rows;
         }
 
         public object GetDebuggerDisplay(string fieldName) { return this.Field(PredefinedFunctions.Fieldname2id(this.tableId, fieldName)); }
