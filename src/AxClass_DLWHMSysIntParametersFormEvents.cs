@@ -1,11 +1,9 @@
 using System;
 using Microsoft.Dynamics.Ax.Xpp;
 using System.CodeDom.Compiler;
-using Microsoft.Dynamics.Ax.Xpp.DataAccess;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Microsoft.Dynamics.AX.Xpp.Support;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 using Dynamics.AX.Application.Attributes;
 

@@ -22,6 +22,8 @@ namespace Dynamics.AX.Application
 
         public static string classId2Name(int classId) { return PredefinedFunctions.idName(classId); }
 
+        public static int className2Id(string className) { return PredefinedFunctions.ClassName2Id(className); }
+
         public static void warning(string message) { infolog.Add(new KeyValuePair<string, string>("Warning", message)); }
 
         public static void error(string message) { infolog.Add(new KeyValuePair<string, string>("Error", message)); }

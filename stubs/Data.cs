@@ -9,7 +9,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
     using System.Linq;
     using Microsoft.Dynamics.AX.DataAccess.Kernel;
 
-    public struct utcdatetime { }
+    public struct utcdatetime
+    {
+        internal readonly DateTime value;
+
+        internal utcdatetime(DateTime value) { this.value = value; }
+    }
 
     public class Common
     {
@@ -60,6 +65,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public void SetNullCursor() { this.Clear(); }
+
+        public void dispose() { }
 
         public void Insert()
         {
@@ -154,6 +161,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
             return rows;
         }
+
+        internal object field(string name) { return this.Field(PredefinedFunctions.Fieldname2id(this.tableId, name)); }
+
+        internal void field(string name, object value) { this.FieldSet(value, PredefinedFunctions.Fieldname2id(this.tableId, name)); }
 
         public object GetDebuggerDisplay(string fieldName) { return this.Field(PredefinedFunctions.Fieldname2id(this.tableId, fieldName)); }
 

@@ -36,6 +36,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return PredefinedFunctions.ClassName2Id(this.GetType().Name);
         }
 
+        public object VerifyKernelClass() { return this; }
+
         protected virtual bool __shouldCallNew(Type calledFrom)
         {
             return false;
@@ -204,6 +206,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static int ObjectToInt(object value) { return Convert.ToInt32(value, CultureInfo.InvariantCulture); }
 
         public static bool ToBoolean(object value) { return Convert.ToBoolean(value, CultureInfo.InvariantCulture); }
+
+        public static utcdatetime DateToUtcdatetime(DateTime date) { return new utcdatetime(date.Date); }
 
         public static Common ObjectToCommon(object value) { return value as Common; }
 

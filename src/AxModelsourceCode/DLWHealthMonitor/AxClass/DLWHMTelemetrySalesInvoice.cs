@@ -37,7 +37,7 @@ namespace Dynamics.AX.Application
         {
             if (
                     string.IsNullOrEmpty(error)
-                    && (telemetryLoggingParams.SeverityLevel > SeverityLevel.Warning)
+                    && (telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Warning)
                 )
             {
                 return false;
