@@ -166,11 +166,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         internal void field(string name, object value) { this.FieldSet(value, PredefinedFunctions.Fieldname2id(this.tableId, name)); }
 
-        public object GetDebuggerDisplay(string fieldName) { return this.Field(PredefinedFunctions.Fieldname2id(this.tableId, fieldName)); }
+        public object GetDebuggerDisplay(string fieldName) { return this.field(fieldName); }
 
-        public void SetNullableFieldValue(string fieldName, object value) { this.FieldSet(value, PredefinedFunctions.Fieldname2id(this.tableId, fieldName)); }
+        public void SetNullableFieldValue(string fieldName, object value) { this.field(fieldName, value); }
 
-        public void SetInt64FieldValue(string fieldName, object value) { this.FieldSet(Convert.ToInt64(value), PredefinedFunctions.Fieldname2id(this.tableId, fieldName)); }
+        public void SetInt64FieldValue(string fieldName, object value) { this.field(fieldName, Convert.ToInt64(value)); }
     }
 
     public class FieldList
