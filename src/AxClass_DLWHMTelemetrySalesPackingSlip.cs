@@ -7,10 +7,8 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Dynamics.AX.Application.Properties;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
     using Microsoft.ApplicationInsights.DataContracts;
-    using Dynamics.Ax.Xpp;
     using System.CodeDom.Compiler;
 
     /// <summary>
@@ -432,7 +430,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetrySalesPackingSlip.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPackingSlip::shouldLogEvent", 35);
                 callerHadScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPackingSlip.shouldLogEvent", 1, "ixsalio");
-                if (this.telemetryLoggingParams.SeverityLevel > SeverityLevel.Warning)
+                if (this.telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Warning)
                 {
                     retVar = false;
                 }

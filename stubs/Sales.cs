@@ -84,6 +84,12 @@ namespace Dynamics.AX.Application
         public SalesParmUpdate salesParmUpdate() { return this.salesParmUpdateValue; }
 
         public SalesParmUpdate salesParmUpdate(SalesParmUpdate salesParmUpdate) { return this.salesParmUpdateValue = salesParmUpdate; }
+
+        public static class SalesFormLetterCoCHelper
+        {
+            // The next link of run().
+            public static void __nf7bd29e02504a42676452a7d(SalesFormLetter _this) { ChainOfCommand.next(_this, nameof(run)); }
+        }
     }
 
     public class SalesFormLetter_Invoice : SalesFormLetter
@@ -95,5 +101,37 @@ namespace Dynamics.AX.Application
             // The next link of run().
             public static void __nf7bd29e02504a42676452a7d(SalesFormLetter_Invoice _this) { ChainOfCommand.next(_this, nameof(run)); }
         }
+    }
+
+    public class SalesFormLetter_FreeText : SalesFormLetter_Invoice
+    {
+        public static readonly int __k_SalesFormLetter_FreeTextId = PredefinedFunctions.ClassName2Id(nameof(SalesFormLetter_FreeText));
+    }
+
+    public class SalesFormLetter_InvoiceProject : SalesFormLetter_Invoice { }
+
+    public class SalesFormLetter_PackingSlip : SalesFormLetter
+    {
+        public static readonly int __k_SalesFormLetter_PackingSlipId = PredefinedFunctions.ClassName2Id(nameof(SalesFormLetter_PackingSlip));
+    }
+
+    public class SalesFormLetter_PackingSlipProject : SalesFormLetter
+    {
+        public static readonly int __k_SalesFormLetter_PackingSlipProjectId = PredefinedFunctions.ClassName2Id(nameof(SalesFormLetter_PackingSlipProject));
+    }
+
+    public class SalesFormLetter_PickingList : SalesFormLetter
+    {
+        public static readonly int __k_SalesFormLetter_PickingListId = PredefinedFunctions.ClassName2Id(nameof(SalesFormLetter_PickingList));
+    }
+
+    public class SalesFormLetter_PickingListProject : SalesFormLetter
+    {
+        public static readonly int __k_SalesFormLetter_PickingListProjectId = PredefinedFunctions.ClassName2Id(nameof(SalesFormLetter_PickingListProject));
+    }
+
+    public class SalesFormLetter_Confirm : SalesFormLetter
+    {
+        public static readonly int __k_SalesFormLetter_ConfirmId = PredefinedFunctions.ClassName2Id(nameof(SalesFormLetter_Confirm));
     }
 }

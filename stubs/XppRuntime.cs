@@ -9,13 +9,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
     using System.IO;
     using System.Text.RegularExpressions;
 
-    public enum CompilerElementType { Class, Table }
+    public enum CompilerElementType { Class, Table, ClassElement = Class }
 
     public enum NoYes { No, Yes }
 
     public enum Types { String }
 
-    public enum XppEventHandlerCalledWhen { Post, XppEventHandlerCalledWhen_Post = Post }
+    public enum XppEventHandlerCalledWhen { Post, XppEventHandlerCalledWhen_Post = Post, eventhandlercalledwhen_posthandler = Post }
 
     [AttributeUsage(AttributeTargets.All)]
     public sealed class CompilerTypeAttribute : Attribute

@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application
 
         protected override bool shouldLogEvent()
         {
-            if (telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverity.Debug)
+            if (telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Low)
             {
                 return false;
             }

@@ -3,6 +3,7 @@ using System.CodeDom.Compiler;
 using System.Diagnostics;
 using Microsoft.Dynamics.AX;
 using Microsoft.Dynamics.Ax.Xpp;
+using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
 using System.Runtime.InteropServices;
 namespace Dynamics.AX.Application
 {
@@ -260,7 +261,7 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetrySalesInvoiceProject.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesInvoiceProject::shouldLogEvent", 33u);
                 enteredCallerAllowListScope = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesInvoiceProject.shouldLogEvent", 1, "ixsalio");
-                if((!global::Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(error) && (telemetryLoggingParams.SeverityLevel > TelemetryLoggingSeverityLevel.Warning)))
+                if((!global::Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(error) && (telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Warning)))
                 {
                     result = false;
                 }

@@ -2,30 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.Ax.Xpp.Connector;
-using Microsoft.Dynamics.Ax.Xpp.DataAccess;
-using Microsoft.Dynamics.Ax.Xpp.Diagnostics;
-using Microsoft.Dynamics.Ax.Xpp.Dmf;
-using Microsoft.Dynamics.Ax.Xpp.EventHandling;
-using Microsoft.Dynamics.Ax.Xpp.Extension.Metadata;
-using Microsoft.Dynamics.Ax.Xpp.Extern;
-using Microsoft.Dynamics.Ax.Xpp.Globalization.Toolbox;
-using Microsoft.Dynamics.Ax.Xpp.Interlocked;
-using Microsoft.Dynamics.Ax.Xpp.Jobs;
-using Microsoft.Dynamics.Ax.Xpp.Logging.AxProviders;
-using Microsoft.Dynamics.Ax.Xpp.Math;
-using Microsoft.Dynamics.Ax.Xpp.Nodes;
-using Microsoft.Dynamics.Ax.Xpp.Reflection;
-using Microsoft.Dynamics.Ax.Xpp.Reporting.Library;
-using Microsoft.Dynamics.Ax.Xpp.ReportingServices;
-using Microsoft.Dynamics.Ax.Xpp.Serialization;
-using Microsoft.Dynamics.Ax.Xpp.StorageCenter;
-using Microsoft.Dynamics.Ax.Xpp.Threading;
-using Microsoft.Dynamics.Ax.Xpp.Timers;
-using Microsoft.Dynamics.Ax.Xpp.Wcf;
-using Microsoft.Dynamics.Ax.Xpp.Workflow;
-using Microsoft.Dynamics.Ax.Xpp.Xml;
-using Microsoft.Dynamics.Ax.Xpp.Xpo;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 
 namespace Dynamics.AX.Application
@@ -283,7 +259,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetrySalesFreetextInvoice.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesFreetextInvoice::shouldLogEvent", 34u);
                 xppPublisherScope_enteredScope = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesFreetextInvoice.shouldLogEvent", 1, "ixsalio");
-                if (!TrueFalseHelper.TrueFalse(this.error) && this.telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverity.Warning)
+                if (!TrueFalseHelper.TrueFalse(this.error) && this.telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Warning)
                 {
                     ret_Instance =  false;
                 }
