@@ -58,6 +58,7 @@ namespace Dynamics.AX.Application
         private readonly FormletterOutputContract outputContract = new FormletterOutputContract();
         private NoYes print;
         private NoYes proformaValue;
+        private string parmIdValue = "";
 
         public FormletterOutputContract getOutputContract() { return this.outputContract; }
 
@@ -68,6 +69,10 @@ namespace Dynamics.AX.Application
         public NoYes proforma() { return this.proformaValue; }
 
         public NoYes proforma(NoYes proforma) { return this.proformaValue = proforma; }
+
+        public string parmId() { return this.parmIdValue; }
+
+        public string parmId(string parmId) { return this.parmIdValue = parmId; }
 
         public void run() { ChainOfCommand.run(this, nameof(run), args => null); }
     }

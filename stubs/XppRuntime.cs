@@ -13,9 +13,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public enum NoYes { No, Yes }
 
+    public enum BooleanType { @false, @true }
+
     public enum Types { String }
 
-    public enum XppEventHandlerCalledWhen { Post, XppEventHandlerCalledWhen_Post = Post, eventhandlercalledwhen_posthandler = Post }
+    public enum XppEventHandlerCalledWhen { Post, XppEventHandlerCalledWhen_Post = Post, eventhandlercalledwhen_posthandler = Post, post = Post }
 
     [AttributeUsage(AttributeTargets.All)]
     public sealed class CompilerTypeAttribute : Attribute
@@ -173,6 +175,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static bool EnterPublisherScope(string name, int kind, string key) { return false; }
 
         public static void LeavePublisherScope(string name, int kind, string key) { }
+
+        public static bool EnterPublisherScope(string name, BooleanType kind, string key) { return false; }
+
+        public static void LeavePublisherScope(string name, BooleanType kind, string key) { }
     }
 
     public static class ExtensionClassDebugSupport

@@ -305,7 +305,7 @@ namespace Dynamics.AX.Application
                 #region original method body
                 
                 
-                if (this.telemetryLoggingParams.SeverityLevel > Microsoft.ApplicationInsights.Extensibility.Implementation.SeverityLevel.Warning)
+                if (this.telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Warning)
                 {
                     ret =  false;
                 }

@@ -311,7 +311,7 @@ namespace Dynamics.AX.Application
         protected bool shouldLogEvent_Static()
         {
             bool ret;
-            if(telemetryLoggingParams.SeverityLevel > DLWHSeverityLevel.Information)
+            if(telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Information)
             {
                 ret=false;
             }

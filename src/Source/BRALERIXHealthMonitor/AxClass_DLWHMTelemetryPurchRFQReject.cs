@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
         }
         protected override bool shouldLogEvent()
         {
-            if (this.telemetryLoggingParams.SeverityLevel > SeverityLevel.Warning)
+            if (this.telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Warning)
             {
                 return false;
             }

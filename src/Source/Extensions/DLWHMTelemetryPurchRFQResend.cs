@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQResend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQResend::shouldLogEvent", 30U);
                 _setMethodCallContext = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DLWHMTelemetryPurchRFQResend.shouldLogEvent", 1, @"ixsalio");
-                if ((this.telemetryLoggingParams.SeverityLevel > Dynamics.AX.ApplicationPlatform.BRALERIXHealthMonitor.TelemetrySeverityLevel.Warning))
+                if ((this.telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Warning))
                 {
                     DLWHMTelemetryPurchRFQResend_shouldLogEvent_Result = false;
                 }

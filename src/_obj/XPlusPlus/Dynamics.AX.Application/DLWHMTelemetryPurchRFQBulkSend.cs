@@ -75,7 +75,7 @@ namespace Dynamics.AX.Application
 
 		protected override bool shouldLogEvent()
 		{
-			if (telemetryLoggingParams.SeverityLevel > Microsoft.ApplicationInsights.DataContracts.SeverityLevel.Warning)
+			if (telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Warning)
 			{
 				return false;
 			}

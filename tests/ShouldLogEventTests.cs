@@ -1,0 +1,33 @@
+namespace BRALERIXHealthMonitor.Tests
+{
+    using System;
+    using System.Reflection;
+    using Dynamics.AX.Application;
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Xunit;
+
+    // The telemetry classes whose events stop at another severity level than the sales invoice's (Warning).
+    public class ShouldLogEventTests
+    {
+        [Theory]
+        [InlineData(typeof(DLWHMTelemetrySalesPackingSlipProject), DLWHMTelemetrySeverityLevel.Low)]
+        [InlineData(typeof(DLWHMTelemetrySalesPickingList), DLWHMTelemetrySeverityLevel.Information)]
+        [InlineData(typeof(DLWHMTelemetrySalesPickingListProject), DLWHMTelemetrySeverityLevel.Information)]
+        [InlineData(typeof(DLWHMTelemetryPurchPackingSlip), DLWHMTelemetrySeverityLevel.Information)]
+        [InlineData(typeof(DLWHMTelemetryPurchReceiptsList), DLWHMTelemetrySeverityLevel.Information)]
+        [InlineData(typeof(DLWHMTelemetryPurchConfirm), DLWHMTelemetrySeverityLevel.Information)]
+        [InlineData(typeof(DLWHMTelemetryPurchRFQAccept), DLWHMTelemetrySeverityLevel.Information)]
+        public void EventsAreLoggedUpToTheClassesOwnSeverityLevel(Type telemetryClass, DLWHMTelemetrySeverityLevel lastLogged)
+        {
+            BehindTheLicence.openParametersForm();
+            MethodInfo construct = telemetryClass.GetMethod("construct");
+            foreach (DLWHMTelemetrySeverityLevel rowLevel in Enum.GetValues<DLWHMTelemetrySeverityLevel>())
+            {
+                BehindTheLicence.setRow(telemetryClass.Name, NoYes.Yes, rowLevel);
+                object telemetry = construct.Invoke(null, new[] { Activator.CreateInstance(construct.GetParameters()[0].ParameterType) });
+
+                Assert.Equal(rowLevel <= lastLogged, BehindTheLicence.call(telemetry, "shouldLogEvent"));
+            }
+        }
+    }
+}
