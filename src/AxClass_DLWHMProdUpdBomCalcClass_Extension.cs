@@ -6,10 +6,8 @@ namespace Dynamics.AX.Application
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Dynamics.AX.Application.Properties;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
     using Dynamics.AX.Application.Attributes;
-    using Dynamics.Ax.Xpp;
     using System.CodeDom.Compiler;
 
     /// <summary>

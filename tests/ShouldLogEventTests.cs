@@ -17,6 +17,11 @@ namespace BRALERIXHealthMonitor.Tests
         [InlineData(typeof(DLWHMTelemetryPurchReceiptsList), DLWHMTelemetrySeverityLevel.Information)]
         [InlineData(typeof(DLWHMTelemetryPurchConfirm), DLWHMTelemetrySeverityLevel.Information)]
         [InlineData(typeof(DLWHMTelemetryPurchRFQAccept), DLWHMTelemetrySeverityLevel.Information)]
+        [InlineData(typeof(DLWHMTelemetryProdUpdBomCalc), DLWHMTelemetrySeverityLevel.Information)]
+        [InlineData(typeof(DLWHMTelemetryProdUpdScheduling), DLWHMTelemetrySeverityLevel.Error)]
+        [InlineData(typeof(DLWHMTelemetryProdUpdCostEstimation), DLWHMTelemetrySeverityLevel.Information)]
+        [InlineData(typeof(DLWHMTelemetryProdUpdSplit), DLWHMTelemetrySeverityLevel.Information)]
+        [InlineData(typeof(DLWHMTelemetryProdUpdStartup), DLWHMTelemetrySeverityLevel.Information)]
         public void EventsAreLoggedUpToTheClassesOwnSeverityLevel(Type telemetryClass, DLWHMTelemetrySeverityLevel lastLogged)
         {
             BehindTheLicence.openParametersForm();

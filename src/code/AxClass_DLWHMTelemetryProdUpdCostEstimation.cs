@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application {
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryProdUpdCostEstimation.xpp", "Dynamics.AX.Application.DLWHMTelemetryProdUpdCostEstimation::shouldLogEvent", 30U);
 				isScopeActive = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryProdUpdCostEstimation.shouldLogEvent", 1, "ixsalio");
-				if (this.telemetryLoggingParams.SeverityLevel > SeverityLevel.Info)
+				if (this.telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Information)
 				{
 					_boolean_shouldLogEvent = false;
 				}

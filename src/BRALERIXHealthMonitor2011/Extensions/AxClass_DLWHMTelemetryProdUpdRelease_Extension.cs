@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(XppSourceFile, @"Dynamics.AX.Application.DLWHMTelemetryProdUpdRelease::shouldLogEvent", 31u);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DLWHMTelemetryProdUpdRelease.shouldLogEvent", 1, "ixsalio");
-                if (telemetryLoggingParams.SeverityLevel > SeverityLevel.Warning)
+                if (telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Warning)
                 {
                     shouldLog = false;
                 }

@@ -259,7 +259,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryProdUpdReportFinished.xpp", "Dynamics.AX.Application.DLWHMTelemetryProdUpdReportFinished::shouldLogEvent", 30u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryProdUpdReportFinished.shouldLogEvent", 1, "ixsalio");
-                if (this.telemetryLoggingParams.SeverityLevel > Microsoft.ApplicationInsights.DataContracts.SeverityLevel.Warning)
+                if (this.telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Warning)
                 {
                     shouldLog = false;
                 }

@@ -3,16 +3,8 @@
 namespace Dynamics.AX.Application
 {
 	using Microsoft.Dynamics.Ax.Xpp;
-	using Microsoft.Dynamics.Ax.Xpp.AxShared;
 	using Microsoft.Dynamics.AX;
-	using Microsoft.Dynamics.AX.Metadata;
-	using Microsoft.Dynamics.AX.Metadata.DataContracts;
-	using Microsoft.Dynamics.AX.Metadata.DataContracts.Keyword;
-	using Microsoft.Dynamics.AX.Metadata.MetaModel;
-	using Microsoft.Dynamics.AX.Metadata.Metadata.MetadataCache;
-	using Microsoft.Dynamics.AX.Metadata.Service;
-	using Microsoft.Dynamics.AX.Metadata.Service.ElementHandlers;
-	using Microsoft.Dynamics.Ax.Xpp.MetaData;
+	using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
 	using Microsoft.Dynamics.AX.DataAccess.Kernel;
 	using System;
 	using System.CodeDom.Compiler;
@@ -22,11 +14,7 @@ namespace Dynamics.AX.Application
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 	using Microsoft.Dynamics.AX.DataAccess;
-	using Microsoft.Dynamics.AX.Instrumentation;
-	using Microsoft.Dynamics.AX.Instrumentation.Instrumentation;
 	using Microsoft.ApplicationInsights;
-	using Microsoft.Dynamics.AX.Server.Core;
-	using EDT.Aif.WorkerRouter;
 	using Dynamics.AX.Application.Attributes;
 
 	[ CompilerTypeAttribute(CompilerElementType.Class)]

@@ -8,8 +8,6 @@ namespace Dynamics.AX.Application
     using System.CodeDom.Compiler;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using Microsoft.Dynamics.ApplicationPlatform.Environment;
-    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
     using Microsoft.Dynamics.AX.XppExecutionTraces;
  
     [CompilerTypeAttribute(CompilerElementType.Class)]

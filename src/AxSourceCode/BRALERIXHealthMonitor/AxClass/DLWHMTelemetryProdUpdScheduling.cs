@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryProdUpdScheduling.xpp", @"Dynamics.AX.Application.DLWHMTelemetryProdUpdScheduling::shouldLogEvent", 30);
                 _recursedf8b1deb67ea948df9138e689c9b09d67 = ManagedSessionState.EnterPublisherScope(@"class:DLWHMTelemetryProdUpdScheduling.shouldLogEvent", 1, @"ixsalio");
-                return telemetryLoggingParams.SeverityLevel > DLWHMTelemetryLoggingSeverity.ErrorLog ? false : true;
+                return telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Error ? false : true;
             }
             finally
             {

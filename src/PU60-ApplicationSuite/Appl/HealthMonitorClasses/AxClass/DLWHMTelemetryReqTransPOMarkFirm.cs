@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application
 
         protected override bool shouldLogEvent()
         {
-            if (telemetryLoggingParams.SeverityLevel > SeverityLevel.Warning)
+            if (telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Warning)
             {
                 return false;
             }

@@ -26,7 +26,7 @@ namespace Dynamics.AX.Application
 
         protected override bool shouldLogEvent()
         {
-            if (telemetryLoggingParams.SeverityLevel > DLWHMSeverityLevel.Information)
+            if (telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Information)
             {
                 return false;
             }
