@@ -7,6 +7,7 @@ namespace Dynamics.AX.Application
 {
     using System;
     using System.Collections.Generic;
+    using System.Linq;
     using Microsoft.ApplicationInsights.Channel;
     using Microsoft.ApplicationInsights.DataContracts;
     using Microsoft.Dynamics.Ax.Xpp;
@@ -23,6 +24,16 @@ namespace Dynamics.AX.Application
         public static string classId2Name(int classId) { return PredefinedFunctions.idName(classId); }
 
         public static int className2Id(string className) { return PredefinedFunctions.ClassName2Id(className); }
+
+        public static int enumName2Id(string enumName) { return PredefinedFunctions.id("Enum:" + enumName, enumName); }
+
+        // The symbol of an enum's value, as X++ names it; the enum is the host's or the model's.
+        public static string enum2Symbol(int enumId, int value)
+        {
+            string enumName = PredefinedFunctions.idName(enumId);
+            Type type = typeof(Global).Assembly.GetTypes().Concat(ModelAssemblies.types()).First(candidate => candidate.IsEnum && candidate.Name == enumName);
+            return Enum.GetName(type, value);
+        }
 
         public static void warning(string message) { infolog.Add(new KeyValuePair<string, string>("Warning", message)); }
 

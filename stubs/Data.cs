@@ -6,6 +6,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 {
     using System;
     using System.Collections.Generic;
+    using System.Globalization;
     using System.Linq;
     using Microsoft.Dynamics.AX.DataAccess.Kernel;
 
@@ -14,6 +15,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         internal readonly DateTime value;
 
         internal utcdatetime(DateTime value) { this.value = value; }
+
+        public override string ToString() { return this.value.ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture); }
     }
 
     public class Common

@@ -1,8 +1,8 @@
 // Stand-in for part of Dynamics 365 Finance and Operations: how the host runs a model's code.
 // The host loads the model as the real one does, from the Dynamics.AX.*.dll files beside the
 // running program. A host method runs the model's [ExtensionOf] wrappers (chain of command) for the
-// object's own class, then for its base classes, then its original; a form fires the model's
-// [FormEventHandler] and [FormControlEventHandler] methods.
+// object's own class, then for its base classes, then its original (a static host method: those
+// of its class); a form fires the model's [FormEventHandler] and [FormControlEventHandler] methods.
 namespace Microsoft.Dynamics.Ax.Xpp
 {
     using System;
@@ -65,15 +65,27 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public static object run(XppObjectBase self, string method, Func<object[], object> original, params object[] args)
         {
+            return run(self.GetType(), self, method, original, args);
+        }
+
+        // A static host method: its wrappers take the same parameters, without a host object.
+        public static object runStatic(Type host, string method, Func<object[], object> original, params object[] args)
+        {
+            return run(host, null, method, original, args);
+        }
+
+        private static object run(Type hostType, XppObjectBase self, string method, Func<object[], object> original, object[] args)
+        {
             List<MethodInfo> wrappers = new List<MethodInfo>();
-            for (Type host = self.GetType(); host != typeof(XppObjectBase); host = host.BaseType)
+            for (Type host = hostType; host != typeof(XppObjectBase); host = host.BaseType)
             {
                 wrappers.AddRange(ModelAssemblies.types()
                     .Where(type => type.GetCustomAttributes<ExtensionOfAttribute>().Any(extension => string.Equals(extension.name, host.Name, StringComparison.OrdinalIgnoreCase)))
                     .SelectMany(type => type.GetMethods(BindingFlags.Public | BindingFlags.Static))
                     .Where(wrapper => string.Equals(wrapper.Name, method, StringComparison.OrdinalIgnoreCase)
-                        && wrapper.GetParameters().Length == args.Length + 1
-                        && wrapper.GetParameters()[0].ParameterType.IsInstanceOfType(self)));
+                        && (self == null
+                            ? wrapper.GetParameters().Length == args.Length
+                            : wrapper.GetParameters().Length == args.Length + 1 && wrapper.GetParameters()[0].ParameterType.IsInstanceOfType(self))));
             }
             Chain chain = new Chain { self = self, method = method, wrappers = wrappers.ToArray(), original = original };
             running ??= new List<Chain>();
@@ -94,7 +106,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 ?? throw new InvalidOperationException("The next link of " + method + " was called outside its chain of command.");
             if (chain.position < chain.wrappers.Length)
             {
-                return chain.wrappers[chain.position++].Invoke(null, BindingFlags.DoNotWrapExceptions, null, new object[] { self }.Concat(args).ToArray(), null);
+                return chain.wrappers[chain.position++].Invoke(null, BindingFlags.DoNotWrapExceptions, null, self == null ? args : new object[] { self }.Concat(args).ToArray(), null);
             }
             return chain.original(args);
         }

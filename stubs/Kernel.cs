@@ -4,7 +4,6 @@
 namespace Dynamics.AX.Application
 {
     using System;
-    using System.Globalization;
     using System.Linq;
     using System.Reflection;
     using Microsoft.Dynamics.Ax.Xpp;
@@ -69,6 +68,9 @@ namespace Dynamics.AX.Application
 
     public static class DateTimeUtil
     {
-        public static string toStr(utcdatetime value) { return value.value.ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture); }
+        public static string toStr(utcdatetime value) { return value.ToString(); }
+
+        // In seconds.
+        public static long getDifference(utcdatetime value1, utcdatetime value2) { return (long)(value1.value - value2.value).TotalSeconds; }
     }
 }

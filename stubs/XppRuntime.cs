@@ -7,6 +7,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
     using System.Collections.Generic;
     using System.Globalization;
     using System.IO;
+    using System.Linq;
+    using System.Reflection;
     using System.Text.RegularExpressions;
 
     public enum CompilerElementType { Class, Table, ClassElement = Class }
@@ -39,6 +41,14 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public object VerifyKernelClass() { return this; }
+
+        // The kernel's call of a method by its name on an object of any class (X++ names ignore case).
+        public static object MakeReflectionCallOnObjectType(object target, string methodName, object[] args)
+        {
+            MethodInfo method = target.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance)
+                .First(candidate => string.Equals(candidate.Name, methodName, StringComparison.OrdinalIgnoreCase) && candidate.GetParameters().Length == args.Length);
+            return method.Invoke(target, BindingFlags.DoNotWrapExceptions, null, args, null);
+        }
 
         protected virtual bool __shouldCallNew(Type calledFrom)
         {
@@ -80,7 +90,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private static readonly Dictionary<int, string> names = new Dictionary<int, string>();
         private static int ttsLevel;
 
-        private static int id(string key, string name)
+        internal static int id(string key, string name)
         {
             lock (ids)
             {
@@ -116,6 +126,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public static string GetNullString() { return ""; }
+
+        public static string Enum2Str(Enum value) { return value.ToString(); }
 
         public static string int642str(long value) { return value.ToString(CultureInfo.InvariantCulture); }
 
@@ -268,6 +280,16 @@ namespace Microsoft.Dynamics.Ax.Xpp
             }
             return labels.TryGetValue(labelId, out string text) ? text : "@" + labelFileId + ":" + labelId;
         }
+    }
+
+    public static class EqualHelper
+    {
+        public static bool Equal(object left, object right) { return Equals(left, right); }
+    }
+
+    public static class MultiplyHelper
+    {
+        public static long Multiply(long left, long right) { return left * right; }
     }
 }
 

@@ -1,6 +1,7 @@
 namespace BRALERIXHealthMonitor.Tests
 {
     using System;
+    using System.Linq;
     using System.Reflection;
     using Dynamics.AX.Application;
     using Microsoft.Dynamics.Ax.Xpp;
@@ -22,6 +23,9 @@ namespace BRALERIXHealthMonitor.Tests
         [InlineData(typeof(DLWHMTelemetryProdUpdCostEstimation), DLWHMTelemetrySeverityLevel.Information)]
         [InlineData(typeof(DLWHMTelemetryProdUpdSplit), DLWHMTelemetrySeverityLevel.Information)]
         [InlineData(typeof(DLWHMTelemetryProdUpdStartup), DLWHMTelemetrySeverityLevel.Information)]
+        [InlineData(typeof(DLWHMTelemetryReport), DLWHMTelemetrySeverityLevel.Information)]
+        [InlineData(typeof(DLWHMTelemetryDRA), DLWHMTelemetrySeverityLevel.Information)]
+        [InlineData(typeof(DLWHMTelemetryPriceDisc), DLWHMTelemetrySeverityLevel.Information)]
         public void EventsAreLoggedUpToTheClassesOwnSeverityLevel(Type telemetryClass, DLWHMTelemetrySeverityLevel lastLogged)
         {
             BehindTheLicence.openParametersForm();
@@ -29,7 +33,8 @@ namespace BRALERIXHealthMonitor.Tests
             foreach (DLWHMTelemetrySeverityLevel rowLevel in Enum.GetValues<DLWHMTelemetrySeverityLevel>())
             {
                 BehindTheLicence.setRow(telemetryClass.Name, NoYes.Yes, rowLevel);
-                object telemetry = construct.Invoke(null, new[] { Activator.CreateInstance(construct.GetParameters()[0].ParameterType) });
+                object[] args = construct.GetParameters().Select(parameter => parameter.ParameterType == typeof(string) ? "" : Activator.CreateInstance(parameter.ParameterType)).ToArray();
+                object telemetry = construct.Invoke(null, args);
 
                 Assert.Equal(rowLevel <= lastLogged, BehindTheLicence.call(telemetry, "shouldLogEvent"));
             }

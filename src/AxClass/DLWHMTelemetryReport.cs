@@ -1,30 +1,4 @@
 using System;
-using _Classes = Microsoft.Dynamics.Ax.Xpp.BaseClassFactory;
-using _Constants = Microsoft.Dynamics.Ax.Xpp.FormatConstants;
-using _DataContractAttribute = Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelperCallAttribute;
-using _Exception = Microsoft.Dynamics.Ax.Xpp.LanguageExceptionFactory;
-using _FormControl = Microsoft.Dynamics.Ax.Xpp.FormControlRuntime;
-using _FormDataControl = Microsoft.Dynamics.Ax.Xpp.FormDataControlRuntime;
-using _FormDataField = Microsoft.Dynamics.Ax.Xpp.FormDataFieldRuntime;
-using _FormDataObject = Microsoft.Dynamics.Ax.Xpp.FormDataObjectRuntime;
-using _FormDesign = Microsoft.Dynamics.Ax.Xpp.FormDesignRuntime;
-using _FormDesignSet = Microsoft.Dynamics.Ax.Xpp.FormDesignSetRuntime;
-using _FormRun = Microsoft.Dynamics.Ax.Xpp.FormRunRuntime;
-using _Int64 = Microsoft.Dynamics.Ax.Xpp.Int64;
-using _Interactive = Microsoft.Dynamics.Ax.Xpp.Interactive;
-using _Math = Microsoft.Dynamics.Ax.Xpp.AxMath;
-using _SecurityKeyAttribute = Microsoft.Dynamics.Ax.Xpp.SecurityKeyAttribute;
-using _SecurityMaintainAccessModeAttribute = Microsoft.Dynamics.Ax.Xpp.SecurityMaintainAccessModeAttribute;
-using _SecurityPrivilegeAttribute = Microsoft.Dynamics.Ax.Xpp.SecurityPrivilegeAttribute;
-using _Str = Microsoft.Dynamics.Ax.Xpp.Str;
-using _SysTest = Microsoft.Dynamics.Ax.Xpp.SysTest;
-using _Task = Microsoft.Dynamics.Ax.Xpp.Task;
-using _TreeNode = Microsoft.Dynamics.Ax.Xpp.TreeNodeFactory;
-using _TableGroupAttribute = Microsoft.Dynamics.Xpp.MetaData.Attributes.TableGroupAttribute;
-using _TableGroup = Microsoft.Dynamics.Xpp.MetaData.TableGroup;
-using _TableType = Microsoft.Dynamics.Xpp.MetaData.TableType;
-using _ClassDeclarationAttribute = Microsoft.Dynamics.Ax.Xpp.XppClassDeclarationAttribute;
-using _DataMemberAttribute = Microsoft.Dynamics.Ax.Xpp.XppDataMemberAttribute;
 namespace Dynamics.AX.Application
 {
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
@@ -257,7 +231,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryReport.xpp", "Dynamics.AX.Application.DLWHMTelemetryReport::shouldLogEvent", 30);
                 __xppCallWithRetCheck_7 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryReport.shouldLogEvent", 1, "ixsalio");
 
-                if(telemetryLoggingParams.SeverityLevel > DLWHMSeverityLevel.Information)
+                if(telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Information)
                 {
                     _retvalue = false;
                 }
