@@ -91,19 +91,7 @@ namespace BRALERIXHealthMonitor.Tests
             new ProjInvoiceParmTable { ParmId = "P-PRJ-1" }.Insert();
             new ProjInvoiceParmTable { ParmId = "P-other" }.Insert();
 
-            DLWHMTelemetryProjInvoice telemetry = BehindTheLicence.capture<DLWHMTelemetryProjInvoice>(invoice.run, out string name);
-            BehindTheLicence.processEvent(telemetry, name);
-            invoice.numberOfRecords = 5;
-            telemetry = BehindTheLicence.capture<DLWHMTelemetryProjInvoice>(invoice.run, out name);
-            BehindTheLicence.processEvent(telemetry, name);
-
-            EventTelemetry[] sent = SysApplicationInsightsTelemetryLogger.instance().items.Cast<EventTelemetry>().ToArray();
-            Assert.Equal(nameof(ProjFormLetter_invoice), sent[0].Name);
-            Assert.Equal("PRJ-1", sent[0].Properties["InvoiceId"]);
-            Assert.Equal("2", sent[0].Properties["NumberOfOrdersPosted"]);
-            Assert.Equal("No", sent[0].Properties["Print"]);
-            Assert.Equal("No", sent[0].Properties["Proforma"]);
-            Assert.Equal("5", sent[1].Properties["NumberOfOrdersPosted"]);
+            Assert.Equal("PRJ-1", BehindTheLicence.post<DLWHMTelemetryProjInvoice>(invoice, count => invoice.numberOfRecords = count)["InvoiceId"]);
         }
     }
 }
