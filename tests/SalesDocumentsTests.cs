@@ -6,7 +6,7 @@ namespace BRALERIXHealthMonitor.Tests
     using Microsoft.Dynamics.Ax.Xpp;
     using Xunit;
 
-    // The sales document jobs besides the invoice: each posts through its host class's run().
+    // The sales document jobs: each posts through its host class's run().
     public class SalesDocumentsTests
     {
         private static void post<T>(SalesFormLetter formLetter) where T : DLWHMTelemetryBase
@@ -27,6 +27,9 @@ namespace BRALERIXHealthMonitor.Tests
             Assert.Equal("Delivered", sent["SalesStatus"]);
             Assert.Equal("2026-12-24T00:00:00", sent["DeliveryDate"]);
         }
+
+        [Fact]
+        public void PostingAnInvoiceSendsTheOrder() { post<DLWHMTelemetrySalesInvoice>(new SalesFormLetter_Invoice()); }
 
         [Fact]
         public void PostingAFreeTextInvoiceSendsTheOrder() { post<DLWHMTelemetrySalesFreetextInvoice>(new SalesFormLetter_FreeText()); }

@@ -361,7 +361,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchPackingSlip.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchPackingSlip::shouldLogEvent", 30);
                 wasPublisherEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchPackingSlip.shouldLogEvent", (short)(1), "ixsalio");
-                if ((DLWHMTelemetrySeverityLevel)this.telemetryLoggingParams.SeverityLevel > (DLWHMTelemetrySeverityLevel)DLWHMTelemetrySeverityLevel.Information)
+                if (this.telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Information)
                 {
                     retVal = false;
                 }
