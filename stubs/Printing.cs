@@ -1,14 +1,15 @@
 // Stand-in for part of Dynamics 365 Finance and Operations: the report run controller and the
 // SysOperation and print destination types that the model reads. Reports are not rendered: the
-// original startOperation() prints nothing and reports the operation as started, and the caller
-// sets the report, its print settings and its execution info as a run would have them.
+// original startOperation() prints nothing and reports the operation as added to the batch queue
+// when it is scheduled in batch, else as started, and the caller sets the report, its print
+// settings and its execution info as a run would have them.
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
 
     public enum SysOperationExecutionMode { Synchronous, Asynchronous, ReliableAsynchronous, ScheduledBatch }
 
-    public enum SysOperationStartResult { NotStarted, Started }
+    public enum SysOperationStartResult { NotStarted, Started, AddedToBatchQueue }
 
     public enum SRSPrintMediumType { Screen, Printer, File, Email, Archive }
 
@@ -66,7 +67,7 @@ namespace Dynamics.AX.Application
 
         public SysOperationStartResult startOperation()
         {
-            return (SysOperationStartResult)ChainOfCommand.run(this, nameof(startOperation), args => SysOperationStartResult.Started);
+            return (SysOperationStartResult)ChainOfCommand.run(this, nameof(startOperation), args => this.executionMode == SysOperationExecutionMode.ScheduledBatch ? SysOperationStartResult.AddedToBatchQueue : SysOperationStartResult.Started);
         }
 
         public static class SrsReportRunControllerCoCHelper

@@ -32,7 +32,7 @@ namespace BRALERIXHealthMonitor.Tests
 
             EventTelemetry sent = send<DLWHMTelemetryReport>(() => result = controller.startOperation());
 
-            Assert.Equal(SysOperationStartResult.Started, result);
+            Assert.Equal(SysOperationStartResult.AddedToBatchQueue, result);
             Assert.Equal("PrintDocuments", sent.Name);
             Assert.Equal("SalesInvoice.Report", sent.Properties["Report"]);
             Assert.Equal("Yes", sent.Properties["Batch"]);

@@ -74,15 +74,15 @@ namespace Dynamics.AX.Application
                     }
                 }
                 SrsPrintDestinationSettings _printSettings = _this.parmReportContract().parmPrintSettings();
-                bool ___local_result = false;
+                SysOperationStartResult ___local_result = SysOperationStartResult.NotStarted;
                 DLWHMTelemetryReport _telemetryReport = DLWHMTelemetryReport.construct(_this.reportName, CastHelper.ToBoolean(XppObjectBase.MakeReflectionCallOnObjectType(_this, "isInBatch", new object[0])), _printSettings, _this.executionMode);
-                ___local_result = CastHelper.ToBoolean((int)SrsReportRunController.SrsReportRunControllerCoCHelper.__n5404df42a59105ff42b7dfec(_this));
+                ___local_result = SrsReportRunController.SrsReportRunControllerCoCHelper.__n5404df42a59105ff42b7dfec(_this);
                 SrsReportDataContract _srsReportDataContract = (SrsReportDataContract)XppObjectBase.MakeReflectionCallOnObjectType(_this, "getReportContract", new object[0]);
                 object _reportExecutionInfo = _srsReportDataContract.parmReportExecutionInfo();
                 int _numberOfDocuments = _reportExecutionInfo is SrsPrintMgmtExecutionInfo ? CastHelper.ObjectToInt(XppObjectBase.MakeReflectionCallOnObjectType(_reportExecutionInfo, "parmDocumentId", new object[0])) : 1;
                 _telemetryReport.addRuntimeProperty(DLWHMConstants.NumberOfOrdersPosted, PredefinedFunctions.strfmt("%1", new object[] { _numberOfDocuments }));
                 _telemetryReport.processEvent(DLWHMConstants.PrintDocuments);
-                _resultf5d7e0627b5945ab9f359380984f5d75 = (SysOperationStartResult)Convert.ToInt32(___local_result);
+                _resultf5d7e0627b5945ab9f359380984f5d75 = ___local_result;
                 if (startOperationPostHandler != null)
                 {
                     ___xpp495abccc821c473d9d6e097a33755da1.setCalledWhen(XppEventHandlerCalledWhen.Post);
