@@ -64,8 +64,8 @@ __k_DLWHMApplicationInsightsPropertyId = PredefinedFunctions.ClassName2Id("DLWHM
 		{
 			return calledFrom == typeof(DLWHMApplicationInsightsProperty);
 		}
-public static XppPrePostDelegate _ConstructPreDelegate;
-public static XppPrePostDelegate _ConstructPostDelegate;
+public static XppPrePostDelegate constructPreHandler;
+public static XppPrePostDelegate constructPostHandler;
 [ DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Dictionary<string, System.Collections.Generic.Stack<int>> nextInterceptorIndices;
 public static Stack<int> _ConstructNextIndex
@@ -110,29 +110,29 @@ public static Stack<int> _ConstructNextIndex
 			{
 				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMApplicationInsightsProperty.xpp", "Dynamics.AX.Application.DLWHMApplicationInsightsProperty::construct", 12);
 				XppEventScopeLifeControl = ManagedSessionState.EnterPublisherScope("class:DLWHMApplicationInsightsProperty.construct", 1, "ixsalio");
-				if ((object)_ConstructPreDelegate != null || (object)_ConstructPostDelegate != null)
+				if ((object)constructPreHandler != null || (object)constructPostHandler != null)
 				{
 					eventArgs = new XppPrePostArgs(null);
-					if ((object)_ConstructPreDelegate != null)
+					if ((object)constructPreHandler != null)
 					{
 						eventArgs.addArg("_key", _key);
 						eventArgs.addArg("_value", _value);
 						eventArgs.addArg("_dataType", _dataType);
-						_ConstructPreDelegate(eventArgs);
+						constructPreHandler(eventArgs);
 						_key = CastHelper.ObjectToString(eventArgs.getArg("_key"));
 						_value = CastHelper.ObjectToString(eventArgs.getArg("_value"));
 						_dataType = (SysApplicationInsightsComplianceDataType)CastHelper.ObjectToInt(eventArgs.getArg("_dataType"));
 					}
 				}
 				returnValue = new DLWHMApplicationInsightsProperty(_key, _value, _dataType);
-				if ((object)_ConstructPostDelegate != null)
+				if ((object)constructPostHandler != null)
 				{
 					eventArgs.setArg("_key", _key);
 					eventArgs.setArg("_value", _value);
 					eventArgs.setArg("_dataType", _dataType);
 					eventArgs.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
 					eventArgs.setReturnValue(returnValue);
-					_ConstructPostDelegate(eventArgs);
+					constructPostHandler(eventArgs);
 					returnValue = (DLWHMApplicationInsightsProperty)(eventArgs.getReturnValue());
 				}
 			}

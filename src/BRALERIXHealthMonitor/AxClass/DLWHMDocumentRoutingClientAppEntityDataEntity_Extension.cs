@@ -14,9 +14,9 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Runtime.CompilerServices.ConditionalWeakTable<Dynamics.AX.Application.DocumentRoutingClientAppEntity, Dynamics.AX.Application.DLWHMDocumentRoutingClientAppEntityDataEntity_Extension> __HostToExtensionMap__;
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate __pre__updateJobStatus;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate updateJobStatusPreHandler;
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate __post__updateJobStatus;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate updateJobStatusPostHandler;
         
         [System.Diagnostics.DebuggerHidden()]
         public DLWHMDocumentRoutingClientAppEntityDataEntity_Extension() : 
@@ -54,15 +54,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMDocumentRoutingClientAppEntityDataEntity_Extension.xpp", @"Dynamics.AX.Application.DLWHMDocumentRoutingClientAppEntityDataEntity_Extension::updateJobStatus", 11U);
                 _setMethodCallContext = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DLWHMDocumentRoutingClientAppEntityDataEntity_Extension.updateJobStatus", 1, @"ixsalio");
-                if (((object)__pre__updateJobStatus != null || (object)__post__updateJobStatus != null))
+                if (((object)updateJobStatusPreHandler != null || (object)updateJobStatusPostHandler != null))
                 {
                     __prePostArgsContext = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (((object)__pre__updateJobStatus != null))
+                    if (((object)updateJobStatusPreHandler != null))
                     {
                         __prePostArgsContext.addArg(@"blobItemName", blobItemName);
                         __prePostArgsContext.addArg(@"jobStatus", jobStatus);
                         __prePostArgsContext.addArg(@"message", message);
-                        __pre__updateJobStatus(__prePostArgsContext);
+                        updateJobStatusPreHandler(__prePostArgsContext);
                         blobItemName = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(__prePostArgsContext.getArg(@"blobItemName"));
                         jobStatus = ((Dynamics.AX.Application.DocumentRoutingJobStatus)(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(__prePostArgsContext.getArg(@"jobStatus"))));
                         message = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(__prePostArgsContext.getArg(@"message"));
@@ -71,13 +71,13 @@ namespace Dynamics.AX.Application
                 Dynamics.AX.Application.DLWHMTelemetryDRA dlwhmTelemetryDRA = Dynamics.AX.Application.DLWHMTelemetryDRA.construct(blobItemName, jobStatus);
                 Dynamics.AX.Application.DocumentRoutingClientAppEntity.DocumentRoutingClientAppEntityCoCHelper.updateJobStatus(((Dynamics.AX.Application.DocumentRoutingClientAppEntity)(null)), blobItemName, jobStatus, message);
                 dlwhmTelemetryDRA.processEvent(Dynamics.AX.Application.DLWHMConstants.DocumentRoutingAgent);
-                if ((object)__post__updateJobStatus != null)
+                if ((object)updateJobStatusPostHandler != null)
                 {
                     __prePostArgsContext.setArg(@"blobItemName", blobItemName);
                     __prePostArgsContext.setArg(@"jobStatus", jobStatus);
                     __prePostArgsContext.setArg(@"message", message);
                     __prePostArgsContext.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    __post__updateJobStatus(__prePostArgsContext);
+                    updateJobStatusPostHandler(__prePostArgsContext);
                 }
             }
             finally

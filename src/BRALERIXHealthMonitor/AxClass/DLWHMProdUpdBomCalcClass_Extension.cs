@@ -28,8 +28,8 @@ namespace Dynamics.AX.Application
         public class DLWHMProdUpdBomCalcClass_ExtensionCoCHelper
         {
         }
-        public static XppPrePostDelegate runPreEventHandler;
-        public static XppPrePostDelegate runPostEventHandler;
+        public static XppPrePostDelegate runPreHandler;
+        public static XppPrePostDelegate runPostHandler;
 
         [DebuggerHidden]
         public DLWHMProdUpdBomCalcClass_Extension() : base()
@@ -80,13 +80,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMProdUpdBomCalcClass_Extension.xpp", "Dynamics.AX.Application.DLWHMProdUpdBomCalcClass_Extension::run", 12);
                 callerHadScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMProdUpdBomCalcClass_Extension.run", 1, "ixsalio");
-                if (null != runPreEventHandler || null != runPostEventHandler)
+                if (null != runPreHandler || null != runPostHandler)
                 {
                     xppTp_args = new XppPrePostArgs(_this);
 
-                    if (null != runPreEventHandler)
+                    if (null != runPreHandler)
                     {
-                        runPreEventHandler(xppTp_args);
+                        runPreHandler(xppTp_args);
                     }
                 }
 
@@ -95,10 +95,10 @@ namespace Dynamics.AX.Application
                 Dynamics.AX.Application.ProdUpdBOMCalc.ProdUpdBOMCalcCoCHelper.__nf7bd29e02504a42676452a7d(_this);
 
                 telemetryProdUpdBomCalc.processEvent(Global.classId2Name(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.classidget(_this, Dynamics.AX.Application.ProdUpdBOMCalc.__k_ProdUpdBOMCalcId)));
-                if (null != runPostEventHandler)
+                if (null != runPostHandler)
                 {
                     xppTp_args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                    runPostEventHandler(xppTp_args);
+                    runPostHandler(xppTp_args);
                 }
                 return ;
             }

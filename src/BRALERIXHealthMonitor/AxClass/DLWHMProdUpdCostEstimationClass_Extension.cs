@@ -18,8 +18,8 @@ namespace Dynamics.AX.Application
         public static readonly int __k_DLWHMProdUpdCostEstimationClass_ExtensionId;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         private static ConditionalWeakTable<ProdUpdCostEstimation, DLWHMProdUpdCostEstimationClass_Extension> __HostToExtensionMap__;
-        public static XppPrePostDelegate nx;
-        public static XppPrePostDelegate ny;
+        public static XppPrePostDelegate runPreHandler;
+        public static XppPrePostDelegate runPostHandler;
         [DebuggerHiddenAttribute()]
 public DLWHMProdUpdCostEstimationClass_Extension()
         {
@@ -62,20 +62,20 @@ public DLWHMProdUpdCostEstimationClass_Extension()
             ProdUpdCostEstimation _this)
         {
             bool XppPublisherScopeEntered = false;
-            XppPrePostArgs XppPrePostArgs = default(XppPrePostArgs);
+            XppPrePostArgs args = default(XppPrePostArgs);
 
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMProdUpdCostEstimationClass_Extension.xpp", @"Dynamics.AX.Application.DLWHMProdUpdCostEstimationClass_Extension::run", 11U);
                 XppPublisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMProdUpdCostEstimationClass_Extension.run", 1, "ixsalio");
-                if (nx != null || ny  != null)
+                if (runPreHandler != null || runPostHandler  != null)
                 {
-          XppPrePostArgs = new XppPrePostArgs(_this);
+          args = new XppPrePostArgs(_this);
                 }
 
-                if (nx != null)
+                if (runPreHandler != null)
                 {
-                    nx(XppPrePostArgs);
+                    runPreHandler(args);
                 }
  
                 DLWHMTelemetryProdUpdCostEstimation prodTelemetry = DLWHMTelemetryProdUpdCostEstimation.construct(_this.prodTable());
@@ -83,10 +83,10 @@ public DLWHMProdUpdCostEstimationClass_Extension()
  
                 prodTelemetry.processEvent(Global.classId2Name(PredefinedFunctions.classidget((XppObjectBase)_this, ProdUpdCostEstimation.__k_ProdUpdCostEstimationId)));
 
-                if (ny  != null)
+                if (runPostHandler  != null)
                 {
-                    XppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    ny(XppPrePostArgs);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    runPostHandler(args);
                 }
  
             }

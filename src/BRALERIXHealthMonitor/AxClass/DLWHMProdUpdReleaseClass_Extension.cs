@@ -13,8 +13,8 @@ namespace Dynamics.AX.Application {
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		private static System.Runtime.CompilerServices.ConditionalWeakTable<ProdUpdRelease, DLWHMProdUpdReleaseClass_Extension> __HostToExtensionMap__;
 
-		public static XppPrePostDelegate run_Interceptor;
-		public static XppPrePostDelegate run_Interceptor_Post;
+		public static XppPrePostDelegate runPreHandler;
+		public static XppPrePostDelegate runPostHandler;
 		public class DLWHMProdUpdReleaseClass_ExtensionCoCHelper
 		{
 
@@ -69,13 +69,13 @@ namespace Dynamics.AX.Application {
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMProdUpdReleaseClass_Extension.xpp", "Dynamics.AX.Application.DLWHMProdUpdReleaseClass_Extension::run", 11U);
 				isScopeActive = ManagedSessionState.EnterPublisherScope("class:DLWHMProdUpdReleaseClass_Extension.run", 1, "ixsalio");
-				if (DLWHMProdUpdReleaseClass_Extension.run_Interceptor != null || DLWHMProdUpdReleaseClass_Extension.run_Interceptor_Post != null)
+				if (DLWHMProdUpdReleaseClass_Extension.runPreHandler != null || DLWHMProdUpdReleaseClass_Extension.runPostHandler != null)
 				{
 					_event = new XppPrePostArgs(@this);
 
 
-					if (DLWHMProdUpdReleaseClass_Extension.run_Interceptor != null)
-						DLWHMProdUpdReleaseClass_Extension.run_Interceptor(_event);
+					if (DLWHMProdUpdReleaseClass_Extension.runPreHandler != null)
+						DLWHMProdUpdReleaseClass_Extension.runPreHandler(_event);
 
 				}
 
@@ -83,10 +83,10 @@ namespace Dynamics.AX.Application {
 				ProdUpdRelease.ProdUpdReleaseCoCHelper.__nf7bd29e02504a42676452a7d(@this);
 				telemetryProdUpdRelease.processEvent(Global.classId2Name(PredefinedFunctions.classidget(@this, ProdUpdRelease.__k_ProdUpdReleaseId)));
 
-				if(DLWHMProdUpdReleaseClass_Extension.run_Interceptor_Post != null)
+				if(DLWHMProdUpdReleaseClass_Extension.runPostHandler != null)
 				{
 					_event.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					DLWHMProdUpdReleaseClass_Extension.run_Interceptor_Post(_event);
+					DLWHMProdUpdReleaseClass_Extension.runPostHandler(_event);
 				}
 			}
 			finally

@@ -18,8 +18,8 @@ namespace Dynamics.AX.Application
         public static readonly int __k_DLWHMProdUpdReportFinishedClass_ExtensionId;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static ConditionalWeakTable<ProdUpdReportFinished, DLWHMProdUpdReportFinishedClass_Extension> __HostToExtensionMap__;
-        public static XppPrePostDelegate it;
-        public static XppPrePostDelegate iu;
+        public static XppPrePostDelegate runPreHandler;
+        public static XppPrePostDelegate runPostHandler;
     
         /// <summary>
         /// Class constructor.
@@ -83,12 +83,12 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMProdUpdReportFinishedClass_Extension.xpp", @"Dynamics.AX.Application.DLWHMProdUpdReportFinishedClass_Extension::run", 11u);
                 xppPublisherScopeAllocated = ManagedSessionState.EnterPublisherScope(@"class:DLWHMProdUpdReportFinishedClass_Extension.run", 1, @"ixsalio");
     
-                if (it != null || iu != null)
+                if (runPreHandler != null || runPostHandler != null)
                 {
                     eventArgs = new XppPrePostArgs(_this);
-                    if (it != null)
+                    if (runPreHandler != null)
                     {
-                        it(eventArgs);
+                        runPreHandler(eventArgs);
                     }
                 }
     
@@ -100,10 +100,10 @@ namespace Dynamics.AX.Application
     
                 telemetryEvent.processEvent(Global.classId2Name(PredefinedFunctions.classidget(_this, ProdUpdReportFinished.__k_ProdUpdReportFinishedId)));
     
-                if (iu != null)
+                if (runPostHandler != null)
                 {
                     eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    iu(eventArgs);
+                    runPostHandler(eventArgs);
                 }
             }
             finally

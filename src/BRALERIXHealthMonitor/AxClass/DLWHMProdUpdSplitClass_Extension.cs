@@ -70,8 +70,8 @@ __k_DLWHMProdUpdSplitClass_ExtensionId = PredefinedFunctions.ClassName2Id("DLWHM
 		{
 			return __HostToExtensionMap__.GetOrCreateValue(_inputArg1);
 		}
-public static XppPrePostDelegate _runPreDelegate;
-public static XppPrePostDelegate _runPostDelegate;
+public static XppPrePostDelegate runPreHandler;
+public static XppPrePostDelegate runPostHandler;
 		/**
 		 * Run extended method run
 		 *
@@ -85,19 +85,19 @@ public static XppPrePostDelegate _runPostDelegate;
 			{
 				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMProdUpdSplitClass_Extension.xpp", "Dynamics.AX.Application.DLWHMProdUpdSplitClass_Extension::run", 12);
 				XppEventScopeLifeControl = ManagedSessionState.EnterPublisherScope("class:DLWHMProdUpdSplitClass_Extension.run", 1, "ixsalio");
-				if ((object)_runPreDelegate != null || (object)_runPostDelegate != null)
+				if ((object)runPreHandler != null || (object)runPostHandler != null)
 				{
 					eventArgs = new XppPrePostArgs(_this);
-					if ((object)_runPreDelegate != null)
-						_runPreDelegate(eventArgs);
+					if ((object)runPreHandler != null)
+						runPreHandler(eventArgs);
 				}
 				var telemetryNotifier = DLWHMTelemetryProdUpdSplit.construct(_this.prodTable());
 				ProdUpdSplit.ProdUpdSplitCoCHelper.__nf7bd29e02504a42676452a7d(_this);
 				telemetryNotifier.processEvent(Global.classId2Name(PredefinedFunctions.classidget(_this, ProdUpdSplit.__k_ProdUpdSplitId)));
-				if ((object)_runPostDelegate != null)
+				if ((object)runPostHandler != null)
 				{
 					eventArgs.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
-					_runPostDelegate(eventArgs);
+					runPostHandler(eventArgs);
 				}
 			}
 			finally

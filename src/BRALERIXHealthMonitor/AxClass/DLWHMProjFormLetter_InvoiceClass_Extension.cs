@@ -25,8 +25,8 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static ConditionalWeakTable<ProjFormLetter_invoice, DLWHMProjFormLetter_InvoiceClass_Extension> __HostToExtensionMap__;
 
-        public static XppPrePostDelegate iz;
-        public static XppPrePostDelegate ja;
+        public static XppPrePostDelegate runPreHandler;
+        public static XppPrePostDelegate runPostHandler;
 
         [DebuggerHidden]
         public DLWHMProjFormLetter_InvoiceClass_Extension()
@@ -81,12 +81,12 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(SourcePath, RunMethodName, 28u);
 
                 enter = ManagedSessionState.EnterPublisherScope(RunPublisherScope, 1, Publisher);
-                if (iz != null || ja != null)
+                if (runPreHandler != null || runPostHandler != null)
                 {
                     args = new XppPrePostArgs(@this);
-                    if (iz != null)
+                    if (runPreHandler != null)
                     {
-                        iz(args);
+                        runPreHandler(args);
                     }
                 }
                 projInvoiceEventTracking = DLWHMTelemetryProjInvoice.construct(@this.projInvoiceTable);
@@ -118,10 +118,10 @@ namespace Dynamics.AX.Application
                 projInvoiceEventTracking.addRuntimeProperty(DLWHMConstants.Printing, PredefinedFunctions.strfmt("%1", new object[] { @this.printFormLetter() }));
                 projInvoiceEventTracking.addRuntimeProperty(DLWHMConstants.Proforma, PredefinedFunctions.strfmt("%1", new object[] { @this.proforma() }));
                 projInvoiceEventTracking.processEvent(Global.classId2Name(PredefinedFunctions.classidget(@this, ProjFormLetter_invoice.__k_ProjFormLetter_invoiceId)));
-                if (ja != null)
+                if (runPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    ja(args);
+                    runPostHandler(args);
                 }
             }
             finally

@@ -18,8 +18,8 @@ namespace Dynamics.AX.Application
         public static readonly int __k_DLWHMPurchFormLetter_ConfirmationClass_ExtensionId;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static ConditionalWeakTable<PurchFormLetter_Confirmation, DLWHMPurchFormLetter_ConfirmationClass_Extension> __HostToExtensionMap__;
-        public static XppPrePostDelegate iv;
-        public static XppPrePostDelegate iw;
+        public static XppPrePostDelegate runPreHandler;
+        public static XppPrePostDelegate runPostHandler;
     
         /// <summary>
         /// Class constructor.
@@ -84,12 +84,12 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMPurchFormLetter_ConfirmationClass_Extension.xpp", @"Dynamics.AX.Application.DLWHMPurchFormLetter_ConfirmationClass_Extension::run", 29u);
                 xppPublisherScopeAllocated = ManagedSessionState.EnterPublisherScope(@"class:DLWHMPurchFormLetter_ConfirmationClass_Extension.run", 1, @"ixsalio");
     
-                if (iv != null || iw != null)
+                if (runPreHandler != null || runPostHandler != null)
                 {
                     eventArgs = new XppPrePostArgs(_this);
-                    if (iv != null)
+                    if (runPreHandler != null)
                     {
-                        iv(eventArgs);
+                        runPreHandler(eventArgs);
                     }
                 }
     
@@ -126,10 +126,10 @@ namespace Dynamics.AX.Application
                 telemetryEvent.addRuntimeProperty(DLWHMConstants.Proforma, PredefinedFunctions.strfmt("%1", new object[] { _this.proforma() }));
                 telemetryEvent.processEvent(Global.classId2Name(PredefinedFunctions.classidget(_this, PurchFormLetter_Confirmation.__k_PurchFormLetter_ConfirmationId)));
     
-                if (iw != null)
+                if (runPostHandler != null)
                 {
                     eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    iw(eventArgs);
+                    runPostHandler(eventArgs);
                 }
             }
             finally

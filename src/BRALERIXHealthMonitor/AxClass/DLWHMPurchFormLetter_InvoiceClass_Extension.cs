@@ -17,8 +17,8 @@ namespace Dynamics.AX.Application
         public static readonly int __k_DLWHMPurchFormLetter_InvoiceClass_ExtensionId;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static ConditionalWeakTable<PurchFormLetter_Invoice, DLWHMPurchFormLetter_InvoiceClass_Extension> __HostToExtensionMap__;
-        public static XppPrePostDelegate runPreEventHandler;
-        public static XppPrePostDelegate runPostEventHandler;
+        public static XppPrePostDelegate runPreHandler;
+        public static XppPrePostDelegate runPostHandler;
 
         [DebuggerHidden]
         public DLWHMPurchFormLetter_InvoiceClass_Extension()
@@ -66,12 +66,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMPurchFormLetter_InvoiceClass_Extension.xpp", "Dynamics.AX.Application.DLWHMPurchFormLetter_InvoiceClass_Extension::run", 26u);
                 flag = ManagedSessionState.EnterPublisherScope("class:DLWHMPurchFormLetter_InvoiceClass_Extension.run", 1, "ixsalio");
-                if ((runPreEventHandler != null) || (runPostEventHandler != null))
+                if ((runPreHandler != null) || (runPostHandler != null))
                 {
                     e = new XppPrePostArgs(_this);
-                    if (runPreEventHandler != null)
+                    if (runPreHandler != null)
                     {
-                        runPreEventHandler(e);
+                        runPreHandler(e);
                     }
                 }
                 int runtimePropertyValue;
@@ -93,10 +93,10 @@ namespace Dynamics.AX.Application
                 invoice2.addRuntimeProperty(DLWHMConstants.Printing, PredefinedFunctions.strfmt("%1", _this.printFormLetter()));
                 invoice2.addRuntimeProperty(DLWHMConstants.Proforma, PredefinedFunctions.strfmt("%1", _this.proforma()));
                 invoice2.processEvent(Global.classId2Name(PredefinedFunctions.classidget(_this, PurchFormLetter_Invoice.__k_PurchFormLetter_InvoiceId)));
-                if (runPostEventHandler != null)
+                if (runPostHandler != null)
                 {
                     e.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    runPostEventHandler.Invoke(e);
+                    runPostHandler.Invoke(e);
                 }
             }
             finally

@@ -7,8 +7,8 @@ namespace Dynamics.AX.Application
     [ExtensionOf(nameof(PurchRFQFormLetter_Accept))]
     public sealed class DLWHMPurchRFQFormLetter_AcceptClass_Extension
     {
-        public static XppPrePostDelegate preRunHandler;
-        public static XppPrePostDelegate postRunHandler;
+        public static XppPrePostDelegate runPreHandler;
+        public static XppPrePostDelegate runPostHandler;
 
         public static void run(PurchRFQFormLetter_Accept _this)
         {
@@ -20,11 +20,11 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMPurchRFQFormLetter_AcceptClass_Extension.xpp", "Dynamics.AX.Application.DLWHMPurchRFQFormLetter_AcceptClass_Extension::run", 29u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DLWHMPurchRFQFormLetter_AcceptClass_Extension.run", 1, @"ixsalio");
 
-                if (preRunHandler != null || postRunHandler != null)
+                if (runPreHandler != null || runPostHandler != null)
                 {
                     callContext = new XppPrePostArgs(_this);
-                    if (preRunHandler != null)
-                        preRunHandler(callContext);
+                    if (runPreHandler != null)
+                        runPreHandler(callContext);
                 }
 
                 DLWHMTelemetryPurchRFQAccept telemetryData = DLWHMTelemetryPurchRFQAccept.construct(_this.purchRFQTable());
@@ -56,10 +56,10 @@ namespace Dynamics.AX.Application
                 telemetryData.addRuntimeProperty( DLWHMConstants.Proforma, PredefinedFunctions.strfmt("%1", new object[] { _this.proforma() }) );
                 telemetryData.processEvent( Global.classId2Name(PredefinedFunctions.classidget(_this, PurchRFQFormLetter_Accept.__k_PurchRFQFormLetter_AcceptId)) );
 
-                if (postRunHandler != null)
+                if (runPostHandler != null)
                 {
                     callContext.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    postRunHandler(callContext);
+                    runPostHandler(callContext);
                 }
             }
             finally

@@ -17,8 +17,8 @@ namespace Dynamics.AX.Application
         public static readonly int __k_DLWHMPurchRFQFormLetter_RejectClass_ExtensionId;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static ConditionalWeakTable<PurchRFQFormLetter_Reject, DLWHMPurchRFQFormLetter_RejectClass_Extension> __HostToExtensionMap__;
-        public static XppPrePostDelegate rq;
-        public static XppPrePostDelegate rr;
+        public static XppPrePostDelegate runPreHandler;
+        public static XppPrePostDelegate runPostHandler;
 
         [DebuggerHidden]
         public DLWHMPurchRFQFormLetter_RejectClass_Extension()
@@ -66,12 +66,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMPurchRFQFormLetter_RejectClass_Extension.xpp", "Dynamics.AX.Application.DLWHMPurchRFQFormLetter_RejectClass_Extension::run", 0x1b);
                 flag = ManagedSessionState.EnterPublisherScope("class:DLWHMPurchRFQFormLetter_RejectClass_Extension.run", 1, "ixsalio");
-                if ((rq != null) || (rr != null))
+                if ((runPreHandler != null) || (runPostHandler != null))
                 {
                     args = new XppPrePostArgs(@this);
-                    if (rq != null)
+                    if (runPreHandler != null)
                     {
-                        rq(args);
+                        runPreHandler(args);
                     }
                 }
                 DLWHMTelemetryPurchRFQReject telemetry = DLWHMTelemetryPurchRFQReject.construct(@this.purchRFQTable());
@@ -93,10 +93,10 @@ namespace Dynamics.AX.Application
                 telemetry.addRuntimeProperty(DLWHMConstants.Printing, PredefinedFunctions.strfmt("%1", @this.printFormLetter()));
                 telemetry.addRuntimeProperty(DLWHMConstants.Proforma, PredefinedFunctions.strfmt("%1", @this.proforma()));
                 telemetry.processEvent(Global.classId2Name(PredefinedFunctions.classidget(@this, PurchRFQFormLetter_Reject.__k_PurchRFQFormLetter_RejectId)));
-                if (rr != null)
+                if (runPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.eventhandlercalledwhen_posthandler);
-                    rr(args);
+                    runPostHandler(args);
                 }
             }
             finally
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application
         }
 
         [CompilerGenerated, DebuggerHidden]
-        public static void rs(PurchRFQFormLetter formLetter)
+        public static void runFromHost(PurchRFQFormLetter formLetter)
         {
             run(formLetter as PurchRFQFormLetter_Reject);
         }

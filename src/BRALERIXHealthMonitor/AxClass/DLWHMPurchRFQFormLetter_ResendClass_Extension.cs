@@ -8,8 +8,8 @@ namespace Dynamics.AX.Application
     [ExtensionOf(nameof(PurchRFQFormLetter_Resend))]
     public sealed class DLWHMPurchRFQFormLetter_ResendClass_Extension
     {
-        public static XppPrePostDelegate preRunHandler;
-        public static XppPrePostDelegate postRunHandler;
+        public static XppPrePostDelegate runPreHandler;
+        public static XppPrePostDelegate runPostHandler;
 
         public static void run(PurchRFQFormLetter_Resend _this)
         {
@@ -21,11 +21,11 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMPurchRFQFormLetter_ResendClass_Extension.xpp", "Dynamics.AX.Application.DLWHMPurchRFQFormLetter_ResendClass_Extension::run", 27u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DLWHMPurchRFQFormLetter_ResendClass_Extension.run", 1, @"ixsalio");
 
-                if (preRunHandler != null || postRunHandler != null)
+                if (runPreHandler != null || runPostHandler != null)
                 {
                     callContext = new XppPrePostArgs(_this);
-                    if (preRunHandler != null)
-                        preRunHandler(callContext);
+                    if (runPreHandler != null)
+                        runPreHandler(callContext);
                 }
 
                 DLWHMTelemetryPurchRFQResend telemetryData = DLWHMTelemetryPurchRFQResend.construct(_this.purchRFQTable());
@@ -57,10 +57,10 @@ namespace Dynamics.AX.Application
                 telemetryData.addRuntimeProperty( DLWHMConstants.Proforma, PredefinedFunctions.strfmt("%1", new object[] { _this.proforma() }) );
                 telemetryData.processEvent( Global.classId2Name(PredefinedFunctions.classidget(_this, PurchRFQFormLetter_Resend.__k_PurchRFQFormLetter_ResendId)) );
 
-                if (postRunHandler != null)
+                if (runPostHandler != null)
                 {
                     callContext.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    postRunHandler(callContext);
+                    runPostHandler(callContext);
                 }
             }
             finally
@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application
 
         [System.Runtime.CompilerServices.SpecialName]
         [DebuggerHidden]
-        public static void __xpp_pack_run(PurchRFQFormLetter _this)
+        public static void runFromHost(PurchRFQFormLetter _this)
         {
             run(_this as PurchRFQFormLetter_Resend);
         }

@@ -18,8 +18,8 @@ namespace Dynamics.AX.Application
         public static readonly int __k_DLWHMPurchRFQFormLetter_SendClass_ExtensionId;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static ConditionalWeakTable<PurchRFQFormLetter_Send, DLWHMPurchRFQFormLetter_SendClass_Extension> __HostToExtensionMap__;
-        public static XppPrePostDelegate ix;
-        public static XppPrePostDelegate iy;
+        public static XppPrePostDelegate runPreHandler;
+        public static XppPrePostDelegate runPostHandler;
     
         /// <summary>
         /// Class constructor.
@@ -84,12 +84,12 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMPurchRFQFormLetter_SendClass_Extension.xpp", @"Dynamics.AX.Application.DLWHMPurchRFQFormLetter_SendClass_Extension::run", 27u);
                 xppPublisherScopeAllocated = ManagedSessionState.EnterPublisherScope(@"class:DLWHMPurchRFQFormLetter_SendClass_Extension.run", 1, @"ixsalio");
     
-                if (ix != null || iy != null)
+                if (runPreHandler != null || runPostHandler != null)
                 {
                     eventArgs = new XppPrePostArgs(_this);
-                    if (ix != null)
+                    if (runPreHandler != null)
                     {
-                        ix(eventArgs);
+                        runPreHandler(eventArgs);
                     }
                 }
     
@@ -126,10 +126,10 @@ namespace Dynamics.AX.Application
                 telemetryEvent.addRuntimeProperty(DLWHMConstants.Proforma, PredefinedFunctions.strfmt("%1", new object[] { _this.proforma() }));
                 telemetryEvent.processEvent(Global.classId2Name(PredefinedFunctions.classidget(_this, PurchRFQFormLetter_Send.__k_PurchRFQFormLetter_SendId)));
     
-                if (iy != null)
+                if (runPostHandler != null)
                 {
                     eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    iy(eventArgs);
+                    runPostHandler(eventArgs);
                 }
             }
             finally

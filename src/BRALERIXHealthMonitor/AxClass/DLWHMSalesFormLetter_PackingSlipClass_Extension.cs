@@ -18,8 +18,8 @@ namespace Dynamics.AX.Application
         public static readonly int __k_DLWHMSalesFormLetter_PackingSlipClass_ExtensionId;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         private static ConditionalWeakTable<SalesFormLetter_PackingSlip, DLWHMSalesFormLetter_PackingSlipClass_Extension> __HostToExtensionMap__;
-        public static XppPrePostDelegate nu;
-        public static XppPrePostDelegate nv;
+        public static XppPrePostDelegate runPreHandler;
+        public static XppPrePostDelegate runPostHandler;
         [DebuggerHiddenAttribute()]
 public DLWHMSalesFormLetter_PackingSlipClass_Extension()
         {
@@ -62,21 +62,21 @@ public DLWHMSalesFormLetter_PackingSlipClass_Extension()
             SalesFormLetter_PackingSlip _this)
         {
             bool XppPublisherScopeEntered = false;
-            XppPrePostArgs XppPrePostArgs = default(XppPrePostArgs);
+            XppPrePostArgs args = default(XppPrePostArgs);
             SalesParmTable localSalesParmTable = null;
 
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMSalesFormLetter_PackingSlipClass_Extension.xpp", @"Dynamics.AX.Application.DLWHMSalesFormLetter_PackingSlipClass_Extension::run", 29U);
                 XppPublisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMSalesFormLetter_PackingSlipClass_Extension.run", 1, "ixsalio");
-                if (nu!= null || nv  != null)
+                if (runPreHandler!= null || runPostHandler  != null)
                 {
-          XppPrePostArgs = new XppPrePostArgs(_this);
+          args = new XppPrePostArgs(_this);
                 }
 
-                if (nu != null)
+                if (runPreHandler != null)
                 {
-                    nu(XppPrePostArgs);
+                    runPreHandler(args);
                 }
  
                 DLWHMTelemetrySalesPackingSlip salesPackingSlip = DLWHMTelemetrySalesPackingSlip.construct(_this.salesTable());
@@ -111,10 +111,10 @@ public DLWHMSalesFormLetter_PackingSlipClass_Extension()
                 salesPackingSlip.addRuntimeProperty(DLWHMConstants.Proforma, PredefinedFunctions.strfmt("%1", new object[] { _this.proforma() }));
                 salesPackingSlip.processEvent(Global.classId2Name(PredefinedFunctions.classidget((XppObjectBase)_this, SalesFormLetter_PackingSlip.__k_SalesFormLetter_PackingSlipId)));
 
-                if (nv  != null)
+                if (runPostHandler  != null)
                 {
-                    XppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    nv(XppPrePostArgs);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    runPostHandler(args);
                 }
  
             }
@@ -134,7 +134,7 @@ if (localSalesParmTable != null)
         }
  
         [SpecialNameAttribute(), DebuggerHiddenAttribute()]
-        public static void nw(SalesFormLetter e)
+        public static void runFromHost(SalesFormLetter e)
         {
 run(e as SalesFormLetter_PackingSlip);
 

@@ -16,8 +16,8 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Runtime.CompilerServices.ConditionalWeakTable<SalesFormLetter_PickingList, DLWHMSalesFormLetter_PickingListClass_Extension> __HostToExtensionMap__;
 
-        public static XppPrePostDelegate run_Pre;
-        public static XppPrePostDelegate run_Post;
+        public static XppPrePostDelegate runPreHandler;
+        public static XppPrePostDelegate runPostHandler;
 
         [System.Diagnostics.DebuggerHidden]
         public DLWHMSalesFormLetter_PickingListClass_Extension()
@@ -75,13 +75,13 @@ namespace Dynamics.AX.Application
 
                 #region PrePost Event Handler
 
-                if (null != run_Pre || null != run_Post)
+                if (null != runPreHandler || null != runPostHandler)
                 {
                     _xppPrePostArgs = new XppPrePostArgs(_this);
 
-                    if (null != run_Pre)
+                    if (null != runPreHandler)
                     {
-                        run_Pre(_xppPrePostArgs);
+                        runPreHandler(_xppPrePostArgs);
                     }
                 }
 
@@ -123,10 +123,10 @@ namespace Dynamics.AX.Application
 
                 #region PrePost Trigger Post
 
-                if (null != run_Post)
+                if (null != runPostHandler)
                 {
                     _xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    run_Post(_xppPrePostArgs);
+                    runPostHandler(_xppPrePostArgs);
                 }
 
                 #endregion
@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application
 
         [System.Runtime.CompilerServices.SpecialName]
         [System.Diagnostics.DebuggerHidden]
-        public static void runFromSalesFormLetter(SalesFormLetter _salesFormLetter)
+        public static void runFromHost(SalesFormLetter _salesFormLetter)
         {
             run(_salesFormLetter as SalesFormLetter_PickingList);
         }

@@ -8,8 +8,8 @@ namespace Dynamics.AX.Application
     [ExtensionOf(nameof(SalesFormLetter_PickingListProject))]
     public sealed class DLWHMSalesFormLetter_PickingListProjectClass_Extension
     {
-        public static XppPrePostDelegate preRunHandler;
-        public static XppPrePostDelegate postRunHandler;
+        public static XppPrePostDelegate runPreHandler;
+        public static XppPrePostDelegate runPostHandler;
 
         public static void run(SalesFormLetter_PickingListProject _this)
         {
@@ -21,11 +21,11 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMSalesFormLetter_PickingListProjectClass_Extension.xpp", "Dynamics.AX.Application.DLWHMSalesFormLetter_PickingListProjectClass_Extension::run", 28u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DLWHMSalesFormLetter_PickingListProjectClass_Extension.run", 1, @"ixsalio");
 
-                if (preRunHandler != null || postRunHandler != null)
+                if (runPreHandler != null || runPostHandler != null)
                 {
                     callContext = new XppPrePostArgs(_this);
-                    if (preRunHandler != null)
-                        preRunHandler(callContext);
+                    if (runPreHandler != null)
+                        runPreHandler(callContext);
                 }
 
                 DLWHMTelemetrySalesPickingListProject telemetryData = DLWHMTelemetrySalesPickingListProject.construct(_this.salesTable());
@@ -57,10 +57,10 @@ namespace Dynamics.AX.Application
                 telemetryData.addRuntimeProperty( DLWHMConstants.Proforma, PredefinedFunctions.strfmt("%1", new object[] { _this.proforma() }) );
                 telemetryData.processEvent( Global.classId2Name(PredefinedFunctions.classidget(_this, SalesFormLetter_PickingListProject.__k_SalesFormLetter_PickingListProjectId)) );
 
-                if (postRunHandler != null)
+                if (runPostHandler != null)
                 {
                     callContext.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    postRunHandler(callContext);
+                    runPostHandler(callContext);
                 }
             }
             finally
@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application
 
         [System.Runtime.CompilerServices.SpecialName]
         [DebuggerHidden]
-        public static void __xpp_pack_run(SalesFormLetter _this)
+        public static void runFromHost(SalesFormLetter _this)
         {
             run(_this as SalesFormLetter_PickingListProject);
         }

@@ -15,8 +15,8 @@ namespace Dynamics.AX.Application
         public static readonly int __k_DLWHMSalesPurchLineInterfaceClass_ExtensionId;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static ConditionalWeakTable<SalesPurchLineInterface, DLWHMSalesPurchLineInterfaceClass_Extension> __HostToExtensionMap__;
-        public static XppPrePostDelegate setPriceDiscPriceUnitMarkup_Event_0;
-        public static XppPrePostDelegate setPriceDiscPriceUnitMarkup_Event_1;
+        public static XppPrePostDelegate setPriceDiscPriceUnitMarkupPreHandler;
+        public static XppPrePostDelegate setPriceDiscPriceUnitMarkupPostHandler;
 
         [DebuggerHidden()]
         public DLWHMSalesPurchLineInterfaceClass_Extension()
@@ -66,15 +66,15 @@ namespace Dynamics.AX.Application
         public static void setPriceDiscPriceUnitMarkup([In] SalesPurchLineInterface @this, [In] PriceDisc_Price _priceDisc, [In] PriceDiscPolicyCheckPolicy _checkPolicy, [In] RetailOrderCalculator _retailCalculator)
         {
             XppPrePostArgs __xppPrePostArgs = null;
-            if(setPriceDiscPriceUnitMarkup_Event_0 != null || setPriceDiscPriceUnitMarkup_Event_1 != null)
+            if(setPriceDiscPriceUnitMarkupPreHandler != null || setPriceDiscPriceUnitMarkupPostHandler != null)
             {
                 __xppPrePostArgs = new XppPrePostArgs(@this);
-                if(setPriceDiscPriceUnitMarkup_Event_0 != null)
+                if(setPriceDiscPriceUnitMarkupPreHandler != null)
                 {
                     __xppPrePostArgs.addArg("_priceDisc",_priceDisc);
                     __xppPrePostArgs.addArg("_checkPolicy",_checkPolicy);
                     __xppPrePostArgs.addArg("_retailCalculator",_retailCalculator);
-                    setPriceDiscPriceUnitMarkup_Event_0(__xppPrePostArgs);
+                    setPriceDiscPriceUnitMarkupPreHandler(__xppPrePostArgs);
                     
                     _priceDisc = (PriceDisc_Price)__xppPrePostArgs.getArg("_priceDisc");
                     _checkPolicy = (PriceDiscPolicyCheckPolicy)__xppPrePostArgs.getArg("_checkPolicy");
@@ -85,13 +85,13 @@ namespace Dynamics.AX.Application
 
             SalesPurchLineInterface.SalesPurchLineInterfaceCoCHelper.__n01cda2ae05c224c12a95e4ea(@this, _priceDisc, _checkPolicy, _retailCalculator, false, false);
             telemetry.processEvent(Global.classId2Name(PredefinedFunctions.classidget(@this, SalesPurchLineInterface.__k_SalesPurchLineInterfaceId)));
-            if(setPriceDiscPriceUnitMarkup_Event_1 != null)
+            if(setPriceDiscPriceUnitMarkupPostHandler != null)
             {
                 __xppPrePostArgs.setArg("_priceDisc",_priceDisc);
                 __xppPrePostArgs.setArg("_checkPolicy",_checkPolicy);
                 __xppPrePostArgs.setArg("_retailCalculator",_retailCalculator);
                 __xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                setPriceDiscPriceUnitMarkup_Event_1(__xppPrePostArgs);
+                setPriceDiscPriceUnitMarkupPostHandler(__xppPrePostArgs);
             }
         }
 

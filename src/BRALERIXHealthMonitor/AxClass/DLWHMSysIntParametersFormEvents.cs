@@ -15,9 +15,9 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         readonly public static int __k_DLWHMSysIntParametersFormEventsId;
 
-        public delegate void dk(xFormRun p0, FormEventArgs p1);
-        public delegate void dl(FormControl p0, FormControlEventArgs p1);
-        public static XppPrePostDelegate ul, um, un, uo;
+        public delegate void SysIntParameters_OnInitializingDelegate(xFormRun p0, FormEventArgs p1);
+        public delegate void DLWHMSettings_OnPageActivatedDelegate(FormControl p0, FormControlEventArgs p1);
+        public static XppPrePostDelegate SysIntParameters_OnInitializingPreHandler, SysIntParameters_OnInitializingPostHandler, DLWHMSettings_OnPageActivatedPreHandler, DLWHMSettings_OnPageActivatedPostHandler;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> chainCounters;
@@ -47,17 +47,17 @@ namespace Dynamics.AX.Application
 
         public class DLWHMSysIntParametersFormEventsCoCHelper
         {
-            public static System.Collections.Generic.List<DLWHMSysIntParametersFormEvents.dk> SysIntParameters_OnInitializingList = new System.Collections.Generic.List<DLWHMSysIntParametersFormEvents.dk>(4);
-            public static System.Collections.Generic.List<DLWHMSysIntParametersFormEvents.dl> DLWHMSettings_OnPageActivatedList = new System.Collections.Generic.List<DLWHMSysIntParametersFormEvents.dl>(4);
+            public static System.Collections.Generic.List<DLWHMSysIntParametersFormEvents.SysIntParameters_OnInitializingDelegate> SysIntParameters_OnInitializingList = new System.Collections.Generic.List<DLWHMSysIntParametersFormEvents.SysIntParameters_OnInitializingDelegate>(4);
+            public static System.Collections.Generic.List<DLWHMSysIntParametersFormEvents.DLWHMSettings_OnPageActivatedDelegate> DLWHMSettings_OnPageActivatedList = new System.Collections.Generic.List<DLWHMSysIntParametersFormEvents.DLWHMSettings_OnPageActivatedDelegate>(4);
             [DebuggerHidden]
-            public static void acc(DLWHMSysIntParametersFormEvents instance, xFormRun arg0, FormEventArgs arg1)
+            public static void nextSysIntParameters_OnInitializing(DLWHMSysIntParametersFormEvents instance, xFormRun arg0, FormEventArgs arg1)
             {
-                System.Collections.Generic.Stack<int> current = DLWHMSysIntParametersFormEvents.uu();
+                System.Collections.Generic.Stack<int> current = DLWHMSysIntParametersFormEvents.getSysIntParameters_OnInitializingStack();
                 System.Collections.Generic.Stack<int> stack = current;
                 Int32 index;
                 if (current != null && SysIntParameters_OnInitializingList != null && stack.Count != 0 && (index = stack.Peek()) < SysIntParameters_OnInitializingList.Count)
                 {
-                    DLWHMSysIntParametersFormEvents.dk handler = SysIntParameters_OnInitializingList[index];
+                    DLWHMSysIntParametersFormEvents.SysIntParameters_OnInitializingDelegate handler = SysIntParameters_OnInitializingList[index];
                     System.Collections.Generic.Stack<int> counters = stack;
                     counters.Pop();
                     counters.Push(index + 1);
@@ -65,19 +65,19 @@ namespace Dynamics.AX.Application
                 }
                 else
                 {
-                    DLWHMSysIntParametersFormEvents.uq(arg0, arg1);
+                    DLWHMSysIntParametersFormEvents.SysIntParameters_OnInitializingCore(arg0, arg1);
                 }
             }
 
             [DebuggerHidden]
-            public static void acd(DLWHMSysIntParametersFormEvents instance, FormControl arg0, FormControlEventArgs arg1)
+            public static void nextDLWHMSettings_OnPageActivated(DLWHMSysIntParametersFormEvents instance, FormControl arg0, FormControlEventArgs arg1)
             {
-                System.Collections.Generic.Stack<int> current = DLWHMSysIntParametersFormEvents.uw();
+                System.Collections.Generic.Stack<int> current = DLWHMSysIntParametersFormEvents.getDLWHMSettings_OnPageActivatedStack();
                 System.Collections.Generic.Stack<int> stack = current;
                 Int32 index;
                 if (current != null && DLWHMSettings_OnPageActivatedList != null && stack.Count != 0 && (index = stack.Peek()) < DLWHMSettings_OnPageActivatedList.Count)
                 {
-                    DLWHMSysIntParametersFormEvents.dl handler = DLWHMSettings_OnPageActivatedList[index];
+                    DLWHMSysIntParametersFormEvents.DLWHMSettings_OnPageActivatedDelegate handler = DLWHMSettings_OnPageActivatedList[index];
                     System.Collections.Generic.Stack<int> counters = stack;
                     counters.Pop();
                     counters.Push(index + 1);
@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application
                 }
                 else
                 {
-                    DLWHMSysIntParametersFormEvents.ur(arg0, arg1);
+                    DLWHMSysIntParametersFormEvents.DLWHMSettings_OnPageActivatedCore(arg0, arg1);
                 }
             }
         }
@@ -99,30 +99,30 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (uu() == null)
+                    if (getSysIntParameters_OnInitializingStack() == null)
                     {
-                        uv(new System.Collections.Generic.Stack<int>());
+                        setSysIntParameters_OnInitializingStack(new System.Collections.Generic.Stack<int>());
                     }
-                    uu().Push(0);
-                    DLWHMSysIntParametersFormEventsCoCHelper.acc((DLWHMSysIntParametersFormEvents)null, sender, e);
+                    getSysIntParameters_OnInitializingStack().Push(0);
+                    DLWHMSysIntParametersFormEventsCoCHelper.nextSysIntParameters_OnInitializing(null, sender, e);
                 }
                 finally
                 {
-                    uu().Pop();
-                    if (uu().Count <= 0)
+                    getSysIntParameters_OnInitializingStack().Pop();
+                    if (getSysIntParameters_OnInitializingStack().Count <= 0)
                     {
-                        uv(null);
+                        setSysIntParameters_OnInitializingStack(null);
                     }
                 }
             }
             else
             {
-                uq(sender, e);
+                SysIntParameters_OnInitializingCore(sender, e);
             }
         }
 
 
-        public static void uq([In] xFormRun sender, [In] FormEventArgs e)
+        public static void SysIntParameters_OnInitializingCore([In] xFormRun sender, [In] FormEventArgs e)
         {
             bool isPublisherActivated = false;
             XppPrePostArgs args = default(XppPrePostArgs);
@@ -130,14 +130,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMSysIntParametersFormEvents.xpp", "Dynamics.AX.Application.DLWHMSysIntParametersFormEvents::SysIntParameters_OnInitializing", 67U);
                 isPublisherActivated = ManagedSessionState.EnterPublisherScope("class:DLWHMSysIntParametersFormEvents.SysIntParameters_OnInitializing", 1, "ixsalio");
-                if ((ul != null) || (um != null))
+                if ((SysIntParameters_OnInitializingPreHandler != null) || (SysIntParameters_OnInitializingPostHandler != null))
                 {
                     args = new XppPrePostArgs(null);
-                    if (ul != null)
+                    if (SysIntParameters_OnInitializingPreHandler != null)
                     {
                         args.addArg("sender", sender);
                         args.addArg("e", e);
-                        ul(args);
+                        SysIntParameters_OnInitializingPreHandler(args);
                         sender = (xFormRun)args.getArg("sender");
                         e = (FormEventArgs)args.getArg("e");
                     }
@@ -197,13 +197,13 @@ namespace Dynamics.AX.Application
                     CodeAccessPermission.revertAssert();
                 }
 
-                if (um != null)
+                if (SysIntParameters_OnInitializingPostHandler != null)
                 {
 
                     args.setArg("sender", sender);
                     args.setArg("e", e);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    um(args);
+                    SysIntParameters_OnInitializingPostHandler(args);
                 }
             }
             finally
@@ -222,30 +222,30 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (uw() == null)
+                    if (getDLWHMSettings_OnPageActivatedStack() == null)
                     {
-                        ux(new System.Collections.Generic.Stack<int>());
+                        setDLWHMSettings_OnPageActivatedStack(new System.Collections.Generic.Stack<int>());
                     }
-                    uw().Push(0);
-                    DLWHMSysIntParametersFormEventsCoCHelper.acd((DLWHMSysIntParametersFormEvents)null, sender, e);
+                    getDLWHMSettings_OnPageActivatedStack().Push(0);
+                    DLWHMSysIntParametersFormEventsCoCHelper.nextDLWHMSettings_OnPageActivated(null, sender, e);
                 }
                 finally
                 {
-                    uw().Pop();
-                    if (uw().Count <= 0)
+                    getDLWHMSettings_OnPageActivatedStack().Pop();
+                    if (getDLWHMSettings_OnPageActivatedStack().Count <= 0)
                     {
-                        ux(null);
+                        setDLWHMSettings_OnPageActivatedStack(null);
                     }
                 }
             }
             else
             {
-                ur(sender, e);
+                DLWHMSettings_OnPageActivatedCore(sender, e);
             }
         }
 
 
-        public static void ur([In] FormControl sender, [In] FormControlEventArgs e)
+        public static void DLWHMSettings_OnPageActivatedCore([In] FormControl sender, [In] FormControlEventArgs e)
         {
             bool isPublisherActivated = false;
             XppPrePostArgs args = default(XppPrePostArgs);
@@ -253,26 +253,26 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMSysIntParametersFormEvents.xpp", "Dynamics.AX.Application.DLWHMSysIntParametersFormEvents::DLWHMSettings_OnPageActivated", 74U);
                 isPublisherActivated = ManagedSessionState.EnterPublisherScope("class:DLWHMSysIntParametersFormEvents.DLWHMSettings_OnPageActivated", 1, "ixsalio");
-                if ((un != null) || (uo != null))
+                if ((DLWHMSettings_OnPageActivatedPreHandler != null) || (DLWHMSettings_OnPageActivatedPostHandler != null))
                 {
                     args = new XppPrePostArgs(null);
-                    if (un != null)
+                    if (DLWHMSettings_OnPageActivatedPreHandler != null)
                     {
                         args.addArg("sender", sender);
                         args.addArg("e", e);
-                        un(args);
+                        DLWHMSettings_OnPageActivatedPreHandler(args);
                         sender = (FormControl)args.getArg("sender");
                         e = (FormControlEventArgs)args.getArg("e");
                     }
                 }
                 DLWCLicenseChecker.check(DLWHMConstants.PackageCode);
-                if (uo != null)
+                if (DLWHMSettings_OnPageActivatedPostHandler != null)
                 {
 
                     args.setArg("sender", sender);
                     args.setArg("e", e);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    uo(args);
+                    DLWHMSettings_OnPageActivatedPostHandler(args);
                 }
             }
             finally
@@ -288,14 +288,14 @@ namespace Dynamics.AX.Application
             {
                 chainCounters = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>>();
             }
-            System.Collections.Generic.Stack<int> ch = null;
-            if (chainCounters.TryGetValue(key, out ch))
+            System.Collections.Generic.Stack<int> counter = null;
+            if (chainCounters.TryGetValue(key, out counter))
             {
-                return ch;
+                return counter;
             }
-            ch = new System.Collections.Generic.Stack<int>();
-            chainCounters.Add(key, ch);
-            return ch;
+            counter = new System.Collections.Generic.Stack<int>();
+            chainCounters.Add(key, counter);
+            return counter;
         }
 
         private void removeChainCounter(string key)
@@ -307,25 +307,25 @@ namespace Dynamics.AX.Application
         internal object __Extensions { get { return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(DLWHMSysIntParametersFormEvents), this); } }
 
         [SpecialName]
-        public static System.Collections.Generic.Stack<int> uu()
+        public static System.Collections.Generic.Stack<int> getSysIntParameters_OnInitializingStack()
         {
             return (System.Collections.Generic.Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DLWHMSysIntParametersFormEvents).TypeHandle.Value, 1));
         }
 
         [SpecialName]
-        public static void uv(System.Collections.Generic.Stack<int> value)
+        public static void setSysIntParameters_OnInitializingStack(System.Collections.Generic.Stack<int> value)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DLWHMSysIntParametersFormEvents).TypeHandle.Value, 1), value);
         }
 
         [SpecialName]
-        public static System.Collections.Generic.Stack<int> uw()
+        public static System.Collections.Generic.Stack<int> getDLWHMSettings_OnPageActivatedStack()
         {
             return (System.Collections.Generic.Stack<int>)XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DLWHMSysIntParametersFormEvents).TypeHandle.Value, 2));
         }
 
         [SpecialName]
-        public static void ux(System.Collections.Generic.Stack<int> value)
+        public static void setDLWHMSettings_OnPageActivatedStack(System.Collections.Generic.Stack<int> value)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(DLWHMSysIntParametersFormEvents).TypeHandle.Value, 2), value);
         }

@@ -39,8 +39,8 @@ namespace Dynamics.AX.Application {
 
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		private Dictionary<string, Stack<int>> __CoCCallstackList;
-		public static XppPrePostDelegate construct_Interceptor;
-		public static XppPrePostDelegate construct_Interceptor_Post;
+		public static XppPrePostDelegate constructPreHandler;
+		public static XppPrePostDelegate constructPostHandler;
 		private Stack<int> getPublisherRecursiveCounter(string publisherType)
 		{
 			if (__CoCCallstackList == null)
@@ -228,13 +228,13 @@ namespace Dynamics.AX.Application {
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryProdUpdCostEstimation.xpp", "Dynamics.AX.Application.DLWHMTelemetryProdUpdCostEstimation::construct", 8U);
 				isScopeActive = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryProdUpdCostEstimation.construct", 1, "ixsalio");
-				if (DLWHMTelemetryProdUpdCostEstimation.construct_Interceptor != null || DLWHMTelemetryProdUpdCostEstimation.construct_Interceptor_Post != null)
+				if (DLWHMTelemetryProdUpdCostEstimation.constructPreHandler != null || DLWHMTelemetryProdUpdCostEstimation.constructPostHandler != null)
 				{
 					_event = new XppPrePostArgs(null);
 
-					if (DLWHMTelemetryProdUpdCostEstimation.construct_Interceptor != null) {
+					if (DLWHMTelemetryProdUpdCostEstimation.constructPreHandler != null) {
 						_event.addArg("_prodTable", _prodTable);
-						DLWHMTelemetryProdUpdCostEstimation.construct_Interceptor(_event);
+						DLWHMTelemetryProdUpdCostEstimation.constructPreHandler(_event);
 						object prodTableArg = CastHelper.ObjectToCommon(_event.getArg("_prodTable"));
 						Common prodTableCommon = prodTableArg as Common;
 						if (prodTableArg != null && prodTableArg.GetType() != typeof(Common) && prodTableCommon != null)
@@ -251,11 +251,11 @@ namespace Dynamics.AX.Application {
 
 				i = new DLWHMTelemetryProdUpdCostEstimation(_prodTable);
 
-				if (DLWHMTelemetryProdUpdCostEstimation.construct_Interceptor_Post != null) {
+				if (DLWHMTelemetryProdUpdCostEstimation.constructPostHandler != null) {
 					_event.setArg("_prodTable", _prodTable);
 					_event.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					_event.setReturnValue(i);
-					DLWHMTelemetryProdUpdCostEstimation.construct_Interceptor_Post(_event);
+					DLWHMTelemetryProdUpdCostEstimation.constructPostHandler(_event);
 					i = (DLWHMTelemetryProdUpdCostEstimation)_event.getReturnValue();
 				}
 

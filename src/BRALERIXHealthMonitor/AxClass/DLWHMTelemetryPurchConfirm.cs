@@ -14,8 +14,8 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_DLWHMTelemetryPurchConfirmId;
         public PurchTable purchTable;
-        public static XppPrePostDelegate _PurchTable;
-        public static XppPrePostDelegate PurchTable_POST;
+        public static XppPrePostDelegate constructPreHandler;
+        public static XppPrePostDelegate constructPostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> eventCoCDepthTracker;
         
@@ -202,13 +202,13 @@ namespace Dynamics.AX.Application
         public static DLWHMTelemetryPurchConfirm construct_Static([In] PurchTable _purchTable)
         {
             XppPrePostArgs __xppPrePostArgs = null;
-            if(_PurchTable != null || PurchTable_POST != null)
+            if(constructPreHandler != null || constructPostHandler != null)
             {
                 __xppPrePostArgs = new XppPrePostArgs(null);
-                if(_PurchTable != null)
+                if(constructPreHandler != null)
                 {
                     __xppPrePostArgs.addArg("_purchTable",_purchTable);
-                    _PurchTable(__xppPrePostArgs);
+                    constructPreHandler(__xppPrePostArgs);
                     
                     Microsoft.Dynamics.Ax.Xpp.Common common = CastHelper.ObjectToCommon(__xppPrePostArgs.getArg("_purchTable")) as Microsoft.Dynamics.Ax.Xpp.Common;
                     if(common != null && common.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
@@ -223,12 +223,12 @@ namespace Dynamics.AX.Application
                 }
             }
             DLWHMTelemetryPurchConfirm tmpobject_ = new DLWHMTelemetryPurchConfirm(_purchTable);
-            if(PurchTable_POST != null)
+            if(constructPostHandler != null)
             {
                 __xppPrePostArgs.setArg("_purchTable",_purchTable);
                 __xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 __xppPrePostArgs.setReturnValue(tmpobject_);
-                PurchTable_POST(__xppPrePostArgs);
+                constructPostHandler(__xppPrePostArgs);
                 tmpobject_ = (DLWHMTelemetryPurchConfirm)__xppPrePostArgs.getReturnValue();
             }
             return tmpobject_;

@@ -12,9 +12,9 @@ namespace Dynamics.AX.Application
         
         public Dynamics.AX.Application.PurchRFQTable purchRFQTable;
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate __pre_construct;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate constructPreHandler;
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate __post_construct;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate constructPostHandler;
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> __method_call_count_record;
@@ -91,13 +91,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQResend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQResend::construct", 8U);
                 _setMethodCallContext = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DLWHMTelemetryPurchRFQResend.construct", 1, @"ixsalio");
-                if (((object)__pre_construct != null || (object)__post_construct != null))
+                if (((object)constructPreHandler != null || (object)constructPostHandler != null))
                 {
                     __prePostArgsContext = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (((object)__pre_construct != null))
+                    if (((object)constructPreHandler != null))
                     {
                         __prePostArgsContext.addArg(@"_purchRFQTable", _purchRFQTable);
-                        __pre_construct(__prePostArgsContext);
+                        constructPreHandler(__prePostArgsContext);
                         object @___purchRFQTable = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(__prePostArgsContext.getArg(@"_purchRFQTable"));
                         if (((@___purchRFQTable != null) && ((object)@___purchRFQTable.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))))
                         {
@@ -119,12 +119,12 @@ namespace Dynamics.AX.Application
                     }
                 }
                 DLWHMTelemetryPurchRFQResend_construct_Result = new Dynamics.AX.Application.DLWHMTelemetryPurchRFQResend(_purchRFQTable);
-                if ((object)__post_construct != null)
+                if ((object)constructPostHandler != null)
                 {
                     __prePostArgsContext.setArg(@"_purchRFQTable", _purchRFQTable);
                     __prePostArgsContext.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     __prePostArgsContext.setReturnValue(DLWHMTelemetryPurchRFQResend_construct_Result);
-                    __post_construct(__prePostArgsContext);
+                    constructPostHandler(__prePostArgsContext);
                     DLWHMTelemetryPurchRFQResend_construct_Result = (Dynamics.AX.Application.DLWHMTelemetryPurchRFQResend)(__prePostArgsContext.getReturnValue());
                 }
             }

@@ -69,14 +69,14 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQSend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQSend::construct", 8);
                 
                 mse = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQSend.construct", 1, @"ixsalio");
-                if (DLWHMTelemetryPurchRFQSend.construct_Pre != null || DLWHMTelemetryPurchRFQSend.construct_Post != null)
+                if (DLWHMTelemetryPurchRFQSend.constructPreHandler != null || DLWHMTelemetryPurchRFQSend.constructPostHandler != null)
                 {
                     xppargs = new XppPrePostArgs(null);
                     
-                    if (DLWHMTelemetryPurchRFQSend.construct_Pre != null)
+                    if (DLWHMTelemetryPurchRFQSend.constructPreHandler != null)
                     {
                         xppargs.addArg(@"_purchRFQTable", @_purchRFQTable);
-                        DLWHMTelemetryPurchRFQSend.construct_Pre(xppargs);
+                        DLWHMTelemetryPurchRFQSend.constructPreHandler(xppargs);
                         object argValue = CastHelper.ObjectToCommon(xppargs.getArg(@"_purchRFQTable"));
                         Common common = argValue != null && argValue.GetType() != typeof(Common) ? argValue as Common : null;
                         if (common != null)
@@ -96,12 +96,12 @@ namespace Dynamics.AX.Application
                 ret = new DLWHMTelemetryPurchRFQSend( @_purchRFQTable);
                 
                 #endregion
-                if (DLWHMTelemetryPurchRFQSend.construct_Post != null)
+                if (DLWHMTelemetryPurchRFQSend.constructPostHandler != null)
                 {
                     xppargs.setArg(@"_purchRFQTable", @_purchRFQTable);
                     xppargs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppargs.setReturnValue(ret);
-                    DLWHMTelemetryPurchRFQSend.construct_Post(xppargs);
+                    DLWHMTelemetryPurchRFQSend.constructPostHandler(xppargs);
                     ret = (DLWHMTelemetryPurchRFQSend)xppargs.getReturnValue();
                 }
             }
@@ -500,9 +500,9 @@ namespace Dynamics.AX.Application
         
         public delegate bool shouldLogEventDelegate(DLWHMTelemetryPurchRFQSend p0);
         
-        public static XppPrePostDelegate construct_Pre;
+        public static XppPrePostDelegate constructPreHandler;
         
-        public static XppPrePostDelegate construct_Post;
+        public static XppPrePostDelegate constructPostHandler;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> __functionRecursionCallDic;

@@ -17,9 +17,9 @@ namespace Dynamics.AX.Application
 
         public PurchTable purchTable;
 
-        public static XppPrePostDelegate __construct_Handlers_Pre;
+        public static XppPrePostDelegate constructPreHandler;
 
-        public static XppPrePostDelegate __construct_Handlers_Post;
+        public static XppPrePostDelegate constructPostHandler;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> __executionCounts;
@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
                     __constructExecutionCount = new Stack<int>();
                 }
                 __constructExecutionCount.Push(0);
-                return DLWHMTelemetryPurchReceiptsListCoCHelper.zu(null, _purchTable);
+                return DLWHMTelemetryPurchReceiptsListCoCHelper.nextConstruct(null, _purchTable);
             }
             finally
             {
@@ -92,13 +92,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPurchReceiptsList.xpp", "Dynamics.AX.Application.DLWHMTelemetryPurchReceiptsList::construct", 8u);
                 flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchReceiptsList.construct", 1, "ixsalio");
-                if (__construct_Handlers_Pre != null || __construct_Handlers_Post != null)
+                if (constructPreHandler != null || constructPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
-                    if (__construct_Handlers_Pre != null)
+                    if (constructPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_purchTable", _purchTable);
-                        __construct_Handlers_Pre(xppPrePostArgs);
+                        constructPreHandler(xppPrePostArgs);
                         Microsoft.Dynamics.Ax.Xpp.Common common = CastHelper.ObjectToCommon(xppPrePostArgs.getArg("_purchTable")) as Microsoft.Dynamics.Ax.Xpp.Common;
                         PurchTable purchTable;
                         if (common != null && common.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
@@ -114,12 +114,12 @@ namespace Dynamics.AX.Application
                     }
                 }
                 DLWHMTelemetryPurchReceiptsList dLWHMTelemetryPurchReceiptsList = new DLWHMTelemetryPurchReceiptsList(_purchTable);
-                if (__construct_Handlers_Post != null)
+                if (constructPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_purchTable", _purchTable);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(dLWHMTelemetryPurchReceiptsList);
-                    __construct_Handlers_Post(xppPrePostArgs);
+                    constructPostHandler(xppPrePostArgs);
                     dLWHMTelemetryPurchReceiptsList = (DLWHMTelemetryPurchReceiptsList)xppPrePostArgs.getReturnValue();
                 }
                 result = dLWHMTelemetryPurchReceiptsList;
@@ -148,7 +148,7 @@ namespace Dynamics.AX.Application
                     __metricTypeExecutionCount = new Stack<int>();
                 }
                 __metricTypeExecutionCount.Push(0);
-                return DLWHMTelemetryPurchReceiptsListCoCHelper.zv(null);
+                return DLWHMTelemetryPurchReceiptsListCoCHelper.nextMetricType(null);
             }
             finally
             {
@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application
             {
                 shouldLogEvent_ExecutionCount = __getExecutionCount("shouldLogEvent");
                 shouldLogEvent_ExecutionCount.Push(0);
-                return DLWHMTelemetryPurchReceiptsListCoCHelper.zw(this);
+                return DLWHMTelemetryPurchReceiptsListCoCHelper.nextShouldLogEvent(this);
             }
             finally
             {
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application
                 {
                     populateProperties_ExecutionCount = __getExecutionCount("populateProperties");
                     populateProperties_ExecutionCount.Push(0);
-                    DLWHMTelemetryPurchReceiptsListCoCHelper.zx(this);
+                    DLWHMTelemetryPurchReceiptsListCoCHelper.nextPopulateProperties(this);
                 }
                 finally
                 {
@@ -369,7 +369,7 @@ namespace Dynamics.AX.Application
             public static List<Type> populatePropertiesTypeList = new List<Type>(4);
 
             [DebuggerHidden]
-            public static DLWHMTelemetryPurchReceiptsList zu(DLWHMTelemetryPurchReceiptsList instance, PurchTable arg0)
+            public static DLWHMTelemetryPurchReceiptsList nextConstruct(DLWHMTelemetryPurchReceiptsList instance, PurchTable arg0)
             {
                 Stack<int> stack = __constructExecutionCount;
                 Stack<int> stack2 = stack;
@@ -391,7 +391,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static DLWHMTelemetryType zv(DLWHMTelemetryPurchReceiptsList instance)
+            public static DLWHMTelemetryType nextMetricType(DLWHMTelemetryPurchReceiptsList instance)
             {
                 Stack<int> stack = __metricTypeExecutionCount;
                 Stack<int> stack2 = stack;
@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static bool zw(DLWHMTelemetryPurchReceiptsList instance)
+            public static bool nextShouldLogEvent(DLWHMTelemetryPurchReceiptsList instance)
             {
                 Stack<int> stack = instance.__getExecutionCount("shouldLogEvent");
                 Stack<int> stack2 = stack;
@@ -452,7 +452,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static void zx(DLWHMTelemetryPurchReceiptsList instance)
+            public static void nextPopulateProperties(DLWHMTelemetryPurchReceiptsList instance)
             {
                 Stack<int> stack = instance.__getExecutionCount("populateProperties");
                 Stack<int> stack2 = stack;

@@ -198,8 +198,8 @@ namespace Dynamics.AX.Application
             return type == typeof(Dynamics.AX.Application.DLWHMTelemetrySalesPackingSlip);
         }
 
-        public static XppPrePostDelegate constructPreEventHandler;
-        public static XppPrePostDelegate constructPostEventHandler;
+        public static XppPrePostDelegate constructPreHandler;
+        public static XppPrePostDelegate constructPostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Dictionary<string, Stack<int>> callStacks;
 
@@ -248,14 +248,14 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetrySalesPackingSlip.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPackingSlip::construct", 10);
                 callerHadScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPackingSlip.construct", 1, "ixsalio");
-                if (null != constructPreEventHandler || null != constructPostEventHandler)
+                if (null != constructPreHandler || null != constructPostHandler)
                 {
                     xppTp_args = new XppPrePostArgs(null);
 
-                    if (null != constructPreEventHandler)
+                    if (null != constructPreHandler)
                     {
                         xppTp_args.addArg("_salesTable", _salesTable);
-                        constructPreEventHandler(xppTp_args);
+                        constructPreHandler(xppTp_args);
                         object table_XppTp = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(xppTp_args.getArg("_salesTable"));
                         Dynamics.AX.Application.SalesTable XppTp_SalesTable;
                         Microsoft.Dynamics.Ax.Xpp.Common XppTp_Common = null;
@@ -279,12 +279,12 @@ namespace Dynamics.AX.Application
                 }
 
                 retVar = new Dynamics.AX.Application.DLWHMTelemetrySalesPackingSlip(_salesTable);
-                if (null != constructPostEventHandler)
+                if (null != constructPostHandler)
                 {
                     xppTp_args.setArg("_salesTable", _salesTable);
                     xppTp_args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppTp_args.setReturnValue(retVar);
-                    constructPostEventHandler(xppTp_args);
+                    constructPostHandler(xppTp_args);
                     retVar = (Dynamics.AX.Application.DLWHMTelemetrySalesPackingSlip) xppTp_args.getReturnValue();
                 }
                 return retVar;

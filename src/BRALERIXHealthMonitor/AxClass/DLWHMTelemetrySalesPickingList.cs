@@ -16,8 +16,8 @@ namespace Dynamics.AX.Application
         public static readonly int __k_DLWHMTelemetrySalesPickingListId;
         private SalesTable salesTable;
         private string error;
-        public static XppPrePostDelegate rd;
-        public static XppPrePostDelegate re;
+        public static XppPrePostDelegate constructPreHandler;
+        public static XppPrePostDelegate constructPostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> chainStacks;
 
@@ -67,28 +67,28 @@ namespace Dynamics.AX.Application
         {
             if (DLWHMTelemetrySalesPickingListCoCHelper.constructList.Count <= 0)
             {
-                return rg(_salesTable);
+                return constructBody(_salesTable);
             }
             try
             {
-                if (rm() == null)
+                if (getConstructChainStack() == null)
                 {
-                    rn(new System.Collections.Generic.Stack<int>());
+                    setConstructChainStack(new System.Collections.Generic.Stack<int>());
                 }
-                rm().Push(0);
-                return DLWHMTelemetrySalesPickingListCoCHelper.abe(null, _salesTable);
+                getConstructChainStack().Push(0);
+                return DLWHMTelemetrySalesPickingListCoCHelper.constructNext(null, _salesTable);
             }
             finally
             {
-                rm().Pop();
-                if (rm().Count <= 0)
+                getConstructChainStack().Pop();
+                if (getConstructChainStack().Count <= 0)
                 {
-                    rn(null);
+                    setConstructChainStack(null);
                 }
             }
         }
 
-        public static DLWHMTelemetrySalesPickingList rg([In] SalesTable _salesTable)
+        public static DLWHMTelemetrySalesPickingList constructBody([In] SalesTable _salesTable)
         {
             XppPrePostArgs args = null;
             bool flag = false;
@@ -97,13 +97,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingList.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingList::construct", 9);
                 flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPickingList.construct", 1, "ixsalio");
-                if (rd != null || re != null)
+                if (constructPreHandler != null || constructPostHandler != null)
                 {
                     args = new XppPrePostArgs((object)null);
-                    if (rd != null)
+                    if (constructPreHandler != null)
                     {
                         args.addArg("_salesTable", _salesTable);
-                        rd(args);
+                        constructPreHandler(args);
                         Common common = CastHelper.ObjectToCommon(args.getArg("_salesTable"));
                         SalesTable mappedTable;
                         if ((common != null) && !(common.GetType() == typeof(Common)))
@@ -119,12 +119,12 @@ namespace Dynamics.AX.Application
                     }
                 }
                 telemetry = new DLWHMTelemetrySalesPickingList(_salesTable);
-                if (re != null)
+                if (constructPostHandler != null)
                 {
                     args.setArg("_salesTable", _salesTable);
                     args.setCalledWhen(XppEventHandlerCalledWhen.eventhandlercalledwhen_posthandler);
                     args.setReturnValue(telemetry);
-                    re(args);
+                    constructPostHandler(args);
                     telemetry = (DLWHMTelemetrySalesPickingList) args.getReturnValue();
                 }
             }
@@ -144,28 +144,28 @@ namespace Dynamics.AX.Application
         {
             if (DLWHMTelemetrySalesPickingListCoCHelper.metricTypeList.Count <= 0)
             {
-                return rh();
+                return metricTypeBody();
             }
             try
             {
-                if (ro() == null)
+                if (getMetricTypeChainStack() == null)
                 {
-                    rp(new System.Collections.Generic.Stack<int>());
+                    setMetricTypeChainStack(new System.Collections.Generic.Stack<int>());
                 }
-                ro().Push(0);
-                return DLWHMTelemetrySalesPickingListCoCHelper.abf(null);
+                getMetricTypeChainStack().Push(0);
+                return DLWHMTelemetrySalesPickingListCoCHelper.metricTypeNext(null);
             }
             finally
             {
-                ro().Pop();
-                if (ro().Count <= 0)
+                getMetricTypeChainStack().Pop();
+                if (getMetricTypeChainStack().Count <= 0)
                 {
-                    rp(null);
+                    setMetricTypeChainStack(null);
                 }
             }
         }
 
-        public static DLWHMTelemetryType rh()
+        public static DLWHMTelemetryType metricTypeBody()
         {
             bool flag = false;
             try
@@ -230,7 +230,7 @@ namespace Dynamics.AX.Application
             {
                 stack = this.getChainStack("shouldLogEvent");
                 stack.Push(0);
-                return DLWHMTelemetrySalesPickingListCoCHelper.abg(this);
+                return DLWHMTelemetrySalesPickingListCoCHelper.shouldLogEventNext(this);
             }
             finally
             {
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application
                 {
                     stack = this.getChainStack("populateProperties");
                     stack.Push(0);
-                    DLWHMTelemetrySalesPickingListCoCHelper.abh(this);
+                    DLWHMTelemetrySalesPickingListCoCHelper.populatePropertiesNext(this);
                 }
                 finally
                 {
@@ -331,25 +331,25 @@ namespace Dynamics.AX.Application
         }
 
         [GeneratedCode("xppc", "7.0.0.0"), CompilerGenerated]
-        public static System.Collections.Generic.Stack<int> rm()
+        public static System.Collections.Generic.Stack<int> getConstructChainStack()
         {
             return (System.Collections.Generic.Stack<int>) XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(DLWHMTelemetrySalesPickingList).TypeHandle.Value, 1));
         }
 
         [GeneratedCode("xppc", "7.0.0.0"), CompilerGenerated]
-        public static void rn(System.Collections.Generic.Stack<int> value)
+        public static void setConstructChainStack(System.Collections.Generic.Stack<int> value)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(DLWHMTelemetrySalesPickingList).TypeHandle.Value, 1), value);
         }
 
         [GeneratedCode("xppc", "7.0.0.0"), CompilerGenerated]
-        public static System.Collections.Generic.Stack<int> ro()
+        public static System.Collections.Generic.Stack<int> getMetricTypeChainStack()
         {
             return (System.Collections.Generic.Stack<int>) XppSessionStaticVariableHelper.GetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(DLWHMTelemetrySalesPickingList).TypeHandle.Value, 2));
         }
 
         [GeneratedCode("xppc", "7.0.0.0"), CompilerGenerated]
-        public static void rp(System.Collections.Generic.Stack<int> value)
+        public static void setMetricTypeChainStack(System.Collections.Generic.Stack<int> value)
         {
             XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long) typeof(DLWHMTelemetrySalesPickingList).TypeHandle.Value, 2), value);
         }
@@ -363,24 +363,24 @@ namespace Dynamics.AX.Application
         [GeneratedCode("xppc", "7.0.0.0")]
         public class DLWHMTelemetrySalesPickingListCoCHelper
         {
-            public static System.Collections.Generic.List<DLWHMTelemetrySalesPickingList.cm> constructList = new System.Collections.Generic.List<DLWHMTelemetrySalesPickingList.cm>(4);
-            public static System.Collections.Generic.List<DLWHMTelemetrySalesPickingList.cn> metricTypeList = new System.Collections.Generic.List<DLWHMTelemetrySalesPickingList.cn>(4);
-            public static System.Collections.Generic.List<DLWHMTelemetrySalesPickingList.co> shouldLogEventList = new System.Collections.Generic.List<DLWHMTelemetrySalesPickingList.co>(4);
+            public static System.Collections.Generic.List<DLWHMTelemetrySalesPickingList.ConstructDelegate> constructList = new System.Collections.Generic.List<DLWHMTelemetrySalesPickingList.ConstructDelegate>(4);
+            public static System.Collections.Generic.List<DLWHMTelemetrySalesPickingList.MetricTypeDelegate> metricTypeList = new System.Collections.Generic.List<DLWHMTelemetrySalesPickingList.MetricTypeDelegate>(4);
+            public static System.Collections.Generic.List<DLWHMTelemetrySalesPickingList.ShouldLogEventDelegate> shouldLogEventList = new System.Collections.Generic.List<DLWHMTelemetrySalesPickingList.ShouldLogEventDelegate>(4);
             public static System.Collections.Generic.List<System.Type> shouldLogEventTypeList = new System.Collections.Generic.List<System.Type>(4);
-            public static System.Collections.Generic.List<DLWHMTelemetrySalesPickingList.cp> populatePropertiesList = new System.Collections.Generic.List<DLWHMTelemetrySalesPickingList.cp>(4);
+            public static System.Collections.Generic.List<DLWHMTelemetrySalesPickingList.PopulatePropertiesDelegate> populatePropertiesList = new System.Collections.Generic.List<DLWHMTelemetrySalesPickingList.PopulatePropertiesDelegate>(4);
             public static System.Collections.Generic.List<System.Type> populatePropertiesTypeList = new System.Collections.Generic.List<System.Type>(4);
 
             [DebuggerHidden]
-            public static DLWHMTelemetrySalesPickingList abe(DLWHMTelemetrySalesPickingList instance, SalesTable arg0)
+            public static DLWHMTelemetrySalesPickingList constructNext(DLWHMTelemetrySalesPickingList instance, SalesTable arg0)
             {
-                System.Collections.Generic.Stack<int> stack = DLWHMTelemetrySalesPickingList.rm();
+                System.Collections.Generic.Stack<int> stack = DLWHMTelemetrySalesPickingList.getConstructChainStack();
                 System.Collections.Generic.Stack<int> chain = stack;
                 if (((stack != null) && (constructList != null)) && (chain.Count != 0))
                 {
                     int index;
                     if ((index = chain.Peek()) < constructList.Count)
                     {
-                        DLWHMTelemetrySalesPickingList.cm next = constructList[index];
+                        DLWHMTelemetrySalesPickingList.ConstructDelegate next = constructList[index];
                         SalesTable salesTableArg = arg0;
                         System.Collections.Generic.Stack<int> chainStack = chain;
                         chainStack.Pop();
@@ -388,31 +388,31 @@ namespace Dynamics.AX.Application
                         return next(salesTableArg);
                     }
                 }
-                return DLWHMTelemetrySalesPickingList.rg(arg0);
+                return DLWHMTelemetrySalesPickingList.constructBody(arg0);
             }
 
             [DebuggerHidden]
-            public static DLWHMTelemetryType abf(DLWHMTelemetrySalesPickingList instance)
+            public static DLWHMTelemetryType metricTypeNext(DLWHMTelemetrySalesPickingList instance)
             {
-                System.Collections.Generic.Stack<int> stack = DLWHMTelemetrySalesPickingList.ro();
+                System.Collections.Generic.Stack<int> stack = DLWHMTelemetrySalesPickingList.getMetricTypeChainStack();
                 System.Collections.Generic.Stack<int> chain = stack;
                 if (((stack != null) && (metricTypeList != null)) && (chain.Count != 0))
                 {
                     int index;
                     if ((index = chain.Peek()) < metricTypeList.Count)
                     {
-                        DLWHMTelemetrySalesPickingList.cn next = metricTypeList[index];
+                        DLWHMTelemetrySalesPickingList.MetricTypeDelegate next = metricTypeList[index];
                         System.Collections.Generic.Stack<int> chainStack = chain;
                         chainStack.Pop();
                         chainStack.Push(index + 1);
                         return next();
                     }
                 }
-                return DLWHMTelemetrySalesPickingList.rh();
+                return DLWHMTelemetrySalesPickingList.metricTypeBody();
             }
 
             [DebuggerHidden]
-            public static bool abg(DLWHMTelemetrySalesPickingList instance)
+            public static bool shouldLogEventNext(DLWHMTelemetrySalesPickingList instance)
             {
                 System.Collections.Generic.Stack<int> stack = instance.getChainStack("shouldLogEvent");
                 System.Collections.Generic.Stack<int> chain = stack;
@@ -434,7 +434,7 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        DLWHMTelemetrySalesPickingList.co next = shouldLogEventList[index];
+                        DLWHMTelemetrySalesPickingList.ShouldLogEventDelegate next = shouldLogEventList[index];
                         DLWHMTelemetrySalesPickingList target = instance;
                         System.Collections.Generic.Stack<int> chainStack = chain;
                         chainStack.Pop();
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static void abh(DLWHMTelemetrySalesPickingList instance)
+            public static void populatePropertiesNext(DLWHMTelemetrySalesPickingList instance)
             {
                 System.Collections.Generic.Stack<int> stack = instance.getChainStack("populateProperties");
                 System.Collections.Generic.Stack<int> chain = stack;
@@ -468,7 +468,7 @@ namespace Dynamics.AX.Application
                     }
                     else
                     {
-                        DLWHMTelemetrySalesPickingList.cp next = populatePropertiesList[index];
+                        DLWHMTelemetrySalesPickingList.PopulatePropertiesDelegate next = populatePropertiesList[index];
                         DLWHMTelemetrySalesPickingList target = instance;
                         System.Collections.Generic.Stack<int> chainStack = chain;
                         chainStack.Pop();
@@ -481,12 +481,12 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate DLWHMTelemetrySalesPickingList cm(SalesTable salesTable);
+        public delegate DLWHMTelemetrySalesPickingList ConstructDelegate(SalesTable salesTable);
 
-        public delegate DLWHMTelemetryType cn();
+        public delegate DLWHMTelemetryType MetricTypeDelegate();
 
-        public delegate void cp(DLWHMTelemetrySalesPickingList instance);
+        public delegate void PopulatePropertiesDelegate(DLWHMTelemetrySalesPickingList instance);
 
-        public delegate bool co(DLWHMTelemetrySalesPickingList instance);
+        public delegate bool ShouldLogEventDelegate(DLWHMTelemetrySalesPickingList instance);
     }
 }

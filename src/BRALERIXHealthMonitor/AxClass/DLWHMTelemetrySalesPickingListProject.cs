@@ -17,8 +17,8 @@ namespace Dynamics.AX.Application
         public static readonly int __k_DLWHMTelemetrySalesPickingListProjectId;
         private SalesTable salesTable;
         private string error;
-        public static XppPrePostDelegate constructPreEventHandler;
-        public static XppPrePostDelegate constructPostEventHandler;
+        public static XppPrePostDelegate constructPreHandler;
+        public static XppPrePostDelegate constructPostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> chainStacks;
 
@@ -93,18 +93,18 @@ namespace Dynamics.AX.Application
         {
             XppPrePostArgs args = null;
             bool flag = false;
-            DLWHMTelemetrySalesPickingListProject project2;
+            DLWHMTelemetrySalesPickingListProject telemetry;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingListProject.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingListProject::construct", 9u);
                 flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPickingListProject.construct", 1, "ixsalio");
-                if ((constructPreEventHandler != null) || (constructPostEventHandler != null))
+                if ((constructPreHandler != null) || (constructPostHandler != null))
                 {
                     args = new XppPrePostArgs(null);
-                    if (constructPreEventHandler != null)
+                    if (constructPreHandler != null)
                     {
                         args.addArg("_salesTable", _salesTable);
-                        constructPreEventHandler(args);
+                        constructPreHandler(args);
                         object obj2 = CastHelper.ObjectToCommon(args.getArg("_salesTable"));
                         Common common = ((obj2 != null) && (obj2.GetType() != typeof(Common))) ? (obj2 as Common) : null;
                         SalesTable table;
@@ -120,14 +120,14 @@ namespace Dynamics.AX.Application
                         _salesTable = table;
                     }
                 }
-                project2 = new DLWHMTelemetrySalesPickingListProject(_salesTable);
-                if (constructPostEventHandler != null)
+                telemetry = new DLWHMTelemetrySalesPickingListProject(_salesTable);
+                if (constructPostHandler != null)
                 {
                     args.setArg("_salesTable", _salesTable);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    args.setReturnValue(project2);
-                    constructPostEventHandler(args);
-                    project2 = (DLWHMTelemetrySalesPickingListProject)args.getReturnValue();
+                    args.setReturnValue(telemetry);
+                    constructPostHandler(args);
+                    telemetry = (DLWHMTelemetrySalesPickingListProject)args.getReturnValue();
                 }
             }
             finally
@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesPickingListProject.construct", 1, "ixsalio");
                 }
             }
-            return project2;
+            return telemetry;
         }
 
         [DebuggerHidden]

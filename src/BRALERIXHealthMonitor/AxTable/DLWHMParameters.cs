@@ -25,8 +25,8 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public readonly static int __k_TelemetryClass_Idx_ID;
 
-        public static XppPrePostDelegate find_Pre;
-        public static XppPrePostDelegate find_Post;
+        public static XppPrePostDelegate findPreHandler;
+        public static XppPrePostDelegate findPostHandler;
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> countStacks;
@@ -214,15 +214,15 @@ namespace Dynamics.AX.Application
                     19u);
                 insidePublisherScope = ManagedSessionState.EnterPublisherScope("table:DLWHMParameters.find", 1, "ixsalio");
 
-                if (null != find_Pre || null != find_Post)
+                if (null != findPreHandler || null != findPostHandler)
                 {
                     _xppPrePostArgs = new XppPrePostArgs(null);
 
-                    if (null != find_Pre)
+                    if (null != findPreHandler)
                     {
                         _xppPrePostArgs.addArg("_class", EdtHelper.GetEdtStringTruncated(_class, "DLWHMTelemetryClass"));
                         _xppPrePostArgs.addArg("_forupdate", _forupdate);
-                        find_Pre(_xppPrePostArgs);
+                        findPreHandler(_xppPrePostArgs);
                         _class = CastHelper.ObjectToString(_xppPrePostArgs.getArg("_class"));
                         _forupdate = CastHelper.ToBoolean(_xppPrePostArgs.getArg("_forupdate"));
                     }
@@ -247,13 +247,13 @@ namespace Dynamics.AX.Application
 
                 result = parameters;
 
-                if (null != find_Post)
+                if (null != findPostHandler)
                 {
                     _xppPrePostArgs.setArg("_class", _class);
                     _xppPrePostArgs.setArg("_forupdate", _forupdate);
                     _xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     _xppPrePostArgs.setReturnValue(result);
-                    find_Post(_xppPrePostArgs);
+                    findPostHandler(_xppPrePostArgs);
 
                     Common returned = CastHelper.ObjectToCommon(_xppPrePostArgs.getReturnValue()) as Common;
                     if (returned != null && returned.GetType() != typeof(Common))
