@@ -11,15 +11,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
     using System.Reflection;
     using System.Text.RegularExpressions;
 
-    public enum CompilerElementType { Class, Table, ClassElement = Class }
+    public enum CompilerElementType { Class, Table }
 
     public enum NoYes { No, Yes }
 
-    public enum BooleanType { @false, @true }
-
     public enum Types { String }
 
-    public enum XppEventHandlerCalledWhen { Post, XppEventHandlerCalledWhen_Post = Post, eventhandlercalledwhen_posthandler = Post, post = Post }
+    public enum XppEventHandlerCalledWhen { Post }
 
     [AttributeUsage(AttributeTargets.All)]
     public sealed class CompilerTypeAttribute : Attribute
@@ -187,10 +185,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static bool EnterPublisherScope(string name, int kind, string key) { return false; }
 
         public static void LeavePublisherScope(string name, int kind, string key) { }
-
-        public static bool EnterPublisherScope(string name, BooleanType kind, string key) { return false; }
-
-        public static void LeavePublisherScope(string name, BooleanType kind, string key) { }
     }
 
     public static class ExtensionClassDebugSupport

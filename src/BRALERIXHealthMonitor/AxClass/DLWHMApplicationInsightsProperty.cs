@@ -130,7 +130,7 @@ public static Stack<int> _ConstructNextIndex
 					eventArgs.setArg("_key", _key);
 					eventArgs.setArg("_value", _value);
 					eventArgs.setArg("_dataType", _dataType);
-					eventArgs.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+					eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					eventArgs.setReturnValue(returnValue);
 					constructPostHandler(eventArgs);
 					returnValue = (DLWHMApplicationInsightsProperty)(eventArgs.getReturnValue());

@@ -96,7 +96,7 @@ public static XppPrePostDelegate runPostHandler;
 				telemetryNotifier.processEvent(Global.classId2Name(PredefinedFunctions.classidget(_this, ProdUpdSplit.__k_ProdUpdSplitId)));
 				if ((object)runPostHandler != null)
 				{
-					eventArgs.setCalledWhen(XppEventHandlerCalledWhen.XppEventHandlerCalledWhen_Post);
+					eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					runPostHandler(eventArgs);
 				}
 			}

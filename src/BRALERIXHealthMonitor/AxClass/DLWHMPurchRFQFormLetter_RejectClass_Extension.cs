@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application
                 telemetry.processEvent(Global.classId2Name(PredefinedFunctions.classidget(@this, PurchRFQFormLetter_Reject.__k_PurchRFQFormLetter_RejectId)));
                 if (runPostHandler != null)
                 {
-                    args.setCalledWhen(XppEventHandlerCalledWhen.eventhandlercalledwhen_posthandler);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     runPostHandler(args);
                 }
             }

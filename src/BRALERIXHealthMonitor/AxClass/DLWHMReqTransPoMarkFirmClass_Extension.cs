@@ -78,7 +78,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMReqTransPoMarkFirmClass_Extension.xpp", "Dynamics.AX.Application.DLWHMReqTransPoMarkFirmClass_Extension::run", 16U);
 
-                __esd_createPublishScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMReqTransPoMarkFirmClass_Extension.run", ((Microsoft.Dynamics.Ax.Xpp.BooleanType)(Microsoft.Dynamics.Ax.Xpp.BooleanType.@true)), ((string)("ixsalio")));
+                __esd_createPublishScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMReqTransPoMarkFirmClass_Extension.run", 1, "ixsalio");
 
                 if(runPreHandler != null || runPostHandler != null)
                 {
@@ -106,7 +106,7 @@ namespace Dynamics.AX.Application
 
                 if(runPostHandler != null)
                 {
-                    xppEHArgs.setCalledWhen(((Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen)(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.@post)));
+                    xppEHArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 
                     runPostHandler(xppEHArgs);
                 }
@@ -118,7 +118,7 @@ namespace Dynamics.AX.Application
 
                 if(__esd_createPublishScope)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMReqTransPoMarkFirmClass_Extension.run", ((Microsoft.Dynamics.Ax.Xpp.BooleanType)(Microsoft.Dynamics.Ax.Xpp.BooleanType.@true)), ((string)("ixsalio")));
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMReqTransPoMarkFirmClass_Extension.run", 1, "ixsalio");
                 }
             }
         }
@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMReqTransPoMarkFirmClass_Extension.xpp", "Dynamics.AX.Application.DLWHMReqTransPoMarkFirmClass_Extension::setupMultiThreadedRun", 25U);
 
-                __esd_createPublishScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMReqTransPoMarkFirmClass_Extension.setupMultiThreadedRun", ((Microsoft.Dynamics.Ax.Xpp.BooleanType)(Microsoft.Dynamics.Ax.Xpp.BooleanType.@true)), ((string)("ixsalio")));
+                __esd_createPublishScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMReqTransPoMarkFirmClass_Extension.setupMultiThreadedRun", 1, "ixsalio");
 
                 Dynamics.AX.Application.ReqTransPoMarkFirm.ReqTransPoMarkFirmCoCHelper.__n1d9f1194342f08ada0722e6d(@this);
 
@@ -147,7 +147,7 @@ namespace Dynamics.AX.Application
 
                 if(__esd_createPublishScope)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMReqTransPoMarkFirmClass_Extension.setupMultiThreadedRun", ((Microsoft.Dynamics.Ax.Xpp.BooleanType)(Microsoft.Dynamics.Ax.Xpp.BooleanType.@true)), ((string)("ixsalio")));
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMReqTransPoMarkFirmClass_Extension.setupMultiThreadedRun", 1, "ixsalio");
                 }
             }
         }

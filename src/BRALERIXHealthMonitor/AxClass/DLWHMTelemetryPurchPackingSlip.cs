@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchPackingSlip.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchPackingSlip::construct", 8);
-                wasPublisherEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchPackingSlip.construct", (short)(1), "ixsalio");
+                wasPublisherEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchPackingSlip.construct", 1, "ixsalio");
                 if (construct_WPreEvent != null || construct_WPostEvent != null)
                 {
                     xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((object)null);
@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchPackingSlip.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchPackingSlip::construct", 8);
                 if (wasPublisherEntered)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchPackingSlip.construct", (short)(1), "ixsalio");
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchPackingSlip.construct", 1, "ixsalio");
                 }
             }
 
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchPackingSlip.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchPackingSlip::metricType", 13);
-                wasPublisherEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchPackingSlip.metricType", (short)(1), "ixsalio");
+                wasPublisherEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchPackingSlip.metricType", 1, "ixsalio");
                 retVal = Dynamics.AX.Application.ExtensibleEnumValues.DLWHMTelemetryType_Values.Purchase;
             }
             finally
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchPackingSlip.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchPackingSlip::metricType", 13);
                 if (wasPublisherEntered)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchPackingSlip.metricType", (short)(1), "ixsalio");
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchPackingSlip.metricType", 1, "ixsalio");
                 }
             }
 
@@ -303,7 +303,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchPackingSlip.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchPackingSlip::new", 20);
-                wasPublisherEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchPackingSlip.new", (short)(1), "ixsalio");
+                wasPublisherEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchPackingSlip.new", 1, "ixsalio");
                 this.@new();
                 this.purchTable = _purchTable;
                 this.addBaseProperty(DLWHMConstants.PurchId, this.purchTable.PurchId);
@@ -313,7 +313,7 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchPackingSlip.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchPackingSlip::new", 20);
                 if (wasPublisherEntered)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchPackingSlip.new", (short)(1), "ixsalio");
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchPackingSlip.new", 1, "ixsalio");
                 }
             }
         }
@@ -360,7 +360,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchPackingSlip.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchPackingSlip::shouldLogEvent", 30);
-                wasPublisherEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchPackingSlip.shouldLogEvent", (short)(1), "ixsalio");
+                wasPublisherEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchPackingSlip.shouldLogEvent", 1, "ixsalio");
                 if (this.telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Information)
                 {
                     retVal = false;
@@ -375,7 +375,7 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchPackingSlip.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchPackingSlip::shouldLogEvent", 30);
                 if (wasPublisherEntered)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchPackingSlip.shouldLogEvent", (short)(1), "ixsalio");
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchPackingSlip.shouldLogEvent", 1, "ixsalio");
                 }
             }
 
@@ -419,7 +419,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchPackingSlip.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchPackingSlip::populateProperties", 36);
-                wasPublisherEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchPackingSlip.populateProperties", (short)(1), "ixsalio");
+                wasPublisherEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchPackingSlip.populateProperties", 1, "ixsalio");
                 this.setElapsedMilliseconds();
             }
             finally
@@ -427,7 +427,7 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchPackingSlip.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchPackingSlip::populateProperties", 36);
                 if (wasPublisherEntered)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchPackingSlip.populateProperties", (short)(1), "ixsalio");
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchPackingSlip.populateProperties", 1, "ixsalio");
                 }
             }
         }

@@ -254,7 +254,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPurchRFQAccept.xpp", "Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept::construct", 8U);
 
-                __esd_createPublishScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQAccept.construct", ((Microsoft.Dynamics.Ax.Xpp.BooleanType)(Microsoft.Dynamics.Ax.Xpp.BooleanType.@true)), ((string)("ixsalio")));
+                __esd_createPublishScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQAccept.construct", 1, "ixsalio");
 
                 if(constructPreHandler != null || constructPostHandler != null)
                 {
@@ -295,7 +295,7 @@ namespace Dynamics.AX.Application
                 if(constructPostHandler != null)
                 {
                     xppEHArgs.setArg("_purchRFQTable", _purchRFQTable);
-                    xppEHArgs.setCalledWhen(((Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen)(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.@post)));
+                    xppEHArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppEHArgs.setReturnValue(__esd_result);
                     constructPostHandler(xppEHArgs);
                     __esd_result = ((Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept)(xppEHArgs.getReturnValue()));
@@ -308,7 +308,7 @@ namespace Dynamics.AX.Application
 
                 if(__esd_createPublishScope)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchRFQAccept.construct", ((Microsoft.Dynamics.Ax.Xpp.BooleanType)(Microsoft.Dynamics.Ax.Xpp.BooleanType.@true)), ((string)("ixsalio")));
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchRFQAccept.construct", 1, "ixsalio");
                 }
             }
 
@@ -353,7 +353,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPurchRFQAccept.xpp", "Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept::metricType", 13U);
 
-                __esd_createPublishScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQAccept.metricType", ((Microsoft.Dynamics.Ax.Xpp.BooleanType)(Microsoft.Dynamics.Ax.Xpp.BooleanType.@true)), ((string)("ixsalio")));
+                __esd_createPublishScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQAccept.metricType", 1, "ixsalio");
 
                 __esd_result = Dynamics.AX.Application.ExtensibleEnumValues.DLWHMTelemetryType_Values.PurchaseRFQ;
             }
@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application
 
                 if(__esd_createPublishScope)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchRFQAccept.metricType", ((Microsoft.Dynamics.Ax.Xpp.BooleanType)(Microsoft.Dynamics.Ax.Xpp.BooleanType.@true)), ((string)("ixsalio")));
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchRFQAccept.metricType", 1, "ixsalio");
                 }
             }
 
@@ -378,7 +378,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPurchRFQAccept.xpp", "Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept::new", 20U);
 
-                __esd_createPublishScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQAccept.new", ((Microsoft.Dynamics.Ax.Xpp.BooleanType)(Microsoft.Dynamics.Ax.Xpp.BooleanType.@true)), ((string)("ixsalio")));
+                __esd_createPublishScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQAccept.new", 1, "ixsalio");
 
                 this.@new();
 
@@ -392,7 +392,7 @@ namespace Dynamics.AX.Application
 
                 if(__esd_createPublishScope)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchRFQAccept.new", ((Microsoft.Dynamics.Ax.Xpp.BooleanType)(Microsoft.Dynamics.Ax.Xpp.BooleanType.@true)), ((string)("ixsalio")));
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchRFQAccept.new", 1, "ixsalio");
                 }
             }
         }
@@ -441,7 +441,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPurchRFQAccept.xpp", "Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept::shouldLogEvent", 30U);
 
-                __esd_createPublishScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQAccept.shouldLogEvent", ((Microsoft.Dynamics.Ax.Xpp.BooleanType)(Microsoft.Dynamics.Ax.Xpp.BooleanType.@true)), ((string)("ixsalio")));
+                __esd_createPublishScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQAccept.shouldLogEvent", 1, "ixsalio");
 
                 if((int)this.@telemetryLoggingParams.@SeverityLevel > 2)
                 {
@@ -458,7 +458,7 @@ namespace Dynamics.AX.Application
 
                 if(__esd_createPublishScope)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchRFQAccept.shouldLogEvent", ((Microsoft.Dynamics.Ax.Xpp.BooleanType)(Microsoft.Dynamics.Ax.Xpp.BooleanType.@true)), ((string)("ixsalio")));
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchRFQAccept.shouldLogEvent", 1, "ixsalio");
                 }
             }
 
@@ -499,7 +499,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPurchRFQAccept.xpp", "Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept::populateProperties", 36U);
 
-                __esd_createPublishScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQAccept.populateProperties", ((Microsoft.Dynamics.Ax.Xpp.BooleanType)(Microsoft.Dynamics.Ax.Xpp.BooleanType.@true)), ((string)("ixsalio")));
+                __esd_createPublishScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQAccept.populateProperties", 1, "ixsalio");
 
                 this.setElapsedMilliseconds();
             }
@@ -509,7 +509,7 @@ namespace Dynamics.AX.Application
 
                 if(__esd_createPublishScope)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchRFQAccept.populateProperties", ((Microsoft.Dynamics.Ax.Xpp.BooleanType)(Microsoft.Dynamics.Ax.Xpp.BooleanType.@true)), ((string)("ixsalio")));
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchRFQAccept.populateProperties", 1, "ixsalio");
                 }
             }
         }

@@ -7,7 +7,7 @@ using XppExecutionTraces = Microsoft.Dynamics.AX.XppExecutionTraces;
 using System.Runtime.InteropServices;
 namespace Dynamics.AX.Application
 {
-    [CompilerType(CompilerElementType.ClassElement)]
+    [CompilerType(CompilerElementType.Class)]
     public sealed class DLWHMTelemetrySalesInvoiceProject : DLWHMTelemetryBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

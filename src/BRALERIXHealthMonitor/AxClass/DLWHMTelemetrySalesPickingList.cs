@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application
                 if (constructPostHandler != null)
                 {
                     args.setArg("_salesTable", _salesTable);
-                    args.setCalledWhen(XppEventHandlerCalledWhen.eventhandlercalledwhen_posthandler);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(telemetry);
                     constructPostHandler(args);
                     telemetry = (DLWHMTelemetrySalesPickingList) args.getReturnValue();
