@@ -491,7 +491,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryBase.xpp", "Dynamics.AX.Application.DLWHMTelemetryBase::shouldSkipOnSeverityLevel", 112u);
-                if ((int) this.telemetryLoggingParams.SeverityLevel > (int) severity)
+                if (this.telemetryLoggingParams.SeverityLevel > severity)
                 {
                     return true;
                 }

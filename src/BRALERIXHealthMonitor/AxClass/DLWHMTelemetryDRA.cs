@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetryDRA.xpp", "Dynamics.AX.Application.DLWHMTelemetryDRA::shouldLogEvent", 45);
                 flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryDRA.shouldLogEvent", 1, "ixsalio");
-                if ((int)this.telemetryLoggingParams.SeverityLevel > 2)
+                if (this.telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Information)
                 {
                     flag2 = false;
                 }

@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPriceDisc.xpp", "Dynamics.AX.Application.DLWHMTelemetryPriceDisc::shouldLogEvent", 34);
                 dur3158 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPriceDisc.shouldLogEvent", 1, "ixsalio");
 
-                if ((int)telemetryLoggingParams.SeverityLevel > (int)DLWHMTelemetrySeverityLevel.Information)
+                if (telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Information)
                 {
                     _shouldLogEventResult = false;
                 }

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
 
         protected override bool shouldLogEvent()
         {
-            return (int)telemetryLoggingParams.SeverityLevel <= 2;
+            return telemetryLoggingParams.SeverityLevel <= DLWHMTelemetrySeverityLevel.Information;
         }
 
         protected override void populateProperties()

@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application
                 global::Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryProdUpdSplit.xpp", "Dynamics.AX.Application.DLWHMTelemetryProdUpdSplit::shouldLogEvent", 30U);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryProdUpdSplit.shouldLogEvent", 1, "ixsalio");
 
-                if ((int)this.telemetryLoggingParams.SeverityLevel > 2)
+                if (this.telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Information)
                 {
                     result = false;
                 }

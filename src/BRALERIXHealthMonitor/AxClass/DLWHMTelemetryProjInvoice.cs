@@ -252,7 +252,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryProjInvoice.xpp", "Dynamics.AX.Application.DLWHMTelemetryProjInvoice::shouldLogEvent", 30U);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryProjInvoice.shouldLogEvent", 1, "ixsalio");
-                if ((int)telemetryLoggingParams.SeverityLevel > (int)DLWHMTelemetrySeverityLevel.Warning)
+                if (telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Warning)
                 {
                     result = false;
                 }

@@ -443,7 +443,7 @@ namespace Dynamics.AX.Application
 
                 __esd_createPublishScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQAccept.shouldLogEvent", 1, "ixsalio");
 
-                if((int)this.@telemetryLoggingParams.@SeverityLevel > 2)
+                if(this.@telemetryLoggingParams.@SeverityLevel > DLWHMTelemetrySeverityLevel.Information)
                 {
                     __esd_result = false;
                 }

@@ -239,7 +239,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPurchReceiptsList.xpp", "Dynamics.AX.Application.DLWHMTelemetryPurchReceiptsList::shouldLogEvent", 30u);
                 flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchReceiptsList.shouldLogEvent", 1, "ixsalio");
-                if ((int)telemetryLoggingParams.SeverityLevel > 2)
+                if (telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Information)
                 {
                     result = false;
                 }

@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingList.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingList::shouldLogEvent", 0x22);
                 flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPickingList.shouldLogEvent", 1, "ixsalio");
-                return ((int) this.telemetryLoggingParams.SeverityLevel <= 2);
+                return (this.telemetryLoggingParams.SeverityLevel <= DLWHMTelemetrySeverityLevel.Information);
             }
             finally
             {

@@ -252,7 +252,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingListProject.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingListProject::shouldLogEvent", 34u);
                 flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPickingListProject.shouldLogEvent", 1, "ixsalio");
-                if (((int)this.telemetryLoggingParams.SeverityLevel) > 2)
+                if (this.telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Information)
                 {
                     flag2 = false;
                 }
