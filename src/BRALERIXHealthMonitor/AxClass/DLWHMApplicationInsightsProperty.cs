@@ -104,12 +104,12 @@ public static Stack<int> _ConstructNextIndex
 		public static DLWHMApplicationInsightsProperty _Construct([ In] string _key, [ In] string _value, [ In] SysApplicationInsightsComplianceDataType _dataType)
 		{
 			XppPrePostArgs eventArgs = default /* XppPrePostArgs */;
-			bool XppEventScopeLifeControl = false;
+			bool publisherScopeEntered = false;
 			DLWHMApplicationInsightsProperty returnValue;
 			try
 			{
 				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMApplicationInsightsProperty.xpp", "Dynamics.AX.Application.DLWHMApplicationInsightsProperty::construct", 12);
-				XppEventScopeLifeControl = ManagedSessionState.EnterPublisherScope("class:DLWHMApplicationInsightsProperty.construct", 1, "ixsalio");
+				publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMApplicationInsightsProperty.construct", 1, "ixsalio");
 				if ((object)constructPreHandler != null || (object)constructPostHandler != null)
 				{
 					eventArgs = new XppPrePostArgs(null);
@@ -139,7 +139,7 @@ public static Stack<int> _ConstructNextIndex
 			finally
 			{
 				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMApplicationInsightsProperty.xpp", "Dynamics.AX.Application.DLWHMApplicationInsightsProperty::construct", 12);
-				if (XppEventScopeLifeControl)
+				if (publisherScopeEntered)
 					ManagedSessionState.LeavePublisherScope("class:DLWHMApplicationInsightsProperty.construct", 1, "ixsalio");
 			}
 			return returnValue;
@@ -150,11 +150,11 @@ public static Stack<int> _ConstructNextIndex
 		protected void 
 @new([ In] string _key, [ In] string _value, [ In] SysApplicationInsightsComplianceDataType _dataType)
 {
-	bool XppEventScopeLifeControl = false;
+	bool publisherScopeEntered = false;
 	try
 	{
 		XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMApplicationInsightsProperty.xpp", "Dynamics.AX.Application.DLWHMApplicationInsightsProperty::new", 20);
-		XppEventScopeLifeControl = ManagedSessionState.EnterPublisherScope("class:DLWHMApplicationInsightsProperty.new", 1, "ixsalio");
+		publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMApplicationInsightsProperty.new", 1, "ixsalio");
 		key = _key;
 		
 		dataType = _dataType;
@@ -164,7 +164,7 @@ public static Stack<int> _ConstructNextIndex
 	finally
 	{
 		XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMApplicationInsightsProperty.xpp", "Dynamics.AX.Application.DLWHMApplicationInsightsProperty::new", 20);
-		if (XppEventScopeLifeControl)
+		if (publisherScopeEntered)
 			ManagedSessionState.LeavePublisherScope("class:DLWHMApplicationInsightsProperty.new", 1, "ixsalio");
 	}
 }
@@ -201,12 +201,12 @@ this.@new(_key, _value, _dataType);
 
 		protected object[] _initialize()
 		{
-			bool XppEventScopeLifeControl = false;
+			bool publisherScopeEntered = false;
 			object[] returnValue;
 			try
 			{
 				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMApplicationInsightsProperty.xpp", "Dynamics.AX.Application.DLWHMApplicationInsightsProperty::initialize", 25);
-				XppEventScopeLifeControl = ManagedSessionState.EnterPublisherScope("class:DLWHMApplicationInsightsProperty.initialize", 1, "ixsalio");
+				publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMApplicationInsightsProperty.initialize", 1, "ixsalio");
 				var _key = key; var _dataType = dataType;
 				object[] _ret_ = new object[2];
 				PredefinedFunctions.AddToContainer(_dataType, 1, _ret_);
@@ -216,7 +216,7 @@ this.@new(_key, _value, _dataType);
 			finally
 			{
 				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMApplicationInsightsProperty.xpp", "Dynamics.AX.Application.DLWHMApplicationInsightsProperty::initialize", 25);
-				if (XppEventScopeLifeControl)
+				if (publisherScopeEntered)
 					ManagedSessionState.LeavePublisherScope("class:DLWHMApplicationInsightsProperty.initialize", 1, "ixsalio");
 			}
 			return returnValue;

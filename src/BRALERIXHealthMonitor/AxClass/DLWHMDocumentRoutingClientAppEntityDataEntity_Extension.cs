@@ -48,12 +48,12 @@ namespace Dynamics.AX.Application
         }
         public static void updateJobStatus([System.Runtime.InteropServices.In] string blobItemName, [System.Runtime.InteropServices.In] Dynamics.AX.Application.DocumentRoutingJobStatus jobStatus, [System.Runtime.InteropServices.In] string message)
         {
-            bool _setMethodCallContext = false;
+            bool publisherScopeEntered = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs __prePostArgsContext = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMDocumentRoutingClientAppEntityDataEntity_Extension.xpp", @"Dynamics.AX.Application.DLWHMDocumentRoutingClientAppEntityDataEntity_Extension::updateJobStatus", 11U);
-                _setMethodCallContext = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DLWHMDocumentRoutingClientAppEntityDataEntity_Extension.updateJobStatus", 1, @"ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DLWHMDocumentRoutingClientAppEntityDataEntity_Extension.updateJobStatus", 1, @"ixsalio");
                 if (((object)updateJobStatusPreHandler != null || (object)updateJobStatusPostHandler != null))
                 {
                     __prePostArgsContext = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMDocumentRoutingClientAppEntityDataEntity_Extension.xpp", @"Dynamics.AX.Application.DLWHMDocumentRoutingClientAppEntityDataEntity_Extension::updateJobStatus", 11U);
-                if (_setMethodCallContext)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:DLWHMDocumentRoutingClientAppEntityDataEntity_Extension.updateJobStatus", 1, @"ixsalio");
                 }

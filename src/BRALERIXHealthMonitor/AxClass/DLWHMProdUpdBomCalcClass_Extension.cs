@@ -73,13 +73,13 @@ namespace Dynamics.AX.Application
         /// </summary>
         public static void run([In]Dynamics.AX.Application.ProdUpdBOMCalc _this)
         {
-            bool callerHadScope = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs xppTp_args = default(XppPrePostArgs);
 
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMProdUpdBomCalcClass_Extension.xpp", "Dynamics.AX.Application.DLWHMProdUpdBomCalcClass_Extension::run", 12);
-                callerHadScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMProdUpdBomCalcClass_Extension.run", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMProdUpdBomCalcClass_Extension.run", 1, "ixsalio");
                 if (null != runPreHandler || null != runPostHandler)
                 {
                     xppTp_args = new XppPrePostArgs(_this);
@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMProdUpdBomCalcClass_Extension.xpp", "Dynamics.AX.Application.DLWHMProdUpdBomCalcClass_Extension::run", 12);
-                if (callerHadScope) Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMProdUpdBomCalcClass_Extension.run", 1, "ixsalio");
+                if (publisherScopeEntered) Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMProdUpdBomCalcClass_Extension.run", 1, "ixsalio");
             }
         }
     }

@@ -76,12 +76,12 @@ namespace Dynamics.AX.Application
     
         public static void run([In()] ProdUpdReportFinished _this)
         {
-            bool xppPublisherScopeAllocated = default;
+            bool publisherScopeEntered = default;
             XppPrePostArgs eventArgs = default;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMProdUpdReportFinishedClass_Extension.xpp", @"Dynamics.AX.Application.DLWHMProdUpdReportFinishedClass_Extension::run", 11u);
-                xppPublisherScopeAllocated = ManagedSessionState.EnterPublisherScope(@"class:DLWHMProdUpdReportFinishedClass_Extension.run", 1, @"ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DLWHMProdUpdReportFinishedClass_Extension.run", 1, @"ixsalio");
     
                 if (runPreHandler != null || runPostHandler != null)
                 {
@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMProdUpdReportFinishedClass_Extension.xpp", @"Dynamics.AX.Application.DLWHMProdUpdReportFinishedClass_Extension::run", 11u);
-                if (xppPublisherScopeAllocated)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope(@"class:DLWHMProdUpdReportFinishedClass_Extension.run", 1, @"ixsalio");
                 }

@@ -79,12 +79,12 @@ public static XppPrePostDelegate runPostHandler;
 		 */
 		public static void run([ In] ProdUpdSplit _this)
 		{
-			bool XppEventScopeLifeControl = false;
+			bool publisherScopeEntered = false;
 			XppPrePostArgs eventArgs = default /* XppPrePostArgs */;
 			try
 			{
 				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMProdUpdSplitClass_Extension.xpp", "Dynamics.AX.Application.DLWHMProdUpdSplitClass_Extension::run", 12);
-				XppEventScopeLifeControl = ManagedSessionState.EnterPublisherScope("class:DLWHMProdUpdSplitClass_Extension.run", 1, "ixsalio");
+				publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMProdUpdSplitClass_Extension.run", 1, "ixsalio");
 				if ((object)runPreHandler != null || (object)runPostHandler != null)
 				{
 					eventArgs = new XppPrePostArgs(_this);
@@ -103,7 +103,7 @@ public static XppPrePostDelegate runPostHandler;
 			finally
 			{
 				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMProdUpdSplitClass_Extension.xpp", "Dynamics.AX.Application.DLWHMProdUpdSplitClass_Extension::run", 12);
-				if (XppEventScopeLifeControl)
+				if (publisherScopeEntered)
 					ManagedSessionState.LeavePublisherScope("class:DLWHMProdUpdSplitClass_Extension.run", 1, "ixsalio");
 			}
 		}

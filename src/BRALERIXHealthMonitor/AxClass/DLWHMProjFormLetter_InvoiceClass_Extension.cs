@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
 
         public static void run([In] ProjFormLetter_invoice @this)
         {
-            bool enter = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs args = null;
             DLWHMTelemetryProjInvoice projInvoiceEventTracking;
             int numberOfOrdersPosted;
@@ -80,7 +80,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(SourcePath, RunMethodName, 28u);
 
-                enter = ManagedSessionState.EnterPublisherScope(RunPublisherScope, 1, Publisher);
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(RunPublisherScope, 1, Publisher);
                 if (runPreHandler != null || runPostHandler != null)
                 {
                     args = new XppPrePostArgs(@this);
@@ -128,7 +128,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(SourcePath, RunMethodName, 28u);
 
-                if (enter)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope(RunPublisherScope, 1, Publisher);
                 }

@@ -76,13 +76,13 @@ namespace Dynamics.AX.Application
     
         public static void run([In()] PurchFormLetter_Confirmation _this)
         {
-            bool xppPublisherScopeAllocated = default;
+            bool publisherScopeEntered = default;
             XppPrePostArgs eventArgs = default;
             PurchParmTable parmTable = default;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMPurchFormLetter_ConfirmationClass_Extension.xpp", @"Dynamics.AX.Application.DLWHMPurchFormLetter_ConfirmationClass_Extension::run", 29u);
-                xppPublisherScopeAllocated = ManagedSessionState.EnterPublisherScope(@"class:DLWHMPurchFormLetter_ConfirmationClass_Extension.run", 1, @"ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DLWHMPurchFormLetter_ConfirmationClass_Extension.run", 1, @"ixsalio");
     
                 if (runPreHandler != null || runPostHandler != null)
                 {
@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMPurchFormLetter_ConfirmationClass_Extension.xpp", @"Dynamics.AX.Application.DLWHMPurchFormLetter_ConfirmationClass_Extension::run", 29u);
-                if (xppPublisherScopeAllocated)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope(@"class:DLWHMPurchFormLetter_ConfirmationClass_Extension.run", 1, @"ixsalio");
                 }

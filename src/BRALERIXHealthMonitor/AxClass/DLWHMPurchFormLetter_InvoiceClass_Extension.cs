@@ -59,13 +59,13 @@ namespace Dynamics.AX.Application
 
         public static void run([In] PurchFormLetter_Invoice _this)
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs e = null;
             PurchParmTable table = null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMPurchFormLetter_InvoiceClass_Extension.xpp", "Dynamics.AX.Application.DLWHMPurchFormLetter_InvoiceClass_Extension::run", 26u);
-                flag = ManagedSessionState.EnterPublisherScope("class:DLWHMPurchFormLetter_InvoiceClass_Extension.run", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMPurchFormLetter_InvoiceClass_Extension.run", 1, "ixsalio");
                 if ((runPreHandler != null) || (runPostHandler != null))
                 {
                     e = new XppPrePostArgs(_this);
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMPurchFormLetter_InvoiceClass_Extension.xpp", "Dynamics.AX.Application.DLWHMPurchFormLetter_InvoiceClass_Extension::run", 26u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWHMPurchFormLetter_InvoiceClass_Extension.run", 1, "ixsalio");
                 }

@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application
         }
         public static void run(PurchFormLetter_PackingSlip @this)
         {
-            bool __xppCallWithRetCheck_21 = false;
+            bool publisherScopeEntered = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs __xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             DLWHMTelemetryPurchPackingSlip telemetryConstruct;
             int orderCount;
@@ -53,7 +53,7 @@ namespace Dynamics.AX.Application
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMPurchFormLetter_PackingSlipClass_Extension.xpp", "Dynamics.AX.Application.DLWHMPurchFormLetter_PackingSlipClass_Extension::run", 28);
-                __xppCallWithRetCheck_21 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMPurchFormLetter_PackingSlipClass_Extension.run", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMPurchFormLetter_PackingSlipClass_Extension.run", 1, "ixsalio");
                 if(runPreHandler != null || runPostHandler != null)
                 {
                     __xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(@this);
@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMPurchFormLetter_PackingSlipClass_Extension.xpp", "Dynamics.AX.Application.DLWHMPurchFormLetter_PackingSlipClass_Extension::run", 28);
-                if(__xppCallWithRetCheck_21)
+                if(publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMPurchFormLetter_PackingSlipClass_Extension.run", 1, "ixsalio");
                 }

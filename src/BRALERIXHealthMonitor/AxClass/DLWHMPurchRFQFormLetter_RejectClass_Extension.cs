@@ -59,13 +59,13 @@ namespace Dynamics.AX.Application
 
         public static void run([In] PurchRFQFormLetter_Reject @this)
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs args = null;
             PurchParmTable parmTable = null;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMPurchRFQFormLetter_RejectClass_Extension.xpp", "Dynamics.AX.Application.DLWHMPurchRFQFormLetter_RejectClass_Extension::run", 0x1b);
-                flag = ManagedSessionState.EnterPublisherScope("class:DLWHMPurchRFQFormLetter_RejectClass_Extension.run", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMPurchRFQFormLetter_RejectClass_Extension.run", 1, "ixsalio");
                 if ((runPreHandler != null) || (runPostHandler != null))
                 {
                     args = new XppPrePostArgs(@this);
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMPurchRFQFormLetter_RejectClass_Extension.xpp", "Dynamics.AX.Application.DLWHMPurchRFQFormLetter_RejectClass_Extension::run", 0x1b);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWHMPurchRFQFormLetter_RejectClass_Extension.run", 1, "ixsalio");
                 }

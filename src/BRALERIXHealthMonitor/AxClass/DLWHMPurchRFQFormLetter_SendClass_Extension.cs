@@ -76,13 +76,13 @@ namespace Dynamics.AX.Application
     
         public static void run([In()] PurchRFQFormLetter_Send _this)
         {
-            bool xppPublisherScopeAllocated = default;
+            bool publisherScopeEntered = default;
             XppPrePostArgs eventArgs = default;
             PurchParmTable parmTable = default;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMPurchRFQFormLetter_SendClass_Extension.xpp", @"Dynamics.AX.Application.DLWHMPurchRFQFormLetter_SendClass_Extension::run", 27u);
-                xppPublisherScopeAllocated = ManagedSessionState.EnterPublisherScope(@"class:DLWHMPurchRFQFormLetter_SendClass_Extension.run", 1, @"ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DLWHMPurchRFQFormLetter_SendClass_Extension.run", 1, @"ixsalio");
     
                 if (runPreHandler != null || runPostHandler != null)
                 {
@@ -135,7 +135,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMPurchRFQFormLetter_SendClass_Extension.xpp", @"Dynamics.AX.Application.DLWHMPurchRFQFormLetter_SendClass_Extension::run", 27u);
-                if (xppPublisherScopeAllocated)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope(@"class:DLWHMPurchRFQFormLetter_SendClass_Extension.run", 1, @"ixsalio");
                 }

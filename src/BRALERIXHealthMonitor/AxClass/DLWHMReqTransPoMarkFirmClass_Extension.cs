@@ -72,13 +72,13 @@ namespace Dynamics.AX.Application
         
         public static void run([In] ReqTransPoMarkFirm @this)
         {
-            bool __esd_createPublishScope = false;
+            bool publisherScopeEntered = false;
             XppPrePostArgs xppEHArgs = default;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMReqTransPoMarkFirmClass_Extension.xpp", "Dynamics.AX.Application.DLWHMReqTransPoMarkFirmClass_Extension::run", 16U);
 
-                __esd_createPublishScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMReqTransPoMarkFirmClass_Extension.run", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMReqTransPoMarkFirmClass_Extension.run", 1, "ixsalio");
 
                 if(runPreHandler != null || runPostHandler != null)
                 {
@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMReqTransPoMarkFirmClass_Extension.xpp", "Dynamics.AX.Application.DLWHMReqTransPoMarkFirmClass_Extension::run", 16U);
 
-                if(__esd_createPublishScope)
+                if(publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMReqTransPoMarkFirmClass_Extension.run", 1, "ixsalio");
                 }
@@ -125,12 +125,12 @@ namespace Dynamics.AX.Application
         
         public static void setupMultiThreadedRun([In] ReqTransPoMarkFirm @this)
         {
-            bool __esd_createPublishScope = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMReqTransPoMarkFirmClass_Extension.xpp", "Dynamics.AX.Application.DLWHMReqTransPoMarkFirmClass_Extension::setupMultiThreadedRun", 25U);
 
-                __esd_createPublishScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMReqTransPoMarkFirmClass_Extension.setupMultiThreadedRun", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMReqTransPoMarkFirmClass_Extension.setupMultiThreadedRun", 1, "ixsalio");
 
                 Dynamics.AX.Application.ReqTransPoMarkFirm.ReqTransPoMarkFirmCoCHelper.__n1d9f1194342f08ada0722e6d(@this);
 
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMReqTransPoMarkFirmClass_Extension.xpp", "Dynamics.AX.Application.DLWHMReqTransPoMarkFirmClass_Extension::setupMultiThreadedRun", 25U);
 
-                if(__esd_createPublishScope)
+                if(publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMReqTransPoMarkFirmClass_Extension.setupMultiThreadedRun", 1, "ixsalio");
                 }

@@ -74,13 +74,13 @@ namespace Dynamics.AX.Application
         /// </summary>
         public static void run(SalesFormLetter_Confirm _this)
         {
-            bool xppExecutionEvenStreamsPublisherWasEntered = false;
+            bool publisherScopeEntered = false;
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
             SalesParmTable tmpSalesParmTable2 = null;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMSalesFormLetter_ConfirmClass_Extension.xpp", @"Dynamics.AX.Application.DLWHMSalesFormLetter_ConfirmClass_Extension::run", 27u);
-                xppExecutionEvenStreamsPublisherWasEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DLWHMSalesFormLetter_ConfirmClass_Extension.run", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DLWHMSalesFormLetter_ConfirmClass_Extension.run", 1, "ixsalio");
                 if (runPreHandler != null || runPostHandler != null)
                 {
                     xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(_this);
@@ -124,7 +124,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMSalesFormLetter_ConfirmClass_Extension.xpp", @"Dynamics.AX.Application.DLWHMSalesFormLetter_ConfirmClass_Extension::run", 27u);
-                if (xppExecutionEvenStreamsPublisherWasEntered)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:DLWHMSalesFormLetter_ConfirmClass_Extension.run", 1, "ixsalio");
                 }

@@ -59,12 +59,12 @@ namespace Dynamics.AX.Application
         public static SysOperationStartResult startOperation([In] SrsReportRunController _this)
         {
             XppPrePostArgs ___xpp495abccc821c473d9d6e097a33755da1 = default(XppPrePostArgs);
-            bool _recursedf201b9334714445f9274ed3f6b36b3a8 = false;
+            bool publisherScopeEntered = false;
             SysOperationStartResult _resultf5d7e0627b5945ab9f359380984f5d75;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMSrsReportRunControllerClass_Extension.xpp", @"Dynamics.AX.Application.DLWHMSrsReportRunControllerClass_Extension::startOperation", 33);
-                _recursedf201b9334714445f9274ed3f6b36b3a8 = ManagedSessionState.EnterPublisherScope(@"class:DLWHMSrsReportRunControllerClass_Extension.startOperation", 1, @"ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DLWHMSrsReportRunControllerClass_Extension.startOperation", 1, @"ixsalio");
                 if (startOperationPreHandler != null || startOperationPostHandler != null)
                 {
                     ___xpp495abccc821c473d9d6e097a33755da1 = new XppPrePostArgs(_this);
@@ -94,7 +94,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMSrsReportRunControllerClass_Extension.xpp", @"Dynamics.AX.Application.DLWHMSrsReportRunControllerClass_Extension::startOperation", 33);
-                if (_recursedf201b9334714445f9274ed3f6b36b3a8)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope(@"class:DLWHMSrsReportRunControllerClass_Extension.startOperation", 1, @"ixsalio");
                 }

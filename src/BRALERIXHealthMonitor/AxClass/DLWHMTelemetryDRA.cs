@@ -89,12 +89,12 @@ namespace Dynamics.AX.Application
         public static DLWHMTelemetryDRA constructImpl([In] string _blobItemName, [In] DocumentRoutingJobStatus _jobStatus)
         {
             XppPrePostArgs args = null;
-            bool flag = false;
+            bool publisherScopeEntered = false;
             DLWHMTelemetryDRA dra;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetryDRA.xpp", "Dynamics.AX.Application.DLWHMTelemetryDRA::construct", 8);
-                flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryDRA.construct", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryDRA.construct", 1, "ixsalio");
                 if ((constructPreHandler != null) || (constructPostHandler != null))
                 {
                     args = new XppPrePostArgs(null);
@@ -121,7 +121,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetryDRA.xpp", "Dynamics.AX.Application.DLWHMTelemetryDRA::construct", 8);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryDRA.construct", 1, "ixsalio");
                 }
@@ -157,18 +157,18 @@ namespace Dynamics.AX.Application
 
         public static DLWHMTelemetryType metricTypeImpl()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             DLWHMTelemetryType type;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetryDRA.xpp", "Dynamics.AX.Application.DLWHMTelemetryDRA::metricType", 13);
-                flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryDRA.metricType", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryDRA.metricType", 1, "ixsalio");
                 type = ExtensibleEnumValues.DLWHMTelemetryType_Values.Printing;
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetryDRA.xpp", "Dynamics.AX.Application.DLWHMTelemetryDRA::metricType", 13);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryDRA.metricType", 1, "ixsalio");
                 }
@@ -179,11 +179,11 @@ namespace Dynamics.AX.Application
         [GeneratedCode("xppc", "7.0.0.0")]
         protected void @new([In] string _blobItemName, [In] DocumentRoutingJobStatus _jobStatus)
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetryDRA.xpp", "Dynamics.AX.Application.DLWHMTelemetryDRA::new", 35);
-                flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryDRA.new", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryDRA.new", 1, "ixsalio");
                 this.@new();
                 this.job.Find(this.job.__tablehandle());
                 this.job.FirstOnly();
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetryDRA.xpp", "Dynamics.AX.Application.DLWHMTelemetryDRA::new", 35);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryDRA.new", 1, "ixsalio");
                 }
@@ -245,12 +245,12 @@ namespace Dynamics.AX.Application
 
         protected bool shouldLogEventImpl()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             bool flag2;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetryDRA.xpp", "Dynamics.AX.Application.DLWHMTelemetryDRA::shouldLogEvent", 45);
-                flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryDRA.shouldLogEvent", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryDRA.shouldLogEvent", 1, "ixsalio");
                 if (this.telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Information)
                 {
                     flag2 = false;
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetryDRA.xpp", "Dynamics.AX.Application.DLWHMTelemetryDRA::shouldLogEvent", 45);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryDRA.shouldLogEvent", 1, "ixsalio");
                 }
@@ -299,17 +299,17 @@ namespace Dynamics.AX.Application
 
         protected void populatePropertiesImpl()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetryDRA.xpp", "Dynamics.AX.Application.DLWHMTelemetryDRA::populateProperties", 51);
-                flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryDRA.populateProperties", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryDRA.populateProperties", 1, "ixsalio");
                 this.setElapsedMilliseconds();
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetryDRA.xpp", "Dynamics.AX.Application.DLWHMTelemetryDRA::populateProperties", 51);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryDRA.populateProperties", 1, "ixsalio");
                 }

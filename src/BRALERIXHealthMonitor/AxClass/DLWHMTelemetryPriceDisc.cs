@@ -100,13 +100,13 @@ namespace Dynamics.AX.Application
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs e = default;
 
-            bool dur3154 = false;
+            bool publisherScopeEntered = false;
             DLWHMTelemetryPriceDisc _constructResult;
 
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPriceDisc.xpp", "Dynamics.AX.Application.DLWHMTelemetryPriceDisc::construct", 8);
-                dur3154 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPriceDisc.construct", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPriceDisc.construct", 1, "ixsalio");
 
                 if (constructPreHandler != null || constructPostHandler != null)
                 {
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPriceDisc.xpp", "Dynamics.AX.Application.DLWHMTelemetryPriceDisc::construct", 8);
 
-                if (dur3154)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPriceDisc.construct", 1, "ixsalio");
                 }
@@ -188,13 +188,13 @@ namespace Dynamics.AX.Application
 
         public static DLWHMTelemetryType metricTypeCore()
         {
-            bool dur3156 = false;
+            bool publisherScopeEntered = false;
             DLWHMTelemetryType _metricTypeResult;
 
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPriceDisc.xpp", "Dynamics.AX.Application.DLWHMTelemetryPriceDisc::metricType", 13);
-                dur3156 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPriceDisc.metricType", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPriceDisc.metricType", 1, "ixsalio");
 
                 _metricTypeResult = Dynamics.AX.Application.ExtensibleEnumValues.DLWHMTelemetryType_Values.Sales;
             }
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPriceDisc.xpp", "Dynamics.AX.Application.DLWHMTelemetryPriceDisc::metricType", 13);
 
-                if (dur3156)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPriceDisc.metricType", 1, "ixsalio");
                 }
@@ -214,12 +214,12 @@ namespace Dynamics.AX.Application
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
         protected void @new(PriceDisc_Price _PriceDisc_Price, RetailOrderCalculator _retailCalculator, ModuleInventPurchSales _moduleType)
         {
-            bool dur3153 = false;
+            bool publisherScopeEntered = false;
 
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPriceDisc.xpp", "Dynamics.AX.Application.DLWHMTelemetryPriceDisc::new", 24);
-                dur3153 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPriceDisc.new", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPriceDisc.new", 1, "ixsalio");
 
                 {
                     this.@new();
@@ -240,7 +240,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPriceDisc.xpp", "Dynamics.AX.Application.DLWHMTelemetryPriceDisc::new", 24);
 
-                if (dur3153)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPriceDisc.new", 1, "ixsalio");
                 }
@@ -298,13 +298,13 @@ namespace Dynamics.AX.Application
 
         protected bool shouldLogEventCore()
         {
-            bool dur3158 = false;
+            bool publisherScopeEntered = false;
             bool _shouldLogEventResult;
 
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPriceDisc.xpp", "Dynamics.AX.Application.DLWHMTelemetryPriceDisc::shouldLogEvent", 34);
-                dur3158 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPriceDisc.shouldLogEvent", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPriceDisc.shouldLogEvent", 1, "ixsalio");
 
                 if (telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Information)
                 {
@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPriceDisc.xpp", "Dynamics.AX.Application.DLWHMTelemetryPriceDisc::shouldLogEvent", 34);
 
-                if (dur3158)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPriceDisc.shouldLogEvent", 1, "ixsalio");
                 }
@@ -371,12 +371,12 @@ namespace Dynamics.AX.Application
 
         protected void populatePropertiesCore()
         {
-            bool dur3161 = false;
+            bool publisherScopeEntered = false;
 
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPriceDisc.xpp", "Dynamics.AX.Application.DLWHMTelemetryPriceDisc::populateProperties", 40);
-                dur3161 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPriceDisc.populateProperties", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPriceDisc.populateProperties", 1, "ixsalio");
 
                 this.setElapsedMilliseconds();
             }
@@ -384,7 +384,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPriceDisc.xpp", "Dynamics.AX.Application.DLWHMTelemetryPriceDisc::populateProperties", 40);
 
-                if (dur3161)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPriceDisc.populateProperties", 1, "ixsalio");
                 }

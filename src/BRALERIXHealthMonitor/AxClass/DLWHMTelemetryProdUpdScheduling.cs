@@ -102,12 +102,12 @@ namespace Dynamics.AX.Application
         public static DLWHMTelemetryProdUpdScheduling constructCore([In] ProdTable _prodTable)
         {
             XppPrePostArgs ___xppe9ddb57e43f64eefa0a25c95c7423c76 = default(XppPrePostArgs);
-            bool _recursedftf7961d02d3443f95356c30af01a950 = false;
+            bool publisherScopeEntered = false;
             DLWHMTelemetryProdUpdScheduling _resultdcfba261b4e94fd18f81540e72ca4ba1;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryProdUpdScheduling.xpp", @"Dynamics.AX.Application.DLWHMTelemetryProdUpdScheduling::construct", 8);
-                _recursedftf7961d02d3443f95356c30af01a950 = ManagedSessionState.EnterPublisherScope(@"class:DLWHMTelemetryProdUpdScheduling.construct", 1, @"ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DLWHMTelemetryProdUpdScheduling.construct", 1, @"ixsalio");
                 if (constructPreHandler != null || constructPostHandler != null)
                 {
                     ___xppe9ddb57e43f64eefa0a25c95c7423c76 = new XppPrePostArgs(null);
@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryProdUpdScheduling.xpp", @"Dynamics.AX.Application.DLWHMTelemetryProdUpdScheduling::construct", 8);
-                if (_recursedftf7961d02d3443f95356c30af01a950)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope(@"class:DLWHMTelemetryProdUpdScheduling.construct", 1, @"ixsalio");
                 }
@@ -169,17 +169,17 @@ namespace Dynamics.AX.Application
 
         public static DLWHMTelemetryType metricTypeCore()
         {
-            bool _recursedf733fd7f8684b2599eacce362bdf667 = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryProdUpdScheduling.xpp", @"Dynamics.AX.Application.DLWHMTelemetryProdUpdScheduling::metricType", 13);
-                _recursedf733fd7f8684b2599eacce362bdf667 = ManagedSessionState.EnterPublisherScope(@"class:DLWHMTelemetryProdUpdScheduling.metricType", 1, @"ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DLWHMTelemetryProdUpdScheduling.metricType", 1, @"ixsalio");
                 return ExtensibleEnumValues.DLWHMTelemetryType_Values.Production;
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryProdUpdScheduling.xpp", @"Dynamics.AX.Application.DLWHMTelemetryProdUpdScheduling::metricType", 13);
-                if (_recursedf733fd7f8684b2599eacce362bdf667)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope(@"class:DLWHMTelemetryProdUpdScheduling.metricType", 1, @"ixsalio");
                 }
@@ -189,11 +189,11 @@ namespace Dynamics.AX.Application
         [GeneratedCode("xppc", "7.0.0.0")]
         protected void @new([In] ProdTable _prodTable)
         {
-            bool _recursedfa2ea72823eb412f87da1b6f479149b3 = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryProdUpdScheduling.xpp", @"Dynamics.AX.Application.DLWHMTelemetryProdUpdScheduling::new", 20);
-                _recursedfa2ea72823eb412f87da1b6f479149b3 = ManagedSessionState.EnterPublisherScope(@"class:DLWHMTelemetryProdUpdScheduling.new", 1, @"ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DLWHMTelemetryProdUpdScheduling.new", 1, @"ixsalio");
                 @new();
                 prodTable = _prodTable;
                 base.addBaseProperty(DLWHMConstants.ProdId, prodTable.ProdId);
@@ -201,7 +201,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryProdUpdScheduling.xpp", @"Dynamics.AX.Application.DLWHMTelemetryProdUpdScheduling::new", 20);
-                if (_recursedfa2ea72823eb412f87da1b6f479149b3)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope(@"class:DLWHMTelemetryProdUpdScheduling.new", 1, @"ixsalio");
                 }
@@ -236,17 +236,17 @@ namespace Dynamics.AX.Application
 
         protected bool shouldLogEventCore()
         {
-            bool _recursedf8b1deb67ea948df9138e689c9b09d67 = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryProdUpdScheduling.xpp", @"Dynamics.AX.Application.DLWHMTelemetryProdUpdScheduling::shouldLogEvent", 30);
-                _recursedf8b1deb67ea948df9138e689c9b09d67 = ManagedSessionState.EnterPublisherScope(@"class:DLWHMTelemetryProdUpdScheduling.shouldLogEvent", 1, @"ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DLWHMTelemetryProdUpdScheduling.shouldLogEvent", 1, @"ixsalio");
                 return telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Error ? false : true;
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryProdUpdScheduling.xpp", @"Dynamics.AX.Application.DLWHMTelemetryProdUpdScheduling::shouldLogEvent", 30);
-                if (_recursedf8b1deb67ea948df9138e689c9b09d67)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope(@"class:DLWHMTelemetryProdUpdScheduling.shouldLogEvent", 1, @"ixsalio");
                 }
@@ -280,17 +280,17 @@ namespace Dynamics.AX.Application
 
         protected void populatePropertiesCore()
         {
-            bool _recursedf1cc84cdfec5469eb8c3a81624b45431 = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryProdUpdScheduling.xpp", @"Dynamics.AX.Application.DLWHMTelemetryProdUpdScheduling::populateProperties", 36);
-                _recursedf1cc84cdfec5469eb8c3a81624b45431 = ManagedSessionState.EnterPublisherScope(@"class:DLWHMTelemetryProdUpdScheduling.populateProperties", 1, @"ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DLWHMTelemetryProdUpdScheduling.populateProperties", 1, @"ixsalio");
                 setElapsedMilliseconds();
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryProdUpdScheduling.xpp", @"Dynamics.AX.Application.DLWHMTelemetryProdUpdScheduling::populateProperties", 36);
-                if (_recursedf1cc84cdfec5469eb8c3a81624b45431)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope(@"class:DLWHMTelemetryProdUpdScheduling.populateProperties", 1, @"ixsalio");
                 }

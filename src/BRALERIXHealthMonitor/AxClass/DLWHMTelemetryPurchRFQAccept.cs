@@ -248,13 +248,13 @@ namespace Dynamics.AX.Application
         public static Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept constructImpl([In] PurchRFQTable _purchRFQTable)
         {
             XppPrePostArgs xppEHArgs = default;
-            bool __esd_createPublishScope = false;
+            bool publisherScopeEntered = false;
             Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept __esd_result = default;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPurchRFQAccept.xpp", "Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept::construct", 8U);
 
-                __esd_createPublishScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQAccept.construct", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQAccept.construct", 1, "ixsalio");
 
                 if(constructPreHandler != null || constructPostHandler != null)
                 {
@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPurchRFQAccept.xpp", "Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept::construct", 8U);
 
-                if(__esd_createPublishScope)
+                if(publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchRFQAccept.construct", 1, "ixsalio");
                 }
@@ -347,13 +347,13 @@ namespace Dynamics.AX.Application
 
         public static Dynamics.AX.Application.DLWHMTelemetryType metricTypeImpl()
         {
-            bool __esd_createPublishScope = false;
+            bool publisherScopeEntered = false;
             Dynamics.AX.Application.DLWHMTelemetryType __esd_result = default;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPurchRFQAccept.xpp", "Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept::metricType", 13U);
 
-                __esd_createPublishScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQAccept.metricType", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQAccept.metricType", 1, "ixsalio");
 
                 __esd_result = Dynamics.AX.Application.ExtensibleEnumValues.DLWHMTelemetryType_Values.PurchaseRFQ;
             }
@@ -361,7 +361,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPurchRFQAccept.xpp", "Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept::metricType", 13U);
 
-                if(__esd_createPublishScope)
+                if(publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchRFQAccept.metricType", 1, "ixsalio");
                 }
@@ -373,12 +373,12 @@ namespace Dynamics.AX.Application
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
         protected void @new([In] PurchRFQTable _purchRFQTable)
         {
-            bool __esd_createPublishScope = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPurchRFQAccept.xpp", "Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept::new", 20U);
 
-                __esd_createPublishScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQAccept.new", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQAccept.new", 1, "ixsalio");
 
                 this.@new();
 
@@ -390,7 +390,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPurchRFQAccept.xpp", "Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept::new", 20U);
 
-                if(__esd_createPublishScope)
+                if(publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchRFQAccept.new", 1, "ixsalio");
                 }
@@ -435,13 +435,13 @@ namespace Dynamics.AX.Application
 
         protected System.Boolean shouldLogEventImpl()
         {
-            bool __esd_createPublishScope = false;
+            bool publisherScopeEntered = false;
             System.Boolean __esd_result = default;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPurchRFQAccept.xpp", "Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept::shouldLogEvent", 30U);
 
-                __esd_createPublishScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQAccept.shouldLogEvent", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQAccept.shouldLogEvent", 1, "ixsalio");
 
                 if(this.@telemetryLoggingParams.@SeverityLevel > DLWHMTelemetrySeverityLevel.Information)
                 {
@@ -456,7 +456,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPurchRFQAccept.xpp", "Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept::shouldLogEvent", 30U);
 
-                if(__esd_createPublishScope)
+                if(publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchRFQAccept.shouldLogEvent", 1, "ixsalio");
                 }
@@ -494,12 +494,12 @@ namespace Dynamics.AX.Application
         
         protected void populatePropertiesImpl()
         {
-            bool __esd_createPublishScope = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPurchRFQAccept.xpp", "Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept::populateProperties", 36U);
 
-                __esd_createPublishScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQAccept.populateProperties", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQAccept.populateProperties", 1, "ixsalio");
 
                 this.setElapsedMilliseconds();
             }
@@ -507,7 +507,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPurchRFQAccept.xpp", "Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept::populateProperties", 36U);
 
-                if(__esd_createPublishScope)
+                if(publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchRFQAccept.populateProperties", 1, "ixsalio");
                 }

@@ -85,12 +85,12 @@ namespace Dynamics.AX.Application
         public static Dynamics.AX.Application.DLWHMTelemetryPurchRFQResend construct_Original([System.Runtime.InteropServices.In] Dynamics.AX.Application.PurchRFQTable _purchRFQTable)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs __prePostArgsContext = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            bool _setMethodCallContext = false;
+            bool publisherScopeEntered = false;
             Dynamics.AX.Application.DLWHMTelemetryPurchRFQResend DLWHMTelemetryPurchRFQResend_construct_Result;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQResend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQResend::construct", 8U);
-                _setMethodCallContext = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DLWHMTelemetryPurchRFQResend.construct", 1, @"ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DLWHMTelemetryPurchRFQResend.construct", 1, @"ixsalio");
                 if (((object)constructPreHandler != null || (object)constructPostHandler != null))
                 {
                     __prePostArgsContext = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQResend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQResend::construct", 8U);
-                if (_setMethodCallContext)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:DLWHMTelemetryPurchRFQResend.construct", 1, @"ixsalio");
                 }
@@ -165,18 +165,18 @@ namespace Dynamics.AX.Application
         }
         public static Dynamics.AX.Application.DLWHMTelemetryType metricType_Original()
         {
-            bool _setMethodCallContext = false;
+            bool publisherScopeEntered = false;
             Dynamics.AX.Application.DLWHMTelemetryType DLWHMTelemetryPurchRFQResend_metricType_Result;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQResend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQResend::metricType", 13U);
-                _setMethodCallContext = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DLWHMTelemetryPurchRFQResend.metricType", 1, @"ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DLWHMTelemetryPurchRFQResend.metricType", 1, @"ixsalio");
                 DLWHMTelemetryPurchRFQResend_metricType_Result = Dynamics.AX.Application.ExtensibleEnumValues.DLWHMTelemetryType_Values.PurchaseRFQ;
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQResend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQResend::metricType", 13U);
-                if (_setMethodCallContext)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:DLWHMTelemetryPurchRFQResend.metricType", 1, @"ixsalio");
                 }
@@ -186,11 +186,11 @@ namespace Dynamics.AX.Application
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
         protected void @new([System.Runtime.InteropServices.In] Dynamics.AX.Application.PurchRFQTable _purchRFQTable)
         {
-            bool _setMethodCallContext = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQResend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQResend::new", 20U);
-                _setMethodCallContext = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DLWHMTelemetryPurchRFQResend.new", 1, @"ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DLWHMTelemetryPurchRFQResend.new", 1, @"ixsalio");
                 base.@new();
                 this.purchRFQTable = _purchRFQTable;
                 this.addBaseProperty(Dynamics.AX.Application.DLWHMConstants.PurchId, this.purchRFQTable.PurchId);
@@ -198,7 +198,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQResend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQResend::new", 20U);
-                if (_setMethodCallContext)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:DLWHMTelemetryPurchRFQResend.new", 1, @"ixsalio");
                 }
@@ -238,12 +238,12 @@ namespace Dynamics.AX.Application
         }
         protected bool shouldLogEvent_Original()
         {
-            bool _setMethodCallContext = false;
+            bool publisherScopeEntered = false;
             bool DLWHMTelemetryPurchRFQResend_shouldLogEvent_Result;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQResend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQResend::shouldLogEvent", 30U);
-                _setMethodCallContext = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DLWHMTelemetryPurchRFQResend.shouldLogEvent", 1, @"ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DLWHMTelemetryPurchRFQResend.shouldLogEvent", 1, @"ixsalio");
                 if ((this.telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Warning))
                 {
                     DLWHMTelemetryPurchRFQResend_shouldLogEvent_Result = false;
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQResend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQResend::shouldLogEvent", 30U);
-                if (_setMethodCallContext)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:DLWHMTelemetryPurchRFQResend.shouldLogEvent", 1, @"ixsalio");
                 }
@@ -289,17 +289,17 @@ namespace Dynamics.AX.Application
         }
         protected void populateProperties_Original()
         {
-            bool _setMethodCallContext = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQResend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQResend::populateProperties", 36U);
-                _setMethodCallContext = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DLWHMTelemetryPurchRFQResend.populateProperties", 1, @"ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DLWHMTelemetryPurchRFQResend.populateProperties", 1, @"ixsalio");
                 this.setElapsedMilliseconds();
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQResend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQResend::populateProperties", 36U);
-                if (_setMethodCallContext)
+                if (publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(@"class:DLWHMTelemetryPurchRFQResend.populateProperties", 1, @"ixsalio");
                 }

@@ -62,13 +62,13 @@ namespace Dynamics.AX.Application
         public static DLWHMTelemetryPurchRFQSend constructCore([In] PurchRFQTable _purchRFQTable)
         {
             XppPrePostArgs xppargs = null;
-            bool mse = false;
+            bool publisherScopeEntered = false;
             DLWHMTelemetryPurchRFQSend ret;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQSend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQSend::construct", 8);
                 
-                mse = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQSend.construct", 1, @"ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQSend.construct", 1, @"ixsalio");
                 if (DLWHMTelemetryPurchRFQSend.constructPreHandler != null || DLWHMTelemetryPurchRFQSend.constructPostHandler != null)
                 {
                     xppargs = new XppPrePostArgs(null);
@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQSend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQSend::construct", 8);
-                if (mse)
+                if (publisherScopeEntered)
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchRFQSend.construct", 1, @"ixsalio");
             }
             return ret;
@@ -143,13 +143,13 @@ namespace Dynamics.AX.Application
         /// </summary>
         public static DLWHMTelemetryType metricTypeCore()
         {
-            bool mse = false;
+            bool publisherScopeEntered = false;
             DLWHMTelemetryType ret;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQSend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQSend::metricType", 13);
                 
-                mse = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQSend.metricType", 1, @"ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQSend.metricType", 1, @"ixsalio");
                 #region original method body
                 
                 ret = Dynamics.AX.Application.ExtensibleEnumValues.DLWHMTelemetryType_Values.PurchaseRFQ;
@@ -159,7 +159,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQSend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQSend::metricType", 13);
-                if (mse)
+                if (publisherScopeEntered)
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchRFQSend.metricType", 1, @"ixsalio");
             }
             return ret;
@@ -231,12 +231,12 @@ namespace Dynamics.AX.Application
         [System.CodeDom.Compiler.GeneratedCodeAttribute(@"xppc", @"7.0.0.0")]
         protected void @new([In] PurchRFQTable _purchRFQTable)
         {
-            bool mse = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQSend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQSend::new", 20);
                 
-                mse = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQSend.new", 1, @"ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQSend.new", 1, @"ixsalio");
                 #region original method body
                 base.@new();
                 
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQSend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQSend::new", 20);
-                if (mse)
+                if (publisherScopeEntered)
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchRFQSend.new", 1, @"ixsalio");
             }
         }
@@ -295,13 +295,13 @@ namespace Dynamics.AX.Application
         /// </summary>
         protected bool shouldLogEventCore()
         {
-            bool mse = false;
+            bool publisherScopeEntered = false;
             bool ret;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQSend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQSend::shouldLogEvent", 30);
                 
-                mse = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQSend.shouldLogEvent", 1, @"ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQSend.shouldLogEvent", 1, @"ixsalio");
                 #region original method body
                 
                 
@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQSend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQSend::shouldLogEvent", 30);
-                if (mse)
+                if (publisherScopeEntered)
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchRFQSend.shouldLogEvent", 1, @"ixsalio");
             }
             return ret;
@@ -358,12 +358,12 @@ namespace Dynamics.AX.Application
         /// </summary>
         protected void populatePropertiesCore()
         {
-            bool mse = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQSend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQSend::populateProperties", 36);
                 
-                mse = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQSend.populateProperties", 1, @"ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchRFQSend.populateProperties", 1, @"ixsalio");
                 #region original method body
                 
                 this.setElapsedMilliseconds();
@@ -372,7 +372,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQSend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQSend::populateProperties", 36);
-                if (mse)
+                if (publisherScopeEntered)
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchRFQSend.populateProperties", 1, @"ixsalio");
             }
         }

@@ -86,12 +86,12 @@ namespace Dynamics.AX.Application
         public static DLWHMTelemetryPurchReceiptsList constructCore([In]PurchTable _purchTable)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-            bool flag = false;
+            bool publisherScopeEntered = false;
             DLWHMTelemetryPurchReceiptsList result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPurchReceiptsList.xpp", "Dynamics.AX.Application.DLWHMTelemetryPurchReceiptsList::construct", 8u);
-                flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchReceiptsList.construct", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchReceiptsList.construct", 1, "ixsalio");
                 if (constructPreHandler != null || constructPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
@@ -127,7 +127,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPurchReceiptsList.xpp", "Dynamics.AX.Application.DLWHMTelemetryPurchReceiptsList::construct", 8u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchReceiptsList.construct", 1, "ixsalio");
                 }
@@ -161,18 +161,18 @@ namespace Dynamics.AX.Application
         }
         public static DLWHMTelemetryType metricTypeCore()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             DLWHMTelemetryType result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPurchReceiptsList.xpp", "Dynamics.AX.Application.DLWHMTelemetryPurchReceiptsList::metricType", 13u);
-                flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchReceiptsList.metricType", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchReceiptsList.metricType", 1, "ixsalio");
                 result = DLWHMTelemetryType_Values.Purchase;
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPurchReceiptsList.xpp", "Dynamics.AX.Application.DLWHMTelemetryPurchReceiptsList::metricType", 13u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchReceiptsList.metricType", 1, "ixsalio");
                 }
@@ -182,11 +182,11 @@ namespace Dynamics.AX.Application
         [GeneratedCode("xppc", "7.0.0.0")]
         protected void @new([In]PurchTable _purchTable)
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPurchReceiptsList.xpp", "Dynamics.AX.Application.DLWHMTelemetryPurchReceiptsList::new", 20u);
-                flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchReceiptsList.new", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchReceiptsList.new", 1, "ixsalio");
                 @new();
                 purchTable = _purchTable;
                 addBaseProperty(DLWHMConstants.PurchId, purchTable.PurchId);
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPurchReceiptsList.xpp", "Dynamics.AX.Application.DLWHMTelemetryPurchReceiptsList::new", 20u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchReceiptsList.new", 1, "ixsalio");
                 }
@@ -233,12 +233,12 @@ namespace Dynamics.AX.Application
         }
         protected bool shouldLogEventCore()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             bool result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPurchReceiptsList.xpp", "Dynamics.AX.Application.DLWHMTelemetryPurchReceiptsList::shouldLogEvent", 30u);
-                flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchReceiptsList.shouldLogEvent", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchReceiptsList.shouldLogEvent", 1, "ixsalio");
                 if (telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Information)
                 {
                     result = false;
@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPurchReceiptsList.xpp", "Dynamics.AX.Application.DLWHMTelemetryPurchReceiptsList::shouldLogEvent", 30u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchReceiptsList.shouldLogEvent", 1, "ixsalio");
                 }
@@ -286,17 +286,17 @@ namespace Dynamics.AX.Application
         }
         protected void populatePropertiesCore()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPurchReceiptsList.xpp", "Dynamics.AX.Application.DLWHMTelemetryPurchReceiptsList::populateProperties", 36u);
-                flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchReceiptsList.populateProperties", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchReceiptsList.populateProperties", 1, "ixsalio");
                 setElapsedMilliseconds();
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryPurchReceiptsList.xpp", "Dynamics.AX.Application.DLWHMTelemetryPurchReceiptsList::populateProperties", 36u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryPurchReceiptsList.populateProperties", 1, "ixsalio");
                 }

@@ -72,12 +72,12 @@ namespace Dynamics.AX.Application
         public static DLWHMTelemetryReport constructInternal(string _reportName,bool _inBatch,SrsPrintDestinationSettings _settings,SysOperationExecutionMode _executionMode)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs __xppPrePostArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            bool __xppCallWithRetCheck_4 = false;
+            bool publisherScopeEntered = false;
             DLWHMTelemetryReport _retvalue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryReport.xpp", "Dynamics.AX.Application.DLWHMTelemetryReport::construct", 6);
-                __xppCallWithRetCheck_4 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryReport.construct", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryReport.construct", 1, "ixsalio");
                 if(constructPreHandler != null || constructPostHandler != null)
                 {
                     __xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
@@ -114,7 +114,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryReport.xpp", "Dynamics.AX.Application.DLWHMTelemetryReport::construct", 6);
-                if(__xppCallWithRetCheck_4)
+                if(publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryReport.construct", 1, "ixsalio");
                 }
@@ -148,19 +148,19 @@ namespace Dynamics.AX.Application
         }
         public static DLWHMTelemetryType metricTypeInternal()
         {
-            bool __xppCallWithRetCheck_5 = false;
+            bool publisherScopeEntered = false;
             DLWHMTelemetryType _retvalue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryReport.xpp", "Dynamics.AX.Application.DLWHMTelemetryReport::metricType", 11);
-                __xppCallWithRetCheck_5 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryReport.metricType", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryReport.metricType", 1, "ixsalio");
 
                 _retvalue = ExtensibleEnumValues.DLWHMTelemetryType_Values.Printing;
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryReport.xpp", "Dynamics.AX.Application.DLWHMTelemetryReport::metricType", 11);
-                if(__xppCallWithRetCheck_5)
+                if(publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryReport.metricType", 1, "ixsalio");
                 }
@@ -170,11 +170,11 @@ namespace Dynamics.AX.Application
         [System.CodeDom.Compiler.GeneratedCode("xppc","7.0.0.0")]
         protected void @new(string _reportName,bool _inBatch,SrsPrintDestinationSettings _settings,SysOperationExecutionMode _executionMode)
         {
-            bool __xppCallWithRetCheck_6 = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryReport.xpp", "Dynamics.AX.Application.DLWHMTelemetryReport::new", 20);
-                __xppCallWithRetCheck_6 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryReport.new", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryReport.new", 1, "ixsalio");
 
                 _reportName = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_reportName,@"ReportName");
                 this.@new();
@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryReport.xpp", "Dynamics.AX.Application.DLWHMTelemetryReport::new", 20);
-                if(__xppCallWithRetCheck_6)
+                if(publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryReport.new", 1, "ixsalio");
                 }
@@ -224,12 +224,12 @@ namespace Dynamics.AX.Application
         }
         protected bool shouldLogEventInternal()
         {
-            bool __xppCallWithRetCheck_7 = false;
+            bool publisherScopeEntered = false;
             bool _retvalue;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryReport.xpp", "Dynamics.AX.Application.DLWHMTelemetryReport::shouldLogEvent", 30);
-                __xppCallWithRetCheck_7 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryReport.shouldLogEvent", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryReport.shouldLogEvent", 1, "ixsalio");
 
                 if(telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Information)
                 {
@@ -243,7 +243,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryReport.xpp", "Dynamics.AX.Application.DLWHMTelemetryReport::shouldLogEvent", 30);
-                if(__xppCallWithRetCheck_7)
+                if(publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryReport.shouldLogEvent", 1, "ixsalio");
                 }
@@ -276,18 +276,18 @@ namespace Dynamics.AX.Application
         }
         protected void populatePropertiesInternal()
         {
-            bool __xppCallWithRetCheck_8 = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryReport.xpp", "Dynamics.AX.Application.DLWHMTelemetryReport::populateProperties", 36);
-                __xppCallWithRetCheck_8 = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryReport.populateProperties", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryReport.populateProperties", 1, "ixsalio");
 
                 this.setElapsedMilliseconds();
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryReport.xpp", "Dynamics.AX.Application.DLWHMTelemetryReport::populateProperties", 36);
-                if(__xppCallWithRetCheck_8)
+                if(publisherScopeEntered)
                 {
                     Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryReport.populateProperties", 1, "ixsalio");
                 }

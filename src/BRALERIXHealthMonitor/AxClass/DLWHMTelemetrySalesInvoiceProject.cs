@@ -94,12 +94,12 @@ namespace Dynamics.AX.Application
         public static DLWHMTelemetrySalesInvoiceProject constructCore([In()] SalesTable _salesTable)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
-            bool enteredCallerAllowListScope = default(bool);
+            bool publisherScopeEntered = default(bool);
             DLWHMTelemetrySalesInvoiceProject result;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetrySalesInvoiceProject.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesInvoiceProject::construct", 8u);
-                enteredCallerAllowListScope = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesInvoiceProject.construct", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesInvoiceProject.construct", 1, "ixsalio");
                 if(((constructPreHandler != null) || (constructPostHandler != null)))
                 {
                     xppPrePostArgs = new XppPrePostArgs(null);
@@ -137,7 +137,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetrySalesInvoiceProject.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesInvoiceProject::construct", 8u);
-                if(enteredCallerAllowListScope)
+                if(publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesInvoiceProject.construct", 1, "ixsalio");
                 }
@@ -173,12 +173,12 @@ namespace Dynamics.AX.Application
 
         public static DLWHMTelemetryType metricTypeCore()
         {
-            bool enteredCallerAllowListScope = default(bool);
+            bool publisherScopeEntered = default(bool);
             DLWHMTelemetryType result;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetrySalesInvoiceProject.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesInvoiceProject::metricType", 13u);
-                enteredCallerAllowListScope = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesInvoiceProject.metricType", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesInvoiceProject.metricType", 1, "ixsalio");
                 DLWHMTelemetryType dlwhmTelemetryType = ExtensibleEnumValues.DLWHMTelemetryType_Values.Project;
 
                 result = dlwhmTelemetryType;
@@ -186,7 +186,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetrySalesInvoiceProject.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesInvoiceProject::metricType", 13u);
-                if(enteredCallerAllowListScope)
+                if(publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesInvoiceProject.metricType", 1, "ixsalio");
                 }
@@ -197,11 +197,11 @@ namespace Dynamics.AX.Application
         [GeneratedCode("xppc", "7.0.0.0")]
         protected void @new([In()] SalesTable _salesTable)
         {
-            bool enteredCallerAllowListScope = default(bool);
+            bool publisherScopeEntered = default(bool);
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetrySalesInvoiceProject.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesInvoiceProject::new", 23u);
-                enteredCallerAllowListScope = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesInvoiceProject.new", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesInvoiceProject.new", 1, "ixsalio");
                 @new();
                 salesTable = _salesTable;
                 addBaseProperty(DLWHMConstants.SalesId, salesTable.SalesId);
@@ -212,7 +212,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetrySalesInvoiceProject.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesInvoiceProject::new", 23u);
-                if(enteredCallerAllowListScope)
+                if(publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesInvoiceProject.new", 1, "ixsalio");
                 }
@@ -255,12 +255,12 @@ namespace Dynamics.AX.Application
 
         protected bool shouldLogEventCore()
         {
-            bool enteredCallerAllowListScope = default(bool);
+            bool publisherScopeEntered = default(bool);
             bool result;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetrySalesInvoiceProject.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesInvoiceProject::shouldLogEvent", 33u);
-                enteredCallerAllowListScope = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesInvoiceProject.shouldLogEvent", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesInvoiceProject.shouldLogEvent", 1, "ixsalio");
                 if((!global::Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(error) && (telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Warning)))
                 {
                     result = false;
@@ -273,7 +273,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetrySalesInvoiceProject.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesInvoiceProject::shouldLogEvent", 33u);
-                if(enteredCallerAllowListScope)
+                if(publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesInvoiceProject.shouldLogEvent", 1, "ixsalio");
                 }
@@ -308,17 +308,17 @@ namespace Dynamics.AX.Application
 
         protected void populatePropertiesCore()
         {
-            bool enteredCallerAllowListScope = default(bool);
+            bool publisherScopeEntered = default(bool);
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetrySalesInvoiceProject.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesInvoiceProject::populateProperties", 39u);
-                enteredCallerAllowListScope = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesInvoiceProject.populateProperties", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesInvoiceProject.populateProperties", 1, "ixsalio");
                 setElapsedMilliseconds();
             }
             finally
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetrySalesInvoiceProject.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesInvoiceProject::populateProperties", 39u);
-                if(enteredCallerAllowListScope)
+                if(publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesInvoiceProject.populateProperties", 1, "ixsalio");
                 }

@@ -241,13 +241,13 @@ namespace Dynamics.AX.Application
         public static Dynamics.AX.Application.DLWHMTelemetrySalesPackingSlip constructCore([In]Dynamics.AX.Application.SalesTable _salesTable)
         {
             XppPrePostArgs xppTp_args = default(XppPrePostArgs);
-            bool callerHadScope = false;
+            bool publisherScopeEntered = false;
             Dynamics.AX.Application.DLWHMTelemetrySalesPackingSlip retVar;
 
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetrySalesPackingSlip.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPackingSlip::construct", 10);
-                callerHadScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPackingSlip.construct", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPackingSlip.construct", 1, "ixsalio");
                 if (null != constructPreHandler || null != constructPostHandler)
                 {
                     xppTp_args = new XppPrePostArgs(null);
@@ -293,7 +293,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetrySalesPackingSlip.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPackingSlip::construct", 10);
-                if (callerHadScope) Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesPackingSlip.construct", 1, "ixsalio");
+                if (publisherScopeEntered) Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesPackingSlip.construct", 1, "ixsalio");
             }
         }
 
@@ -333,20 +333,20 @@ namespace Dynamics.AX.Application
 
         public static Dynamics.AX.Application.DLWHMTelemetryType metricTypeCore()
         {
-            bool callerHadScope = false;
+            bool publisherScopeEntered = false;
             Dynamics.AX.Application.DLWHMTelemetryType retVar;
 
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetrySalesPackingSlip.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPackingSlip::metricType", 15);
-                callerHadScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPackingSlip.metricType", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPackingSlip.metricType", 1, "ixsalio");
                 retVar = Dynamics.AX.Application.ExtensibleEnumValues.DLWHMTelemetryType_Values.Sales;
                 return retVar;
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetrySalesPackingSlip.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPackingSlip::metricType", 15);
-                if (callerHadScope) Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesPackingSlip.metricType", 1, "ixsalio");
+                if (publisherScopeEntered) Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesPackingSlip.metricType", 1, "ixsalio");
             }
         }
 
@@ -357,12 +357,12 @@ namespace Dynamics.AX.Application
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
         protected void @new([In]Dynamics.AX.Application.SalesTable _salesTable)
         {
-            bool callerHadScope = false;
+            bool publisherScopeEntered = false;
 
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetrySalesPackingSlip.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPackingSlip::new", 25);
-                callerHadScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPackingSlip.new", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPackingSlip.new", 1, "ixsalio");
                 base.@new();
                 this.salesTable = _salesTable;
                 this.addBaseProperty(Dynamics.AX.Application.DLWHMConstants.SalesId, this.salesTable.SalesId);
@@ -378,7 +378,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetrySalesPackingSlip.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPackingSlip::new", 25);
-                if (callerHadScope) Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesPackingSlip.new", 1, "ixsalio");
+                if (publisherScopeEntered) Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesPackingSlip.new", 1, "ixsalio");
             }
         }
 
@@ -423,13 +423,13 @@ namespace Dynamics.AX.Application
 
         protected bool shouldLogEventCore()
         {
-            bool callerHadScope = false;
+            bool publisherScopeEntered = false;
             bool retVar;
 
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetrySalesPackingSlip.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPackingSlip::shouldLogEvent", 35);
-                callerHadScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPackingSlip.shouldLogEvent", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPackingSlip.shouldLogEvent", 1, "ixsalio");
                 if (this.telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Warning)
                 {
                     retVar = false;
@@ -443,7 +443,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetrySalesPackingSlip.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPackingSlip::shouldLogEvent", 35);
-                if (callerHadScope) Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesPackingSlip.shouldLogEvent", 1, "ixsalio");
+                if (publisherScopeEntered) Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesPackingSlip.shouldLogEvent", 1, "ixsalio");
             }
         }
 
@@ -479,18 +479,18 @@ namespace Dynamics.AX.Application
 
         protected void populatePropertiesCore()
         {
-            bool callerHadScope = false;
+            bool publisherScopeEntered = false;
 
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetrySalesPackingSlip.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPackingSlip::populateProperties", 41);
-                callerHadScope = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPackingSlip.populateProperties", 1, "ixsalio");
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPackingSlip.populateProperties", 1, "ixsalio");
                 this.setElapsedMilliseconds();
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetrySalesPackingSlip.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPackingSlip::populateProperties", 41);
-                if (callerHadScope) Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesPackingSlip.populateProperties", 1, "ixsalio");
+                if (publisherScopeEntered) Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesPackingSlip.populateProperties", 1, "ixsalio");
             }
         }
 

@@ -91,12 +91,12 @@ namespace Dynamics.AX.Application
         public static DLWHMTelemetrySalesPickingList constructBody([In] SalesTable _salesTable)
         {
             XppPrePostArgs args = null;
-            bool flag = false;
+            bool publisherScopeEntered = false;
             DLWHMTelemetrySalesPickingList telemetry;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingList.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingList::construct", 9);
-                flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPickingList.construct", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPickingList.construct", 1, "ixsalio");
                 if (constructPreHandler != null || constructPostHandler != null)
                 {
                     args = new XppPrePostArgs((object)null);
@@ -131,7 +131,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingList.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingList::construct", 9);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesPickingList.construct", 1, "ixsalio");
                 }
@@ -167,17 +167,17 @@ namespace Dynamics.AX.Application
 
         public static DLWHMTelemetryType metricTypeBody()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingList.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingList::metricType", 14);
-                flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPickingList.metricType", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPickingList.metricType", 1, "ixsalio");
                 return ExtensibleEnumValues.DLWHMTelemetryType_Values.Sales;
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingList.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingList::metricType", 14);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesPickingList.metricType", 1, "ixsalio");
                 }
@@ -187,11 +187,11 @@ namespace Dynamics.AX.Application
         [GeneratedCode("xppc", "7.0.0.0")]
         protected void @new([In] SalesTable _salesTable)
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingList.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingList::new", 0x18);
-                flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPickingList.new", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPickingList.new", 1, "ixsalio");
                 this.@new();
                 this.salesTable = _salesTable;
                 this.addBaseProperty(DLWHMConstants.SalesId, this.salesTable.SalesId);
@@ -202,7 +202,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingList.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingList::new", 0x18);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesPickingList.new", 1, "ixsalio");
                 }
@@ -244,17 +244,17 @@ namespace Dynamics.AX.Application
 
         protected bool shouldLogEventBody()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingList.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingList::shouldLogEvent", 0x22);
-                flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPickingList.shouldLogEvent", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPickingList.shouldLogEvent", 1, "ixsalio");
                 return (this.telemetryLoggingParams.SeverityLevel <= DLWHMTelemetrySeverityLevel.Information);
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingList.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingList::shouldLogEvent", 0x22);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesPickingList.shouldLogEvent", 1, "ixsalio");
                 }
@@ -290,17 +290,17 @@ namespace Dynamics.AX.Application
 
         protected void populatePropertiesBody()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingList.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingList::populateProperties", 40);
-                flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPickingList.populateProperties", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPickingList.populateProperties", 1, "ixsalio");
                 this.setElapsedMilliseconds();
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingList.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingList::populateProperties", 40);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesPickingList.populateProperties", 1, "ixsalio");
                 }

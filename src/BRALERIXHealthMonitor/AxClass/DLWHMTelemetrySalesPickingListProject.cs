@@ -92,12 +92,12 @@ namespace Dynamics.AX.Application
         public static DLWHMTelemetrySalesPickingListProject constructBody([In] SalesTable _salesTable)
         {
             XppPrePostArgs args = null;
-            bool flag = false;
+            bool publisherScopeEntered = false;
             DLWHMTelemetrySalesPickingListProject telemetry;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingListProject.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingListProject::construct", 9u);
-                flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPickingListProject.construct", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPickingListProject.construct", 1, "ixsalio");
                 if ((constructPreHandler != null) || (constructPostHandler != null))
                 {
                     args = new XppPrePostArgs(null);
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingListProject.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingListProject::construct", 9u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesPickingListProject.construct", 1, "ixsalio");
                 }
@@ -169,17 +169,17 @@ namespace Dynamics.AX.Application
 
         public static DLWHMTelemetryType metricTypeBody()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingListProject.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingListProject::metricType", 14u);
-                flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPickingListProject.metricType", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPickingListProject.metricType", 1, "ixsalio");
                 return DLWHMTelemetryType_Values.Project;
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingListProject.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingListProject::metricType", 14u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesPickingListProject.metricType", 1, "ixsalio");
                 }
@@ -189,11 +189,11 @@ namespace Dynamics.AX.Application
         [GeneratedCode("xppc", "7.0.0.0")]
         protected void @new([In] SalesTable _salesTable)
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingListProject.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingListProject::new", 24u);
-                flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPickingListProject.new", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPickingListProject.new", 1, "ixsalio");
                 base.@new();
                 this.salesTable = _salesTable;
                 base.addBaseProperty(DLWHMConstants.SalesId, this.salesTable.SalesId);
@@ -204,7 +204,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingListProject.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingListProject::new", 24u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesPickingListProject.new", 1, "ixsalio");
                 }
@@ -246,12 +246,12 @@ namespace Dynamics.AX.Application
 
         protected bool shouldLogEventBody()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             bool flag2;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingListProject.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingListProject::shouldLogEvent", 34u);
-                flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPickingListProject.shouldLogEvent", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPickingListProject.shouldLogEvent", 1, "ixsalio");
                 if (this.telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Information)
                 {
                     flag2 = false;
@@ -264,7 +264,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingListProject.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingListProject::shouldLogEvent", 34u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesPickingListProject.shouldLogEvent", 1, "ixsalio");
                 }
@@ -299,17 +299,17 @@ namespace Dynamics.AX.Application
 
         protected void populatePropertiesBody()
         {
-            bool flag = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingListProject.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingListProject::populateProperties", 40u);
-                flag = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPickingListProject.populateProperties", 1, "ixsalio");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPickingListProject.populateProperties", 1, "ixsalio");
                 base.setElapsedMilliseconds();
             }
             finally
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingListProject.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingListProject::populateProperties", 40u);
-                if (flag)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesPickingListProject.populateProperties", 1, "ixsalio");
                 }
