@@ -58,37 +58,37 @@ namespace Dynamics.AX.Application
 
         public static SysOperationStartResult startOperation([In] SrsReportRunController _this)
         {
-            XppPrePostArgs ___xpp495abccc821c473d9d6e097a33755da1 = default(XppPrePostArgs);
+            XppPrePostArgs args = default(XppPrePostArgs);
             bool publisherScopeEntered = false;
-            SysOperationStartResult _resultf5d7e0627b5945ab9f359380984f5d75;
+            SysOperationStartResult result;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMSrsReportRunControllerClass_Extension.xpp", @"Dynamics.AX.Application.DLWHMSrsReportRunControllerClass_Extension::startOperation", 33);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DLWHMSrsReportRunControllerClass_Extension.startOperation", 1, @"ixsalio");
                 if (startOperationPreHandler != null || startOperationPostHandler != null)
                 {
-                    ___xpp495abccc821c473d9d6e097a33755da1 = new XppPrePostArgs(_this);
+                    args = new XppPrePostArgs(_this);
                     if (startOperationPreHandler != null)
                     {
-                        startOperationPreHandler(___xpp495abccc821c473d9d6e097a33755da1);
+                        startOperationPreHandler(args);
                     }
                 }
                 SrsPrintDestinationSettings _printSettings = _this.parmReportContract().parmPrintSettings();
-                SysOperationStartResult ___local_result = SysOperationStartResult.NotStarted;
+                SysOperationStartResult startResult = SysOperationStartResult.NotStarted;
                 DLWHMTelemetryReport _telemetryReport = DLWHMTelemetryReport.construct(_this.reportName, CastHelper.ToBoolean(XppObjectBase.MakeReflectionCallOnObjectType(_this, "isInBatch", new object[0])), _printSettings, _this.executionMode);
-                ___local_result = SrsReportRunController.SrsReportRunControllerCoCHelper.__n5404df42a59105ff42b7dfec(_this);
+                startResult = SrsReportRunController.SrsReportRunControllerCoCHelper.__n5404df42a59105ff42b7dfec(_this);
                 SrsReportDataContract _srsReportDataContract = (SrsReportDataContract)XppObjectBase.MakeReflectionCallOnObjectType(_this, "getReportContract", new object[0]);
                 object _reportExecutionInfo = _srsReportDataContract.parmReportExecutionInfo();
                 int _numberOfDocuments = _reportExecutionInfo is SrsPrintMgmtExecutionInfo ? CastHelper.ObjectToInt(XppObjectBase.MakeReflectionCallOnObjectType(_reportExecutionInfo, "parmDocumentId", new object[0])) : 1;
                 _telemetryReport.addRuntimeProperty(DLWHMConstants.NumberOfOrdersPosted, PredefinedFunctions.strfmt("%1", new object[] { _numberOfDocuments }));
                 _telemetryReport.processEvent(DLWHMConstants.PrintDocuments);
-                _resultf5d7e0627b5945ab9f359380984f5d75 = ___local_result;
+                result = startResult;
                 if (startOperationPostHandler != null)
                 {
-                    ___xpp495abccc821c473d9d6e097a33755da1.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    ___xpp495abccc821c473d9d6e097a33755da1.setReturnValue(_resultf5d7e0627b5945ab9f359380984f5d75);
-                    startOperationPostHandler(___xpp495abccc821c473d9d6e097a33755da1);
-                    _resultf5d7e0627b5945ab9f359380984f5d75 = (SysOperationStartResult)CastHelper.ObjectToInt(___xpp495abccc821c473d9d6e097a33755da1.getReturnValue());
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    args.setReturnValue(result);
+                    startOperationPostHandler(args);
+                    result = (SysOperationStartResult)CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
             finally
@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope(@"class:DLWHMSrsReportRunControllerClass_Extension.startOperation", 1, @"ixsalio");
                 }
             }
-            return _resultf5d7e0627b5945ab9f359380984f5d75;
+            return result;
         }
 
         public class DLWHMSrsReportRunControllerClass_ExtensionCoCHelper

@@ -101,21 +101,21 @@ namespace Dynamics.AX.Application
 
         public static DLWHMTelemetryProdUpdScheduling constructCore([In] ProdTable _prodTable)
         {
-            XppPrePostArgs ___xppe9ddb57e43f64eefa0a25c95c7423c76 = default(XppPrePostArgs);
+            XppPrePostArgs args = default(XppPrePostArgs);
             bool publisherScopeEntered = false;
-            DLWHMTelemetryProdUpdScheduling _resultdcfba261b4e94fd18f81540e72ca4ba1;
+            DLWHMTelemetryProdUpdScheduling telemetry;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryProdUpdScheduling.xpp", @"Dynamics.AX.Application.DLWHMTelemetryProdUpdScheduling::construct", 8);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope(@"class:DLWHMTelemetryProdUpdScheduling.construct", 1, @"ixsalio");
                 if (constructPreHandler != null || constructPostHandler != null)
                 {
-                    ___xppe9ddb57e43f64eefa0a25c95c7423c76 = new XppPrePostArgs(null);
+                    args = new XppPrePostArgs(null);
                     if (constructPreHandler != null)
                     {
-                        ___xppe9ddb57e43f64eefa0a25c95c7423c76.addArg(@"_prodTable", _prodTable);
-                        constructPreHandler(___xppe9ddb57e43f64eefa0a25c95c7423c76);
-                        Microsoft.Dynamics.Ax.Xpp.Common _argCommon = CastHelper.ObjectToCommon(___xppe9ddb57e43f64eefa0a25c95c7423c76.getArg(@"_prodTable")) as Microsoft.Dynamics.Ax.Xpp.Common;
+                        args.addArg(@"_prodTable", _prodTable);
+                        constructPreHandler(args);
+                        Microsoft.Dynamics.Ax.Xpp.Common _argCommon = CastHelper.ObjectToCommon(args.getArg(@"_prodTable")) as Microsoft.Dynamics.Ax.Xpp.Common;
                         if (_argCommon != null && _argCommon.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))
                         {
                             _prodTable = (ProdTable)_argCommon.GetMapTable();
@@ -127,14 +127,14 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                _resultdcfba261b4e94fd18f81540e72ca4ba1 = new DLWHMTelemetryProdUpdScheduling(_prodTable);
+                telemetry = new DLWHMTelemetryProdUpdScheduling(_prodTable);
                 if (constructPostHandler != null)
                 {
-                    ___xppe9ddb57e43f64eefa0a25c95c7423c76.setArg(@"_prodTable", _prodTable);
-                    ___xppe9ddb57e43f64eefa0a25c95c7423c76.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    ___xppe9ddb57e43f64eefa0a25c95c7423c76.setReturnValue(_resultdcfba261b4e94fd18f81540e72ca4ba1);
-                    constructPostHandler(___xppe9ddb57e43f64eefa0a25c95c7423c76);
-                    _resultdcfba261b4e94fd18f81540e72ca4ba1 = (DLWHMTelemetryProdUpdScheduling)___xppe9ddb57e43f64eefa0a25c95c7423c76.getReturnValue();
+                    args.setArg(@"_prodTable", _prodTable);
+                    args.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    args.setReturnValue(telemetry);
+                    constructPostHandler(args);
+                    telemetry = (DLWHMTelemetryProdUpdScheduling)args.getReturnValue();
                 }
             }
             finally
@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope(@"class:DLWHMTelemetryProdUpdScheduling.construct", 1, @"ixsalio");
                 }
             }
-            return _resultdcfba261b4e94fd18f81540e72ca4ba1;
+            return telemetry;
         }
 
         [DebuggerHidden]
@@ -218,17 +218,17 @@ namespace Dynamics.AX.Application
         protected override bool shouldLogEvent()
         {
             if (DLWHMTelemetryProdUpdSchedulingCoCHelper.shouldLogEventList.Count <= 0) return shouldLogEventCore();
-            Stack<int> _cStackfb6b61fe6b6642af916c4f3373cd2976 = default(Stack<int>);
+            Stack<int> handlerIndices = default(Stack<int>);
             try
             {
-                _cStackfb6b61fe6b6642af916c4f3373cd2976 = getCallStack(@"shouldLogEvent");
-                _cStackfb6b61fe6b6642af916c4f3373cd2976.Push(0);
+                handlerIndices = getCallStack(@"shouldLogEvent");
+                handlerIndices.Push(0);
                 return DLWHMTelemetryProdUpdSchedulingCoCHelper.invokeNextShouldLogEvent(this);
             }
             finally
             {
-                _cStackfb6b61fe6b6642af916c4f3373cd2976.Pop();
-                if (_cStackfb6b61fe6b6642af916c4f3373cd2976.Count <= 0) removeCallStack(@"shouldLogEvent");
+                handlerIndices.Pop();
+                if (handlerIndices.Count <= 0) removeCallStack(@"shouldLogEvent");
             }
         }
 
@@ -262,17 +262,17 @@ namespace Dynamics.AX.Application
                 return;
             }
 
-            Stack<int> _cStackf2f7b41388834d91828bee47d2f7218f = default(Stack<int>);
+            Stack<int> handlerIndices = default(Stack<int>);
             try
             {
-                _cStackf2f7b41388834d91828bee47d2f7218f = getCallStack(@"populateProperties");
-                _cStackf2f7b41388834d91828bee47d2f7218f.Push(0);
+                handlerIndices = getCallStack(@"populateProperties");
+                handlerIndices.Push(0);
                 DLWHMTelemetryProdUpdSchedulingCoCHelper.invokeNextPopulateProperties(this);
             }
             finally
             {
-                _cStackf2f7b41388834d91828bee47d2f7218f.Pop();
-                if (_cStackf2f7b41388834d91828bee47d2f7218f.Count <= 0) removeCallStack(@"populateProperties");
+                handlerIndices.Pop();
+                if (handlerIndices.Count <= 0) removeCallStack(@"populateProperties");
             }
         }
 
@@ -338,18 +338,16 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DLWHMTelemetryProdUpdScheduling invokeNextConstruct(DLWHMTelemetryProdUpdScheduling instance, ProdTable arg0)
             {
-                Stack<int> ___iStack0630dcf557a5495d9b26ddfa4a8a3963 = getConstructCallStack();
-                Stack<int> ___iStacke1f4d2879c7e404fb64c9a6aa1e4cf1a = ___iStack0630dcf557a5495d9b26ddfa4a8a3963;
-                if (___iStack0630dcf557a5495d9b26ddfa4a8a3963 != null && constructList != null && ___iStacke1f4d2879c7e404fb64c9a6aa1e4cf1a.Count > 0)
+                Stack<int> handlerIndices = getConstructCallStack();
+                if (handlerIndices != null && constructList != null && handlerIndices.Count > 0)
                 {
-                    int ___ix39226fe8123442d99166b96646cfd21d;
-                    if ((___ix39226fe8123442d99166b96646cfd21d = ___iStacke1f4d2879c7e404fb64c9a6aa1e4cf1a.Peek()) < constructList.Count)
+                    int index;
+                    if ((index = handlerIndices.Peek()) < constructList.Count)
                     {
-                        ConstructDelegate ___del525bdd45f4b046eebf775ce22a23baed = constructList[___ix39226fe8123442d99166b96646cfd21d];
-                        ProdTable ___arg0db3f98f7ff2497b9a2e99d16be83b170 = arg0;
-                        ___iStacke1f4d2879c7e404fb64c9a6aa1e4cf1a.Pop();
-                        ___iStacke1f4d2879c7e404fb64c9a6aa1e4cf1a.Push(___ix39226fe8123442d99166b96646cfd21d + 1);
-                        return ___del525bdd45f4b046eebf775ce22a23baed(___arg0db3f98f7ff2497b9a2e99d16be83b170);
+                        ConstructDelegate next = constructList[index];
+                        handlerIndices.Pop();
+                        handlerIndices.Push(index + 1);
+                        return next(arg0);
                     }
                 }
                 return DLWHMTelemetryProdUpdScheduling.constructCore(arg0);
@@ -358,17 +356,16 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DLWHMTelemetryType invokeNextMetricType(DLWHMTelemetryProdUpdScheduling instance)
             {
-                Stack<int> ___iStack4907f7f84ec04cd6bf018ff32b0f0c90 = getMetricTypeCallStack();
-                Stack<int> ___iStack194148e6d2d644128818da5d00c9c910 = ___iStack4907f7f84ec04cd6bf018ff32b0f0c90;
-                if (___iStack4907f7f84ec04cd6bf018ff32b0f0c90 != null && metricTypeList != null && ___iStack194148e6d2d644128818da5d00c9c910.Count > 0)
+                Stack<int> handlerIndices = getMetricTypeCallStack();
+                if (handlerIndices != null && metricTypeList != null && handlerIndices.Count > 0)
                 {
-                    int ___ix19166d934f884f4ca7db412e7a4bc10b;
-                    if ((___ix19166d934f884f4ca7db412e7a4bc10b = ___iStack4907f7f84ec04cd6bf018ff32b0f0c90.Peek()) < metricTypeList.Count)
+                    int index;
+                    if ((index = handlerIndices.Peek()) < metricTypeList.Count)
                     {
-                        MetricTypeDelegate ___dele4169cbb70044143a99879c30532a4fe = metricTypeList[___ix19166d934f884f4ca7db412e7a4bc10b];
-                        ___iStack4907f7f84ec04cd6bf018ff32b0f0c90.Pop();
-                        ___iStack4907f7f84ec04cd6bf018ff32b0f0c90.Push(___ix19166d934f884f4ca7db412e7a4bc10b + 1);
-                        return ___dele4169cbb70044143a99879c30532a4fe();
+                        MetricTypeDelegate next = metricTypeList[index];
+                        handlerIndices.Pop();
+                        handlerIndices.Push(index + 1);
+                        return next();
                     }
                 }
                 return DLWHMTelemetryProdUpdScheduling.metricTypeCore();
@@ -377,31 +374,28 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool invokeNextShouldLogEvent(DLWHMTelemetryProdUpdScheduling instance)
             {
-                Stack<int> ___iStack5c1598d2e4d04774aa46838eb3306129 = instance.getCallStack(@"shouldLogEvent");
-                Stack<int> ___iStack9c1ce8b5ffc34ec0a6863a35b55fa0d4 = ___iStack5c1598d2e4d04774aa46838eb3306129;
-                if (___iStack5c1598d2e4d04774aa46838eb3306129 != null && shouldLogEventList != null && ___iStack9c1ce8b5ffc34ec0a6863a35b55fa0d4.Count > 0)
+                Stack<int> handlerIndices = instance.getCallStack(@"shouldLogEvent");
+                if (handlerIndices != null && shouldLogEventList != null && handlerIndices.Count > 0)
                 {
-                    int ___i;
-                    if ((___i = ___iStack9c1ce8b5ffc34ec0a6863a35b55fa0d4.Peek()) < shouldLogEventList.Count)
+                    int index;
+                    if ((index = handlerIndices.Peek()) < shouldLogEventList.Count)
                     {
-                        while (___i < shouldLogEventTypeList.Count)
+                        while (index < shouldLogEventTypeList.Count)
                         {
-                            bool ___f3 = instance.GetType().Equals(shouldLogEventTypeList[___i]) || instance.GetType().IsSubclassOf(shouldLogEventTypeList[___i]);
-                            if (___f3) break;
-                            ++___i;
+                            if (instance.GetType().Equals(shouldLogEventTypeList[index]) || instance.GetType().IsSubclassOf(shouldLogEventTypeList[index])) break;
+                            ++index;
                         }
-                        if (___i >= shouldLogEventList.Count)
+                        if (index >= shouldLogEventList.Count)
                         {
-                            ___iStack9c1ce8b5ffc34ec0a6863a35b55fa0d4.Pop();
-                            ___iStack9c1ce8b5ffc34ec0a6863a35b55fa0d4.Push(___i);
+                            handlerIndices.Pop();
+                            handlerIndices.Push(index);
                         }
                         else
                         {
-                            ShouldLogEventDelegate ___del30cefee7eea54bdb80b25beaf89222ee = shouldLogEventList[___i];
-                            DLWHMTelemetryProdUpdScheduling ___arg03e260a5db83c4426b8ddc013f501e3be = instance;
-                            ___iStack9c1ce8b5ffc34ec0a6863a35b55fa0d4.Pop();
-                            ___iStack9c1ce8b5ffc34ec0a6863a35b55fa0d4.Push(___i + 1);
-                            return ___del30cefee7eea54bdb80b25beaf89222ee(___arg03e260a5db83c4426b8ddc013f501e3be);
+                            ShouldLogEventDelegate next = shouldLogEventList[index];
+                            handlerIndices.Pop();
+                            handlerIndices.Push(index + 1);
+                            return next(instance);
                         }
                     }
                 }
@@ -411,31 +405,28 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void invokeNextPopulateProperties(DLWHMTelemetryProdUpdScheduling instance)
             {
-                Stack<int> ___iStackf1facdbee2794dff90edcdb055a0111a = instance.getCallStack(@"populateProperties");
-                Stack<int> ___iStack4d1f9dab56d1435da0dd0b996d8de23e = ___iStackf1facdbee2794dff90edcdb055a0111a;
-                if (___iStackf1facdbee2794dff90edcdb055a0111a != null && populatePropertiesList != null && ___iStack4d1f9dab56d1435da0dd0b996d8de23e.Count > 0)
+                Stack<int> handlerIndices = instance.getCallStack(@"populateProperties");
+                if (handlerIndices != null && populatePropertiesList != null && handlerIndices.Count > 0)
                 {
-                    int ___i;
-                    if ((___i = ___iStack4d1f9dab56d1435da0dd0b996d8de23e.Peek()) < populatePropertiesList.Count)
+                    int index;
+                    if ((index = handlerIndices.Peek()) < populatePropertiesList.Count)
                     {
-                        while (___i < populatePropertiesTypeList.Count)
+                        while (index < populatePropertiesTypeList.Count)
                         {
-                            bool ___f13 = instance.GetType().Equals(populatePropertiesTypeList[___i]) || instance.GetType().IsSubclassOf(populatePropertiesTypeList[___i]);
-                            if (___f13) break;
-                            ++___i;
+                            if (instance.GetType().Equals(populatePropertiesTypeList[index]) || instance.GetType().IsSubclassOf(populatePropertiesTypeList[index])) break;
+                            ++index;
                         }
-                        if (___i >= populatePropertiesList.Count)
+                        if (index >= populatePropertiesList.Count)
                         {
-                            ___iStack4d1f9dab56d1435da0dd0b996d8de23e.Pop();
-                            ___iStack4d1f9dab56d1435da0dd0b996d8de23e.Push(___i);
+                            handlerIndices.Pop();
+                            handlerIndices.Push(index);
                         }
                         else
                         {
-                            PopulatePropertiesDelegate ___del889c294692c49599861e5cead102810e = populatePropertiesList[___i];
-                            DLWHMTelemetryProdUpdScheduling ___arg0cb5325234ba416c9582667cc8994a54e = instance;
-                            ___iStack4d1f9dab56d1435da0dd0b996d8de23e.Pop();
-                            ___iStack4d1f9dab56d1435da0dd0b996d8de23e.Push(___i + 1);
-                            ___del889c294692c49599861e5cead102810e(___arg0cb5325234ba416c9582667cc8994a54e);
+                            PopulatePropertiesDelegate next = populatePropertiesList[index];
+                            handlerIndices.Pop();
+                            handlerIndices.Push(index + 1);
+                            next(instance);
                             return;
                         }
                     }
