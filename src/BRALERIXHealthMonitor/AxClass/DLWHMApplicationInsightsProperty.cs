@@ -251,11 +251,10 @@ instance,
 [ In] SysApplicationInsightsComplianceDataType _dataType)
 {
 	Stack<int> NextIndex = DLWHMApplicationInsightsProperty._ConstructNextIndex;
-	Stack<int> nextIndex = NextIndex;
-	if (NextIndex != null && constructList != null && nextIndex.Count > 0)
+	if (NextIndex != null && constructList != null && NextIndex.Count > 0)
 	{
 		int nextInterceptorIndex;
-		nextInterceptorIndex = nextIndex.Peek();
+		nextInterceptorIndex = NextIndex.Peek();
 		if (nextInterceptorIndex < constructList.Count)
 		{
 			ConstructDelegate
@@ -266,9 +265,8 @@ instance,
 				_valueInner = _value;
 			SysApplicationInsightsComplianceDataType
 				_dataTypeInner = _dataType;
-			Stack<int> nextIndexCE = nextIndex;
-			nextIndexCE.Pop();
-			nextIndexCE.Push(nextInterceptorIndex + 1);
+			NextIndex.Pop();
+			NextIndex.Push(nextInterceptorIndex + 1);
 			return nextInterceptor(_keyInner, _valueInner, _dataTypeInner);
 		}
 	}
@@ -283,28 +281,26 @@ public static object[] _initialize(
 instance)
 {
 	Stack<int> NextIndex = instance._getNextIndexFor("initialize");
-	Stack<int> nextIndex = NextIndex;
-	if (NextIndex != null && initializeList != null && nextIndex.Count > 0)
+	if (NextIndex != null && initializeList != null && NextIndex.Count > 0)
 	{
 		int nextInterceptorIndex;
-		nextInterceptorIndex = nextIndex.Peek();
+		nextInterceptorIndex = NextIndex.Peek();
 		if (nextInterceptorIndex < initializeList.Count)
 		{
 			while (nextInterceptorIndex < initializeTypeList.Count && !instance.GetType().Equals(initializeTypeList[nextInterceptorIndex]) && !instance.GetType().IsSubclassOf(initializeTypeList[nextInterceptorIndex]))
 				nextInterceptorIndex++;
 			if (nextInterceptorIndex >= initializeList.Count)
 			{
-				nextIndex.Pop();
-				nextIndex.Push(nextInterceptorIndex);
+				NextIndex.Pop();
+				NextIndex.Push(nextInterceptorIndex);
 				return instance._initialize();
 			}
 			InitializeDelegate
 				nextInterceptor = initializeList[nextInterceptorIndex];
 			DLWHMApplicationInsightsProperty
 				instanceInner = instance;
-			Stack<int> nextIndexCE = nextIndex;
-			nextIndexCE.Pop();
-			nextIndexCE.Push(nextInterceptorIndex + 1);
+			NextIndex.Pop();
+			NextIndex.Push(nextInterceptorIndex + 1);
 			return nextInterceptor(instanceInner);
 		}
 	}

@@ -53,14 +53,12 @@ namespace Dynamics.AX.Application
             public static void nextSysIntParameters_OnInitializing(DLWHMSysIntParametersFormEvents instance, xFormRun arg0, FormEventArgs arg1)
             {
                 System.Collections.Generic.Stack<int> current = DLWHMSysIntParametersFormEvents.getSysIntParameters_OnInitializingStack();
-                System.Collections.Generic.Stack<int> stack = current;
                 Int32 index;
-                if (current != null && SysIntParameters_OnInitializingList != null && stack.Count != 0 && (index = stack.Peek()) < SysIntParameters_OnInitializingList.Count)
+                if (current != null && SysIntParameters_OnInitializingList != null && current.Count != 0 && (index = current.Peek()) < SysIntParameters_OnInitializingList.Count)
                 {
                     DLWHMSysIntParametersFormEvents.SysIntParameters_OnInitializingDelegate handler = SysIntParameters_OnInitializingList[index];
-                    System.Collections.Generic.Stack<int> counters = stack;
-                    counters.Pop();
-                    counters.Push(index + 1);
+                    current.Pop();
+                    current.Push(index + 1);
                     handler.Invoke(arg0, arg1);
                 }
                 else
@@ -73,14 +71,12 @@ namespace Dynamics.AX.Application
             public static void nextDLWHMSettings_OnPageActivated(DLWHMSysIntParametersFormEvents instance, FormControl arg0, FormControlEventArgs arg1)
             {
                 System.Collections.Generic.Stack<int> current = DLWHMSysIntParametersFormEvents.getDLWHMSettings_OnPageActivatedStack();
-                System.Collections.Generic.Stack<int> stack = current;
                 Int32 index;
-                if (current != null && DLWHMSettings_OnPageActivatedList != null && stack.Count != 0 && (index = stack.Peek()) < DLWHMSettings_OnPageActivatedList.Count)
+                if (current != null && DLWHMSettings_OnPageActivatedList != null && current.Count != 0 && (index = current.Peek()) < DLWHMSettings_OnPageActivatedList.Count)
                 {
                     DLWHMSysIntParametersFormEvents.DLWHMSettings_OnPageActivatedDelegate handler = DLWHMSettings_OnPageActivatedList[index];
-                    System.Collections.Generic.Stack<int> counters = stack;
-                    counters.Pop();
-                    counters.Push(index + 1);
+                    current.Pop();
+                    current.Push(index + 1);
                     handler.Invoke(arg0, arg1);
                 }
                 else

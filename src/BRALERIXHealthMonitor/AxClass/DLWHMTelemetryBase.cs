@@ -1241,11 +1241,10 @@ namespace Dynamics.AX.Application
             public static System.String telemetryName(DLWHMTelemetryBase instance)
             {
                 Stack<int> handlerIndicesStack = instance.getCoCHandlerIndices("telemetryName");
-                var handlerIndices = handlerIndicesStack;
-                if (handlerIndicesStack != null && DLWHMTelemetryBaseCoCHelper.telemetryNameList != null && handlerIndices.Count != 0)
+                if (handlerIndicesStack != null && DLWHMTelemetryBaseCoCHelper.telemetryNameList != null && handlerIndicesStack.Count != 0)
                 {
                     int handlerIndex;
-                    if ((handlerIndex = handlerIndices.Peek()) < DLWHMTelemetryBaseCoCHelper.telemetryNameList.Count)
+                    if ((handlerIndex = handlerIndicesStack.Peek()) < DLWHMTelemetryBaseCoCHelper.telemetryNameList.Count)
                     {
                         for (; handlerIndex < DLWHMTelemetryBaseCoCHelper.telemetryNameTypeList.Count; ++handlerIndex)
                         {
@@ -1256,12 +1255,12 @@ namespace Dynamics.AX.Application
                         }
                         if (handlerIndex < DLWHMTelemetryBaseCoCHelper.telemetryNameList.Count)
                         {
-                            handlerIndices.Pop();
-                            handlerIndices.Push(handlerIndex + 1);
+                            handlerIndicesStack.Pop();
+                            handlerIndicesStack.Push(handlerIndex + 1);
                             return DLWHMTelemetryBaseCoCHelper.telemetryNameList[handlerIndex].Invoke(instance);
                         }
-                        handlerIndices.Pop();
-                        handlerIndices.Push(handlerIndex);
+                        handlerIndicesStack.Pop();
+                        handlerIndicesStack.Push(handlerIndex);
                     }
                 }
                 return instance.telemetryNameOriginal();
@@ -1273,11 +1272,10 @@ namespace Dynamics.AX.Application
             public static void setElapsedMilliseconds(DLWHMTelemetryBase instance)
             {
                 Stack<int> handlerIndicesStack = instance.getCoCHandlerIndices("setElapsedMilliseconds");
-                var handlerIndices = handlerIndicesStack;
-                if (handlerIndicesStack != null && DLWHMTelemetryBaseCoCHelper.setElapsedMillisecondsList != null && handlerIndices.Count != 0)
+                if (handlerIndicesStack != null && DLWHMTelemetryBaseCoCHelper.setElapsedMillisecondsList != null && handlerIndicesStack.Count != 0)
                 {
                     int handlerIndex;
-                    if ((handlerIndex = handlerIndices.Peek()) < DLWHMTelemetryBaseCoCHelper.setElapsedMillisecondsList.Count)
+                    if ((handlerIndex = handlerIndicesStack.Peek()) < DLWHMTelemetryBaseCoCHelper.setElapsedMillisecondsList.Count)
                     {
                         for (; handlerIndex < DLWHMTelemetryBaseCoCHelper.setElapsedMillisecondsTypeList.Count; ++handlerIndex)
                         {
@@ -1288,13 +1286,13 @@ namespace Dynamics.AX.Application
                         }
                         if (handlerIndex < DLWHMTelemetryBaseCoCHelper.setElapsedMillisecondsList.Count)
                         {
-                            handlerIndices.Pop();
-                            handlerIndices.Push(handlerIndex + 1);
+                            handlerIndicesStack.Pop();
+                            handlerIndicesStack.Push(handlerIndex + 1);
                             DLWHMTelemetryBaseCoCHelper.setElapsedMillisecondsList[handlerIndex].Invoke(instance);
                             return;
                         }
-                        handlerIndices.Pop();
-                        handlerIndices.Push(handlerIndex);
+                        handlerIndicesStack.Pop();
+                        handlerIndicesStack.Push(handlerIndex);
                     }
                 }
                 instance.setElapsedMillisecondsOriginal();
@@ -1306,11 +1304,10 @@ namespace Dynamics.AX.Application
             public static void addBaseProperty(DLWHMTelemetryBase instance, string key, string value)
             {
                 Stack<int> handlerIndicesStack = instance.getCoCHandlerIndices("addBaseProperty");
-                var handlerIndices = handlerIndicesStack;
-                if (handlerIndicesStack != null && DLWHMTelemetryBaseCoCHelper.addBasePropertyList != null && handlerIndices.Count != 0)
+                if (handlerIndicesStack != null && DLWHMTelemetryBaseCoCHelper.addBasePropertyList != null && handlerIndicesStack.Count != 0)
                 {
                     int handlerIndex;
-                    if ((handlerIndex = handlerIndices.Peek()) < DLWHMTelemetryBaseCoCHelper.addBasePropertyList.Count)
+                    if ((handlerIndex = handlerIndicesStack.Peek()) < DLWHMTelemetryBaseCoCHelper.addBasePropertyList.Count)
                     {
                         for (; handlerIndex < DLWHMTelemetryBaseCoCHelper.addBasePropertyTypeList.Count; ++handlerIndex)
                         {
@@ -1321,13 +1318,13 @@ namespace Dynamics.AX.Application
                         }
                         if (handlerIndex < DLWHMTelemetryBaseCoCHelper.addBasePropertyList.Count)
                         {
-                            handlerIndices.Pop();
-                            handlerIndices.Push(handlerIndex + 1);
+                            handlerIndicesStack.Pop();
+                            handlerIndicesStack.Push(handlerIndex + 1);
                             DLWHMTelemetryBaseCoCHelper.addBasePropertyList[handlerIndex].Invoke(instance, key, value);
                             return;
                         }
-                        handlerIndices.Pop();
-                        handlerIndices.Push(handlerIndex);
+                        handlerIndicesStack.Pop();
+                        handlerIndicesStack.Push(handlerIndex);
                     }
                 }
                 instance.addBasePropertyOriginal(key, value);
@@ -1339,11 +1336,10 @@ namespace Dynamics.AX.Application
             public static void addRuntimeProperty(DLWHMTelemetryBase instance, string key, string value)
             {
                 Stack<int> handlerIndicesStack = instance.getCoCHandlerIndices("addRuntimeProperty");
-                var handlerIndices = handlerIndicesStack;
-                if (handlerIndicesStack != null && DLWHMTelemetryBaseCoCHelper.addRuntimePropertyList != null && handlerIndices.Count != 0)
+                if (handlerIndicesStack != null && DLWHMTelemetryBaseCoCHelper.addRuntimePropertyList != null && handlerIndicesStack.Count != 0)
                 {
                     int handlerIndex;
-                    if ((handlerIndex = handlerIndices.Peek()) < DLWHMTelemetryBaseCoCHelper.addRuntimePropertyList.Count)
+                    if ((handlerIndex = handlerIndicesStack.Peek()) < DLWHMTelemetryBaseCoCHelper.addRuntimePropertyList.Count)
                     {
                         for (; handlerIndex < DLWHMTelemetryBaseCoCHelper.addRuntimePropertyTypeList.Count; ++handlerIndex)
                         {
@@ -1354,13 +1350,13 @@ namespace Dynamics.AX.Application
                         }
                         if (handlerIndex < DLWHMTelemetryBaseCoCHelper.addRuntimePropertyList.Count)
                         {
-                            handlerIndices.Pop();
-                            handlerIndices.Push(handlerIndex + 1);
+                            handlerIndicesStack.Pop();
+                            handlerIndicesStack.Push(handlerIndex + 1);
                             DLWHMTelemetryBaseCoCHelper.addRuntimePropertyList[handlerIndex].Invoke(instance, key, value);
                             return;
                         }
-                        handlerIndices.Pop();
-                        handlerIndices.Push(handlerIndex);
+                        handlerIndicesStack.Pop();
+                        handlerIndicesStack.Push(handlerIndex);
                     }
                 }
                 instance.addRuntimePropertyOriginal(key, value);
@@ -1372,11 +1368,10 @@ namespace Dynamics.AX.Application
             public static void clearRuntimeProperties(DLWHMTelemetryBase instance)
             {
                 Stack<int> handlerIndicesStack = instance.getCoCHandlerIndices("clearRuntimeProperties");
-                var handlerIndices = handlerIndicesStack;
-                if (handlerIndicesStack != null && DLWHMTelemetryBaseCoCHelper.clearRuntimePropertiesList != null && handlerIndices.Count != 0)
+                if (handlerIndicesStack != null && DLWHMTelemetryBaseCoCHelper.clearRuntimePropertiesList != null && handlerIndicesStack.Count != 0)
                 {
                     int handlerIndex;
-                    if ((handlerIndex = handlerIndices.Peek()) < DLWHMTelemetryBaseCoCHelper.clearRuntimePropertiesList.Count)
+                    if ((handlerIndex = handlerIndicesStack.Peek()) < DLWHMTelemetryBaseCoCHelper.clearRuntimePropertiesList.Count)
                     {
                         for (; handlerIndex < DLWHMTelemetryBaseCoCHelper.clearRuntimePropertiesTypeList.Count; ++handlerIndex)
                         {
@@ -1387,13 +1382,13 @@ namespace Dynamics.AX.Application
                         }
                         if (handlerIndex < DLWHMTelemetryBaseCoCHelper.clearRuntimePropertiesList.Count)
                         {
-                            handlerIndices.Pop();
-                            handlerIndices.Push(handlerIndex + 1);
+                            handlerIndicesStack.Pop();
+                            handlerIndicesStack.Push(handlerIndex + 1);
                             DLWHMTelemetryBaseCoCHelper.clearRuntimePropertiesList[handlerIndex].Invoke(instance);
                             return;
                         }
-                        handlerIndices.Pop();
-                        handlerIndices.Push(handlerIndex);
+                        handlerIndicesStack.Pop();
+                        handlerIndicesStack.Push(handlerIndex);
                     }
                 }
                 instance.clearRuntimePropertiesOriginal();
@@ -1404,15 +1399,14 @@ namespace Dynamics.AX.Application
             public static DLWHMTelemetryType metricType(DLWHMTelemetryBase instance)
             {
                 Stack<int> handlerIndicesStack = DLWHMTelemetryBase.metricTypeHandlerIndices;
-                var handlerIndices = handlerIndicesStack;
-                if (handlerIndicesStack != null && DLWHMTelemetryBaseCoCHelper.metricTypeList != null && handlerIndices.Count != 0)
+                if (handlerIndicesStack != null && DLWHMTelemetryBaseCoCHelper.metricTypeList != null && handlerIndicesStack.Count != 0)
                 {
                     int handlerIndex;
-                    if ((handlerIndex = handlerIndices.Peek()) < DLWHMTelemetryBaseCoCHelper.metricTypeList.Count)
+                    if ((handlerIndex = handlerIndicesStack.Peek()) < DLWHMTelemetryBaseCoCHelper.metricTypeList.Count)
                     {
                         var handler = DLWHMTelemetryBaseCoCHelper.metricTypeList[handlerIndex];
-                        handlerIndices.Pop();
-                        handlerIndices.Push(handlerIndex + 1);
+                        handlerIndicesStack.Pop();
+                        handlerIndicesStack.Push(handlerIndex + 1);
                         return handler.Invoke();
                     }
                 }
@@ -1425,11 +1419,10 @@ namespace Dynamics.AX.Application
             public static System.String metricName(DLWHMTelemetryBase instance)
             {
                 Stack<int> handlerIndicesStack = instance.getCoCHandlerIndices("metricName");
-                var handlerIndices = handlerIndicesStack;
-                if (handlerIndicesStack != null && DLWHMTelemetryBaseCoCHelper.metricNameList != null && handlerIndices.Count != 0)
+                if (handlerIndicesStack != null && DLWHMTelemetryBaseCoCHelper.metricNameList != null && handlerIndicesStack.Count != 0)
                 {
                     int handlerIndex;
-                    if ((handlerIndex = handlerIndices.Peek()) < DLWHMTelemetryBaseCoCHelper.metricNameList.Count)
+                    if ((handlerIndex = handlerIndicesStack.Peek()) < DLWHMTelemetryBaseCoCHelper.metricNameList.Count)
                     {
                         for (; handlerIndex < DLWHMTelemetryBaseCoCHelper.metricNameTypeList.Count; ++handlerIndex)
                         {
@@ -1440,12 +1433,12 @@ namespace Dynamics.AX.Application
                         }
                         if (handlerIndex < DLWHMTelemetryBaseCoCHelper.metricNameList.Count)
                         {
-                            handlerIndices.Pop();
-                            handlerIndices.Push(handlerIndex + 1);
+                            handlerIndicesStack.Pop();
+                            handlerIndicesStack.Push(handlerIndex + 1);
                             return DLWHMTelemetryBaseCoCHelper.metricNameList[handlerIndex].Invoke(instance);
                         }
-                        handlerIndices.Pop();
-                        handlerIndices.Push(handlerIndex);
+                        handlerIndicesStack.Pop();
+                        handlerIndicesStack.Push(handlerIndex);
                     }
                 }
                 return instance.metricNameOriginal();
@@ -1457,11 +1450,10 @@ namespace Dynamics.AX.Application
             public static void logMetric(DLWHMTelemetryBase instance, decimal _value)
             {
                 Stack<int> handlerIndicesStack = instance.getCoCHandlerIndices("logMetric");
-                var handlerIndices = handlerIndicesStack;
-                if (handlerIndicesStack != null && DLWHMTelemetryBaseCoCHelper.logMetricList != null && handlerIndices.Count != 0)
+                if (handlerIndicesStack != null && DLWHMTelemetryBaseCoCHelper.logMetricList != null && handlerIndicesStack.Count != 0)
                 {
                     int handlerIndex;
-                    if ((handlerIndex = handlerIndices.Peek()) < DLWHMTelemetryBaseCoCHelper.logMetricList.Count)
+                    if ((handlerIndex = handlerIndicesStack.Peek()) < DLWHMTelemetryBaseCoCHelper.logMetricList.Count)
                     {
                         for (; handlerIndex < DLWHMTelemetryBaseCoCHelper.logMetricTypeList.Count; ++handlerIndex)
                         {
@@ -1472,13 +1464,13 @@ namespace Dynamics.AX.Application
                         }
                         if (handlerIndex < DLWHMTelemetryBaseCoCHelper.logMetricList.Count)
                         {
-                            handlerIndices.Pop();
-                            handlerIndices.Push(handlerIndex + 1);
+                            handlerIndicesStack.Pop();
+                            handlerIndicesStack.Push(handlerIndex + 1);
                             DLWHMTelemetryBaseCoCHelper.logMetricList[handlerIndex].Invoke(instance, _value);
                             return;
                         }
-                        handlerIndices.Pop();
-                        handlerIndices.Push(handlerIndex);
+                        handlerIndicesStack.Pop();
+                        handlerIndicesStack.Push(handlerIndex);
                     }
                 }
                 instance.logMetricOriginal(_value);
@@ -1490,11 +1482,10 @@ namespace Dynamics.AX.Application
             public static void logMetricWithDimensions(DLWHMTelemetryBase instance, decimal _value, string _dimension1Name, string _dimension1Value, string _dimension2Name, string _dimension2Value, string _dimension3Name, string _dimension3Value, bool _skipError1, bool _skipError2, bool _skipError3, bool _skipError4)
             {
                 Stack<int> handlerIndicesStack = instance.getCoCHandlerIndices("logMetricWithDimensions");
-                var handlerIndices = handlerIndicesStack;
-                if (handlerIndicesStack != null && DLWHMTelemetryBaseCoCHelper.logMetricWithDimensionsList != null && handlerIndices.Count != 0)
+                if (handlerIndicesStack != null && DLWHMTelemetryBaseCoCHelper.logMetricWithDimensionsList != null && handlerIndicesStack.Count != 0)
                 {
                     int handlerIndex;
-                    if ((handlerIndex = handlerIndices.Peek()) < DLWHMTelemetryBaseCoCHelper.logMetricWithDimensionsList.Count)
+                    if ((handlerIndex = handlerIndicesStack.Peek()) < DLWHMTelemetryBaseCoCHelper.logMetricWithDimensionsList.Count)
                     {
                         for (; handlerIndex < DLWHMTelemetryBaseCoCHelper.logMetricWithDimensionsTypeList.Count; ++handlerIndex)
                         {
@@ -1505,13 +1496,13 @@ namespace Dynamics.AX.Application
                         }
                         if (handlerIndex < DLWHMTelemetryBaseCoCHelper.logMetricWithDimensionsList.Count)
                         {
-                            handlerIndices.Pop();
-                            handlerIndices.Push(handlerIndex + 1);
+                            handlerIndicesStack.Pop();
+                            handlerIndicesStack.Push(handlerIndex + 1);
                             DLWHMTelemetryBaseCoCHelper.logMetricWithDimensionsList[handlerIndex].Invoke(instance, _value, _dimension1Name, _dimension1Value, _dimension2Name, _dimension2Value, _dimension3Name, _dimension3Value);
                             return;
                         }
-                        handlerIndices.Pop();
-                        handlerIndices.Push(handlerIndex);
+                        handlerIndicesStack.Pop();
+                        handlerIndicesStack.Push(handlerIndex);
                     }
                 }
                 instance.logMetricWithDimensionsOriginal(_value, _dimension1Name, _dimension1Value, _dimension2Name, _dimension2Value, _dimension3Name, _dimension3Value, _skipError1, _skipError2, _skipError3, _skipError4);
@@ -1523,11 +1514,10 @@ namespace Dynamics.AX.Application
             public static void logEvent(DLWHMTelemetryBase instance, string _eventId, string _name)
             {
                 Stack<int> handlerIndicesStack = instance.getCoCHandlerIndices("logEvent");
-                var handlerIndices = handlerIndicesStack;
-                if (handlerIndicesStack != null && DLWHMTelemetryBaseCoCHelper.logEventList != null && handlerIndices.Count != 0)
+                if (handlerIndicesStack != null && DLWHMTelemetryBaseCoCHelper.logEventList != null && handlerIndicesStack.Count != 0)
                 {
                     int handlerIndex;
-                    if ((handlerIndex = handlerIndices.Peek()) < DLWHMTelemetryBaseCoCHelper.logEventList.Count)
+                    if ((handlerIndex = handlerIndicesStack.Peek()) < DLWHMTelemetryBaseCoCHelper.logEventList.Count)
                     {
                         for (; handlerIndex < DLWHMTelemetryBaseCoCHelper.logEventTypeList.Count; ++handlerIndex)
                         {
@@ -1538,13 +1528,13 @@ namespace Dynamics.AX.Application
                         }
                         if (handlerIndex < DLWHMTelemetryBaseCoCHelper.logEventList.Count)
                         {
-                            handlerIndices.Pop();
-                            handlerIndices.Push(handlerIndex + 1);
+                            handlerIndicesStack.Pop();
+                            handlerIndicesStack.Push(handlerIndex + 1);
                             DLWHMTelemetryBaseCoCHelper.logEventList[handlerIndex].Invoke(instance, _eventId, _name);
                             return;
                         }
-                        handlerIndices.Pop();
-                        handlerIndices.Push(handlerIndex);
+                        handlerIndicesStack.Pop();
+                        handlerIndicesStack.Push(handlerIndex);
                     }
                 }
                 instance.logEventOriginal(_eventId, _name);
@@ -1556,11 +1546,10 @@ namespace Dynamics.AX.Application
             public static void logTrace(DLWHMTelemetryBase instance, string traceMessage, DLWHMTelemetrySeverityLevel severity, bool isSensitiveInformation)
             {
                 Stack<int> handlerIndicesStack = instance.getCoCHandlerIndices("logTrace");
-                var handlerIndices = handlerIndicesStack;
-                if (handlerIndicesStack != null && DLWHMTelemetryBaseCoCHelper.logTraceList != null && handlerIndices.Count != 0)
+                if (handlerIndicesStack != null && DLWHMTelemetryBaseCoCHelper.logTraceList != null && handlerIndicesStack.Count != 0)
                 {
                     int handlerIndex;
-                    if ((handlerIndex = handlerIndices.Peek()) < DLWHMTelemetryBaseCoCHelper.logTraceList.Count)
+                    if ((handlerIndex = handlerIndicesStack.Peek()) < DLWHMTelemetryBaseCoCHelper.logTraceList.Count)
                     {
                         for (; handlerIndex < DLWHMTelemetryBaseCoCHelper.logTraceTypeList.Count; ++handlerIndex)
                         {
@@ -1571,13 +1560,13 @@ namespace Dynamics.AX.Application
                         }
                         if (handlerIndex < DLWHMTelemetryBaseCoCHelper.logTraceList.Count)
                         {
-                            handlerIndices.Pop();
-                            handlerIndices.Push(handlerIndex + 1);
+                            handlerIndicesStack.Pop();
+                            handlerIndicesStack.Push(handlerIndex + 1);
                             DLWHMTelemetryBaseCoCHelper.logTraceList[handlerIndex].Invoke(instance, traceMessage, severity);
                             return;
                         }
-                        handlerIndices.Pop();
-                        handlerIndices.Push(handlerIndex);
+                        handlerIndicesStack.Pop();
+                        handlerIndicesStack.Push(handlerIndex);
                     }
                 }
                 instance.logTraceOriginal(traceMessage, severity, isSensitiveInformation);
@@ -1589,11 +1578,10 @@ namespace Dynamics.AX.Application
             public static void logException(DLWHMTelemetryBase instance, string message)
             {
                 Stack<int> handlerIndicesStack = instance.getCoCHandlerIndices("logException");
-                var handlerIndices = handlerIndicesStack;
-                if (handlerIndicesStack != null && DLWHMTelemetryBaseCoCHelper.logExceptionList != null && handlerIndices.Count != 0)
+                if (handlerIndicesStack != null && DLWHMTelemetryBaseCoCHelper.logExceptionList != null && handlerIndicesStack.Count != 0)
                 {
                     int handlerIndex;
-                    if ((handlerIndex = handlerIndices.Peek()) < DLWHMTelemetryBaseCoCHelper.logExceptionList.Count)
+                    if ((handlerIndex = handlerIndicesStack.Peek()) < DLWHMTelemetryBaseCoCHelper.logExceptionList.Count)
                     {
                         for (; handlerIndex < DLWHMTelemetryBaseCoCHelper.logExceptionTypeList.Count; ++handlerIndex)
                         {
@@ -1604,13 +1592,13 @@ namespace Dynamics.AX.Application
                         }
                         if (handlerIndex < DLWHMTelemetryBaseCoCHelper.logExceptionList.Count)
                         {
-                            handlerIndices.Pop();
-                            handlerIndices.Push(handlerIndex + 1);
+                            handlerIndicesStack.Pop();
+                            handlerIndicesStack.Push(handlerIndex + 1);
                             DLWHMTelemetryBaseCoCHelper.logExceptionList[handlerIndex].Invoke(instance, message);
                             return;
                         }
-                        handlerIndices.Pop();
-                        handlerIndices.Push(handlerIndex);
+                        handlerIndicesStack.Pop();
+                        handlerIndicesStack.Push(handlerIndex);
                     }
                 }
                 instance.logExceptionOriginal(message);

@@ -73,22 +73,19 @@ namespace Dynamics.AX.Application {
 		[System.Diagnostics.DebuggerHidden]
 		public static DLWHMTelemetryProdUpdCostEstimation construct_routeToCoC_(DLWHMTelemetryProdUpdCostEstimation instance, ProdTable _prodTable)
 		{
-			Stack<int> callstacklist = __k_DLWHMTelemetryProdUpdCostEstimationcallstack;
-			Stack<int> currentIndexes = callstacklist;
 			
-			if(callstacklist != null && constructList != null)
+			if(__k_DLWHMTelemetryProdUpdCostEstimationcallstack != null && constructList != null)
 			{
-				if (currentIndexes.Count != 0)
+				if (__k_DLWHMTelemetryProdUpdCostEstimationcallstack.Count != 0)
 				{
 					int currentIndex;
-					if ((currentIndex = currentIndexes.Peek()) < constructList.Count)
+					if ((currentIndex = __k_DLWHMTelemetryProdUpdCostEstimationcallstack.Peek()) < constructList.Count)
 					{
 						construct_Delegate callToInvoke = constructList[currentIndex];
-						ProdTable _prodTableInner = _prodTable;
 					
-						currentIndexes.Pop();
-						currentIndexes.Push(currentIndex + 1);
-						return callToInvoke(_prodTableInner);
+						__k_DLWHMTelemetryProdUpdCostEstimationcallstack.Pop();
+						__k_DLWHMTelemetryProdUpdCostEstimationcallstack.Push(currentIndex + 1);
+						return callToInvoke(_prodTable);
 					}
 				}
 			}
@@ -99,19 +96,17 @@ namespace Dynamics.AX.Application {
 		[System.Diagnostics.DebuggerHidden]
 		public static DLWHMTelemetryType metricType_routeToCoC_(DLWHMTelemetryProdUpdCostEstimation instance)
 		{
-			Stack<int> callstacklist = __k_DLWHMTelemetryProdUpdCostEstimationcallstack1;
-			Stack<int> currentIndexes = callstacklist;
 			
-			if(callstacklist != null && metricTypeList != null)
+			if(__k_DLWHMTelemetryProdUpdCostEstimationcallstack1 != null && metricTypeList != null)
 			{
-				if (currentIndexes.Count != 0)
+				if (__k_DLWHMTelemetryProdUpdCostEstimationcallstack1.Count != 0)
 				{
 					int currentIndex;
-					if ((currentIndex = currentIndexes.Peek()) < metricTypeList.Count)
+					if ((currentIndex = __k_DLWHMTelemetryProdUpdCostEstimationcallstack1.Peek()) < metricTypeList.Count)
 					{
 						metricType_Delegate callToInvoke = metricTypeList[currentIndex];					
-						currentIndexes.Pop();
-						currentIndexes.Push(currentIndex + 1);
+						__k_DLWHMTelemetryProdUpdCostEstimationcallstack1.Pop();
+						__k_DLWHMTelemetryProdUpdCostEstimationcallstack1.Push(currentIndex + 1);
 						return callToInvoke();
 					}
 				}
@@ -138,12 +133,11 @@ namespace Dynamics.AX.Application {
 						if (currentIndex < shouldLogEventList.Count)
 						{
 							shouldLogEvent_Delegate callToInvoke = shouldLogEventList[currentIndex];
-							DLWHMTelemetryProdUpdCostEstimation instanceInner = instance;
 						
 							// Increase indextocall by one.
 							currentIndexes.Pop();
 							currentIndexes.Push(currentIndex + 1);
-							return callToInvoke(instanceInner);
+							return callToInvoke(instance);
 						}
 
 						// No matching delegate found, fall back to the original method.
@@ -174,12 +168,11 @@ namespace Dynamics.AX.Application {
 						if (currentIndex < populatePropertiesList.Count)
 						{
 							populateProperties_Delegate callToInvoke = populatePropertiesList[currentIndex];
-							DLWHMTelemetryProdUpdCostEstimation instanceInner = instance;
 						
 							// Increase indextocall by one.
 							currentIndexes.Pop();
 							currentIndexes.Push(currentIndex + 1);
-							callToInvoke(instanceInner);
+							callToInvoke(instance);
 							return;
 						}
 

@@ -411,18 +411,15 @@ namespace Dynamics.AX.Application
             public static DLWHMTelemetryProdUpdRelease nextConstruct(DLWHMTelemetryProdUpdRelease instance, Dynamics.AX.Application.ProdTable arg0)
             {
                 System.Collections.Generic.Stack<int> steppingCoCInfo1 = DLWHMTelemetryProdUpdRelease.getConstructSteppingStack();
-                System.Collections.Generic.Stack<int> steppingCoCInfo = steppingCoCInfo1;
-                if (steppingCoCInfo1 != null && constructList != null && steppingCoCInfo.Count != 0)
+                if (steppingCoCInfo1 != null && constructList != null && steppingCoCInfo1.Count != 0)
                 {
                     int steppingIndex;
-                    if ((steppingIndex = steppingCoCInfo.Peek()) < constructList.Count)
+                    if ((steppingIndex = steppingCoCInfo1.Peek()) < constructList.Count)
                     {
                         constructDelegate d = constructList[steppingIndex];
-                        Dynamics.AX.Application.ProdTable p0 = arg0;
-                        System.Collections.Generic.Stack<int> stack = steppingCoCInfo;
-                        stack.Pop();
-                        stack.Push(steppingIndex + 1);
-                        return d(p0);
+                        steppingCoCInfo1.Pop();
+                        steppingCoCInfo1.Push(steppingIndex + 1);
+                        return d(arg0);
                     }
                 }
                 return DLWHMTelemetryProdUpdRelease.constructCore(arg0);
@@ -432,16 +429,14 @@ namespace Dynamics.AX.Application
             public static Dynamics.AX.Application.DLWHMTelemetryType nextMetricType(DLWHMTelemetryProdUpdRelease instance)
             {
                 System.Collections.Generic.Stack<int> steppingCoCInfo1 = DLWHMTelemetryProdUpdRelease.getMetricTypeSteppingStack();
-                System.Collections.Generic.Stack<int> steppingCoCInfo = steppingCoCInfo1;
-                if (steppingCoCInfo1 != null && metricTypeList != null && steppingCoCInfo.Count != 0)
+                if (steppingCoCInfo1 != null && metricTypeList != null && steppingCoCInfo1.Count != 0)
                 {
                     int steppingIndex;
-                    if ((steppingIndex = steppingCoCInfo.Peek()) < metricTypeList.Count)
+                    if ((steppingIndex = steppingCoCInfo1.Peek()) < metricTypeList.Count)
                     {
                         metricTypeDelegate d = metricTypeList[steppingIndex];
-                        System.Collections.Generic.Stack<int> stack = steppingCoCInfo;
-                        stack.Pop();
-                        stack.Push(steppingIndex + 1);
+                        steppingCoCInfo1.Pop();
+                        steppingCoCInfo1.Push(steppingIndex + 1);
                         return d();
                     }
                 }
@@ -452,11 +447,10 @@ namespace Dynamics.AX.Application
             public static Boolean nextShouldLogEvent(DLWHMTelemetryProdUpdRelease instance)
             {
                 System.Collections.Generic.Stack<int> steppingCoCInfo = instance.getSteppingStack("shouldLogEvent");
-                System.Collections.Generic.Stack<int> steppingCoCInfo1 = steppingCoCInfo;
-                if (steppingCoCInfo != null && shouldLogEventList != null && steppingCoCInfo1.Count != 0)
+                if (steppingCoCInfo != null && shouldLogEventList != null && steppingCoCInfo.Count != 0)
                 {
                     int steppingIndex;
-                    if ((steppingIndex = steppingCoCInfo1.Peek()) < shouldLogEventList.Count)
+                    if ((steppingIndex = steppingCoCInfo.Peek()) < shouldLogEventList.Count)
                     {
                         while (steppingIndex < shouldLogEventTypeList.Count)
                         {
@@ -470,14 +464,12 @@ namespace Dynamics.AX.Application
                         if (steppingIndex < shouldLogEventList.Count)
                         {
                             shouldLogEventDelegate d = shouldLogEventList[steppingIndex];
-                            DLWHMTelemetryProdUpdRelease p0 = instance;
-                            System.Collections.Generic.Stack<int> stack = steppingCoCInfo1;
-                            stack.Pop();
-                            stack.Push(steppingIndex + 1);
-                            return d(p0);
+                            steppingCoCInfo.Pop();
+                            steppingCoCInfo.Push(steppingIndex + 1);
+                            return d(instance);
                         }
-                        steppingCoCInfo1.Pop();
-                        steppingCoCInfo1.Push(steppingIndex);
+                        steppingCoCInfo.Pop();
+                        steppingCoCInfo.Push(steppingIndex);
                     }
                 }
                 return instance.shouldLogEventCore();
@@ -487,11 +479,10 @@ namespace Dynamics.AX.Application
             public static void nextPopulateProperties(DLWHMTelemetryProdUpdRelease instance)
             {
                 System.Collections.Generic.Stack<int> steppingCoCInfo = instance.getSteppingStack("populateProperties");
-                System.Collections.Generic.Stack<int> steppingCoCInfo1 = steppingCoCInfo;
-                if (steppingCoCInfo != null && populatePropertiesList != null && steppingCoCInfo1.Count != 0)
+                if (steppingCoCInfo != null && populatePropertiesList != null && steppingCoCInfo.Count != 0)
                 {
                     int steppingIndex;
-                    if ((steppingIndex = steppingCoCInfo1.Peek()) < populatePropertiesList.Count)
+                    if ((steppingIndex = steppingCoCInfo.Peek()) < populatePropertiesList.Count)
                     {
                         while (steppingIndex < populatePropertiesTypeList.Count)
                         {
@@ -505,15 +496,13 @@ namespace Dynamics.AX.Application
                         if (steppingIndex < populatePropertiesList.Count)
                         {
                             populatePropertiesDelegate d = populatePropertiesList[steppingIndex];
-                            DLWHMTelemetryProdUpdRelease p0 = instance;
-                            System.Collections.Generic.Stack<int> stack = steppingCoCInfo1;
-                            stack.Pop();
-                            stack.Push(steppingIndex + 1);
-                            d(p0);
+                            steppingCoCInfo.Pop();
+                            steppingCoCInfo.Push(steppingIndex + 1);
+                            d(instance);
                             return;
                         }
-                        steppingCoCInfo1.Pop();
-                        steppingCoCInfo1.Push(steppingIndex);
+                        steppingCoCInfo.Pop();
+                        steppingCoCInfo.Push(steppingIndex);
                     }
                 }
                 instance.populatePropertiesCore();

@@ -393,10 +393,9 @@ namespace Dynamics.AX.Application
                     if ((index = coCMethodIndexStack.Peek()) < DLWHMTelemetryProjInvoice.DLWHMTelemetryProjInvoiceCoCHelper.constructList.Count)
                     {
                         DLWHMTelemetryProjInvoice.ConstructDelegate method = DLWHMTelemetryProjInvoice.DLWHMTelemetryProjInvoiceCoCHelper.constructList[index];
-                        ProjInvoiceTable _projInvoiceTable = arg0;
                         coCMethodIndexStack.Pop();
                         coCMethodIndexStack.Push(index + 1);
-                        return method(_projInvoiceTable);
+                        return method(arg0);
                     }
                 }
                 return DLWHMTelemetryProjInvoice.constructImpl(arg0);
@@ -436,10 +435,9 @@ namespace Dynamics.AX.Application
                         if (index < DLWHMTelemetryProjInvoice.DLWHMTelemetryProjInvoiceCoCHelper.shouldLogEventList.Count)
                         {
                             DLWHMTelemetryProjInvoice.ShouldLogEventDelegate method = DLWHMTelemetryProjInvoice.DLWHMTelemetryProjInvoiceCoCHelper.shouldLogEventList[index];
-                            DLWHMTelemetryProjInvoice _this = instance;
                             coCMethodIndexStack.Pop();
                             coCMethodIndexStack.Push(index + 1);
-                            return method(_this);
+                            return method(instance);
                         }
                         coCMethodIndexStack.Pop();
                         coCMethodIndexStack.Push(index);
@@ -464,10 +462,9 @@ namespace Dynamics.AX.Application
                         if (index < DLWHMTelemetryProjInvoice.DLWHMTelemetryProjInvoiceCoCHelper.populatePropertiesList.Count)
                         {
                             DLWHMTelemetryProjInvoice.PopulatePropertiesDelegate method = DLWHMTelemetryProjInvoice.DLWHMTelemetryProjInvoiceCoCHelper.populatePropertiesList[index];
-                            DLWHMTelemetryProjInvoice _this = instance;
                             coCMethodIndexStack.Pop();
                             coCMethodIndexStack.Push(index + 1);
-                            method(_this);
+                            method(instance);
                             return;
                         }
                         coCMethodIndexStack.Pop();

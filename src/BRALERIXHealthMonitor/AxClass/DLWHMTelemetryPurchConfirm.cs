@@ -105,16 +105,13 @@ namespace Dynamics.AX.Application
             public static Dynamics.AX.Application.DLWHMTelemetryPurchConfirm invokeConstruct(Dynamics.AX.Application.DLWHMTelemetryPurchConfirm instance, Dynamics.AX.Application.PurchTable arg0)
             {
                 Stack<int> depthTracker = DLWHMTelemetryPurchConfirm.__eventCoCDepthTracker;
-                Stack<int> callStack = depthTracker;
                 int i;
-                if((((callStack != null) && (DLWHMTelemetryPurchConfirm.DLWHMTelemetryPurchConfirmCoCHelper.constructList != null)) && (callStack.Count != 0)) && ((i = callStack.Peek()) < DLWHMTelemetryPurchConfirm.DLWHMTelemetryPurchConfirmCoCHelper.constructList.Count))
+                if((((depthTracker != null) && (DLWHMTelemetryPurchConfirm.DLWHMTelemetryPurchConfirmCoCHelper.constructList != null)) && (depthTracker.Count != 0)) && ((i = depthTracker.Peek()) < DLWHMTelemetryPurchConfirm.DLWHMTelemetryPurchConfirmCoCHelper.constructList.Count))
                 {
                     constructSignature op = DLWHMTelemetryPurchConfirm.DLWHMTelemetryPurchConfirmCoCHelper.constructList[i];
-                    Dynamics.AX.Application.PurchTable ep0 = arg0;
-                    Stack<int> copy = callStack;
-                    copy.Pop();
-                    copy.Push(i + 1);
-                    return op.Invoke(ep0);
+                    depthTracker.Pop();
+                    depthTracker.Push(i + 1);
+                    return op.Invoke(arg0);
                 }
                 return DLWHMTelemetryPurchConfirm.construct_Static(arg0);
             }
@@ -123,14 +120,12 @@ namespace Dynamics.AX.Application
             public static DLWHMTelemetryType invokeMetricType(Dynamics.AX.Application.DLWHMTelemetryPurchConfirm instance)
             {
                 Stack<int> depthTracker = DLWHMTelemetryPurchConfirm.__metricTypeCoCDepthTracker;
-                Stack<int> callStack = depthTracker;
                 int i;
-                if((((callStack != null) && (DLWHMTelemetryPurchConfirm.DLWHMTelemetryPurchConfirmCoCHelper.metricTypeList != null)) && (callStack.Count != 0)) && ((i = callStack.Peek()) < DLWHMTelemetryPurchConfirm.DLWHMTelemetryPurchConfirmCoCHelper.metricTypeList.Count))
+                if((((depthTracker != null) && (DLWHMTelemetryPurchConfirm.DLWHMTelemetryPurchConfirmCoCHelper.metricTypeList != null)) && (depthTracker.Count != 0)) && ((i = depthTracker.Peek()) < DLWHMTelemetryPurchConfirm.DLWHMTelemetryPurchConfirmCoCHelper.metricTypeList.Count))
                 {
                     metricTypeSignature op = DLWHMTelemetryPurchConfirm.DLWHMTelemetryPurchConfirmCoCHelper.metricTypeList[i];
-                    Stack<int> copy = callStack;
-                    copy.Pop();
-                    copy.Push(i + 1);
+                    depthTracker.Pop();
+                    depthTracker.Push(i + 1);
                     return op.Invoke();
                 }
                 return DLWHMTelemetryPurchConfirm.metricType_Static();
@@ -140,9 +135,8 @@ namespace Dynamics.AX.Application
             public static bool invokeShouldLogEvent(Dynamics.AX.Application.DLWHMTelemetryPurchConfirm instance)
             {
                 Stack<int> depthTracker = instance.__GetDepthTracker("shouldLogEvent");
-                Stack<int> callStack = depthTracker;
                 int i;
-                if((((callStack != null) && (DLWHMTelemetryPurchConfirm.DLWHMTelemetryPurchConfirmCoCHelper.shouldLogEventList != null)) && (callStack.Count != 0)) && ((i = callStack.Peek()) < DLWHMTelemetryPurchConfirm.DLWHMTelemetryPurchConfirmCoCHelper.shouldLogEventList.Count))
+                if((((depthTracker != null) && (DLWHMTelemetryPurchConfirm.DLWHMTelemetryPurchConfirmCoCHelper.shouldLogEventList != null)) && (depthTracker.Count != 0)) && ((i = depthTracker.Peek()) < DLWHMTelemetryPurchConfirm.DLWHMTelemetryPurchConfirmCoCHelper.shouldLogEventList.Count))
                 {
                     for(; i < DLWHMTelemetryPurchConfirm.DLWHMTelemetryPurchConfirmCoCHelper.shouldLogEventTypeList.Count; ++i)
                     {
@@ -154,14 +148,12 @@ namespace Dynamics.AX.Application
                     if(i < DLWHMTelemetryPurchConfirm.DLWHMTelemetryPurchConfirmCoCHelper.shouldLogEventList.Count)
                     {
                         shouldLogEventSignature op = DLWHMTelemetryPurchConfirm.DLWHMTelemetryPurchConfirmCoCHelper.shouldLogEventList[i];
-                        Dynamics.AX.Application.DLWHMTelemetryPurchConfirm oSelf = instance;
-                        Stack<int> copy = callStack;
-                        copy.Pop();
-                        copy.Push(i + 1);
-                        return op.Invoke(oSelf);
+                        depthTracker.Pop();
+                        depthTracker.Push(i + 1);
+                        return op.Invoke(instance);
                     }
-                    callStack.Pop();
-                    callStack.Push(i);
+                    depthTracker.Pop();
+                    depthTracker.Push(i);
                 }
                 return instance.shouldLogEvent_Static();
             }
@@ -170,9 +162,8 @@ namespace Dynamics.AX.Application
             public static void invokePopulateProperties(Dynamics.AX.Application.DLWHMTelemetryPurchConfirm instance)
             {
                 Stack<int> depthTracker = instance.__GetDepthTracker("populateProperties");
-                Stack<int> callStack = depthTracker;
                 int i;
-                if((((callStack != null) && (DLWHMTelemetryPurchConfirm.DLWHMTelemetryPurchConfirmCoCHelper.populatePropertiesList != null)) && (callStack.Count != 0)) && ((i = callStack.Peek()) < DLWHMTelemetryPurchConfirm.DLWHMTelemetryPurchConfirmCoCHelper.populatePropertiesList.Count))
+                if((((depthTracker != null) && (DLWHMTelemetryPurchConfirm.DLWHMTelemetryPurchConfirmCoCHelper.populatePropertiesList != null)) && (depthTracker.Count != 0)) && ((i = depthTracker.Peek()) < DLWHMTelemetryPurchConfirm.DLWHMTelemetryPurchConfirmCoCHelper.populatePropertiesList.Count))
                 {
                     for(; i < DLWHMTelemetryPurchConfirm.DLWHMTelemetryPurchConfirmCoCHelper.populatePropertiesTypeList.Count; ++i)
                     {
@@ -184,15 +175,13 @@ namespace Dynamics.AX.Application
                     if(i < DLWHMTelemetryPurchConfirm.DLWHMTelemetryPurchConfirmCoCHelper.populatePropertiesList.Count)
                     {
                         populatePropertiesSignature op = DLWHMTelemetryPurchConfirm.DLWHMTelemetryPurchConfirmCoCHelper.populatePropertiesList[i];
-                        Dynamics.AX.Application.DLWHMTelemetryPurchConfirm oSelf = instance;
-                        Stack<int> copy = callStack;
-                        copy.Pop();
-                        copy.Push(i + 1);
-                        op.Invoke(oSelf);
+                        depthTracker.Pop();
+                        depthTracker.Push(i + 1);
+                        op.Invoke(instance);
                         return;
                     }
-                    callStack.Pop();
-                    callStack.Push(i);
+                    depthTracker.Pop();
+                    depthTracker.Push(i);
                 }
                 instance.populateProperties_Static();
             }

@@ -28,18 +28,15 @@ namespace Dynamics.AX.Application
             static public DLWHMTelemetryPurchPackingSlip construct(DLWHMTelemetryPurchPackingSlip instance, PurchTable arg0)
             {
                 System.Collections.Generic.Stack<int> state = DLWHMTelemetryPurchPackingSlip.construct_Stack;
-                System.Collections.Generic.Stack<int> stackCopy = state;
-                if (state != null && constructList != null && stackCopy.Count != 0)
+                if (state != null && constructList != null && state.Count != 0)
                 {
                     int stackTop = 0;
-                    if ((stackTop = stackCopy.Peek()) < constructList.Count)
+                    if ((stackTop = state.Peek()) < constructList.Count)
                     {
                         DLWHMTelemetryPurchPackingSlip.construct_Delegate func = constructList[stackTop];
-                        PurchTable _arg0 = arg0;
-                        System.Collections.Generic.Stack<int> updatestack = stackCopy;
-                        updatestack.Pop();
-                        updatestack.Push(stackTop + 1);
-                        return func(_arg0);
+                        state.Pop();
+                        state.Push(stackTop + 1);
+                        return func(arg0);
                     }
                 }
                 return DLWHMTelemetryPurchPackingSlip.constructImpl(arg0);
@@ -49,16 +46,14 @@ namespace Dynamics.AX.Application
             static public DLWHMTelemetryType metricType(DLWHMTelemetryPurchPackingSlip instance)
             {
                 System.Collections.Generic.Stack<int> state = DLWHMTelemetryPurchPackingSlip.metricType_Stack;
-                System.Collections.Generic.Stack<int> stackCopy = state;
-                if (state != null && metricTypeList != null && stackCopy.Count != 0)
+                if (state != null && metricTypeList != null && state.Count != 0)
                 {
                     int stackTop = 0;
-                    if ((stackTop = stackCopy.Peek()) < metricTypeList.Count)
+                    if ((stackTop = state.Peek()) < metricTypeList.Count)
                     {
                         DLWHMTelemetryPurchPackingSlip.metricType_Delegate func = metricTypeList[stackTop];
-                        System.Collections.Generic.Stack<int> updatestack = stackCopy;
-                        updatestack.Pop();
-                        updatestack.Push(stackTop + 1);
+                        state.Pop();
+                        state.Push(stackTop + 1);
                         return func();
                     }
                 }
@@ -69,24 +64,21 @@ namespace Dynamics.AX.Application
             static public bool shouldLogEvent(DLWHMTelemetryPurchPackingSlip instance)
             {
                 System.Collections.Generic.Stack<int> state = instance.getNamedStack("shouldLogEvent");
-                System.Collections.Generic.Stack<int> stackCopy = state;
-                if (state != null && shouldLogEventList != null && stackCopy.Count != 0)
+                if (state != null && shouldLogEventList != null && state.Count != 0)
                 {
                     int stackTop = 0;
-                    if ((stackTop = stackCopy.Peek()) < shouldLogEventList.Count)
+                    if ((stackTop = state.Peek()) < shouldLogEventList.Count)
                     {
                         while (stackTop < shouldLogEventTypeList.Count && !(instance.GetType().Equals(shouldLogEventTypeList[stackTop]) || instance.GetType().IsSubclassOf(shouldLogEventTypeList[stackTop]))) stackTop++;
                         if (stackTop < shouldLogEventList.Count)
                         {
                             DLWHMTelemetryPurchPackingSlip.shouldLogEvent_Delegate func = shouldLogEventList[stackTop];
-                            DLWHMTelemetryPurchPackingSlip _instance = instance;
-                            System.Collections.Generic.Stack<int> updatestack = stackCopy;
-                            updatestack.Pop();
-                            updatestack.Push(stackTop + 1);
-                            return func(_instance);
+                            state.Pop();
+                            state.Push(stackTop + 1);
+                            return func(instance);
                         }
-                        stackCopy.Pop();
-                        stackCopy.Push(stackTop);
+                        state.Pop();
+                        state.Push(stackTop);
                     }
                 }
                 return instance.shouldLogEventImpl();
@@ -96,25 +88,22 @@ namespace Dynamics.AX.Application
             static public void populateProperties(DLWHMTelemetryPurchPackingSlip instance)
             {
                 System.Collections.Generic.Stack<int> state = instance.getNamedStack("populateProperties");
-                System.Collections.Generic.Stack<int> stackCopy = state;
-                if (state != null && populatePropertiesList != null && stackCopy.Count != 0)
+                if (state != null && populatePropertiesList != null && state.Count != 0)
                 {
                     int stackTop = 0;
-                    if ((stackTop = stackCopy.Peek()) < populatePropertiesList.Count)
+                    if ((stackTop = state.Peek()) < populatePropertiesList.Count)
                     {
                         while (stackTop < populatePropertiesTypeList.Count && !(instance.GetType().Equals(populatePropertiesTypeList[stackTop]) || instance.GetType().IsSubclassOf(populatePropertiesTypeList[stackTop]))) stackTop++;
                         if (stackTop < populatePropertiesList.Count)
                         {
                             DLWHMTelemetryPurchPackingSlip.populateProperties_Delegate func = populatePropertiesList[stackTop];
-                            DLWHMTelemetryPurchPackingSlip _instance = instance;
-                            System.Collections.Generic.Stack<int> updatestack = stackCopy;
-                            updatestack.Pop();
-                            updatestack.Push(stackTop + 1);
-                            func(_instance);
+                            state.Pop();
+                            state.Push(stackTop + 1);
+                            func(instance);
                             return;
                         }
-                        stackCopy.Pop();
-                        stackCopy.Push(stackTop);
+                        state.Pop();
+                        state.Push(stackTop);
                     }
                 }
                 instance.populatePropertiesImpl();

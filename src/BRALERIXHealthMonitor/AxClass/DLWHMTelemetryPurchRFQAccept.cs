@@ -69,22 +69,19 @@ namespace Dynamics.AX.Application
             public static Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept nextConstruct(Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept instance, Dynamics.AX.Application.PurchRFQTable arg0)
             {
                 System.Collections.Generic.Stack<int> key = DLWHMTelemetryPurchRFQAccept.getConstructStack();
-                System.Collections.Generic.Stack<int> st = key;
                 if (key != null)
                 {
                     if (Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.constructList != null)
                     {
-                        if (st.Count != 0)
+                        if (key.Count != 0)
                         {
                             int i;
-                            if ((i = st.Peek()) < Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.constructList.Count)
+                            if ((i = key.Peek()) < Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.constructList.Count)
                             {
                                 Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.Construct c = Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.constructList[i];
-                                Dynamics.AX.Application.PurchRFQTable _purchRFQTable = arg0;
-                                System.Collections.Generic.Stack<int> stack = st;
-                                stack.Pop();
-                                stack.Push(i + 1);
-                                return c(_purchRFQTable);
+                                key.Pop();
+                                key.Push(i + 1);
+                                return c(arg0);
                             }
                         }
                     }
@@ -96,20 +93,18 @@ namespace Dynamics.AX.Application
             public static Dynamics.AX.Application.DLWHMTelemetryType nextMetricType(Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept instance)
             {
                 System.Collections.Generic.Stack<int> key = DLWHMTelemetryPurchRFQAccept.getMetricTypeStack();
-                System.Collections.Generic.Stack<int> st = key;
                 if (key != null)
                 {
                     if (Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.metricTypeList != null)
                     {
-                        if (st.Count != 0)
+                        if (key.Count != 0)
                         {
                             int i;
-                            if ((i = st.Peek()) < Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.metricTypeList.Count)
+                            if ((i = key.Peek()) < Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.metricTypeList.Count)
                             {
                                 Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.MetricType c = Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.metricTypeList[i];
-                                System.Collections.Generic.Stack<int> stack = st;
-                                stack.Pop();
-                                stack.Push(i + 1);
+                                key.Pop();
+                                key.Push(i + 1);
                                 return c();
                             }
                         }
@@ -122,15 +117,14 @@ namespace Dynamics.AX.Application
             public static System.Boolean nextShouldLogEvent(Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept instance)
             {
                 System.Collections.Generic.Stack<int> st = instance.getCocStack("shouldLogEvent");
-                System.Collections.Generic.Stack<int> stack = st;
                 if (st != null)
                 {
                     if (Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.shouldLogEventList != null)
                     {
-                        if (stack.Count != 0)
+                        if (st.Count != 0)
                         {
                             int i;
-                            if ((i = stack.Peek()) < Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.shouldLogEventList.Count)
+                            if ((i = st.Peek()) < Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.shouldLogEventList.Count)
                             {
                                 while (i < shouldLogEventTypeList.Count)
                                 {
@@ -146,15 +140,13 @@ namespace Dynamics.AX.Application
                                 if (i < Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.shouldLogEventList.Count)
                                 {
                                     Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.LogEvent c = Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.shouldLogEventList[i];
-                                    Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept _instance = instance;
-                                    System.Collections.Generic.Stack<int> stack1 = stack;
-                                    stack1.Pop();
-                                    stack1.Push(i + 1);
-                                    return c(_instance);
+                                    st.Pop();
+                                    st.Push(i + 1);
+                                    return c(instance);
                                 }
 
-                                stack.Pop();
-                                stack.Push(i);
+                                st.Pop();
+                                st.Push(i);
                             }
                         }
                     }
@@ -167,15 +159,14 @@ namespace Dynamics.AX.Application
             public static void nextPopulateProperties(Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept instance)
             {
                 System.Collections.Generic.Stack<int> st = instance.getCocStack("populateProperties");
-                System.Collections.Generic.Stack<int> stack = st;
                 if (st != null)
                 {
                     if (Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.populatePropertiesList != null)
                     {
-                        if (stack.Count != 0)
+                        if (st.Count != 0)
                         {
                             int i;
-                            if ((i = stack.Peek()) < Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.populatePropertiesList.Count)
+                            if ((i = st.Peek()) < Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.populatePropertiesList.Count)
                             {
                                 while (i < populatePropertiesTypeList.Count)
                                 {
@@ -191,16 +182,14 @@ namespace Dynamics.AX.Application
                                 if (i < Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.populatePropertiesList.Count)
                                 {
                                     Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.PopulateProperties c = Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.populatePropertiesList[i];
-                                    Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept _instance = instance;
-                                    System.Collections.Generic.Stack<int> stack1 = stack;
-                                    stack1.Pop();
-                                    stack1.Push(i + 1);
-                                    c(_instance);
+                                    st.Pop();
+                                    st.Push(i + 1);
+                                    c(instance);
                                     return;
                                 }
 
-                                stack.Pop();
-                                stack.Push(i);
+                                st.Pop();
+                                st.Push(i);
                             }
                         }
                     }

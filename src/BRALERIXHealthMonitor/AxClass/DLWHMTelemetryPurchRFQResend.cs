@@ -382,22 +382,20 @@ namespace Dynamics.AX.Application
             {
                 System.Collections.Generic.Stack<int> __currentCountStackConstruct = Dynamics.AX.Application.DLWHMTelemetryPurchRFQResend.__method_call_count_recordTL;
                 
-                System.Collections.Generic.Stack<int> currentCountStackConstruct = __currentCountStackConstruct;
                 
                 if (((__currentCountStackConstruct != null) && (constructList != null)))
                 {
-                    if ((currentCountStackConstruct.Count != 0))
+                    if ((__currentCountStackConstruct.Count != 0))
                     {
-                        int index = currentCountStackConstruct.Peek();
+                        int index = __currentCountStackConstruct.Peek();
                         if ((index < constructList.Count))
                         {
                             DLWHMTelemetryPurchRFQResend.DLWHMTelemetryPurchRFQResend_construct_d nextCoCSubscriber = constructList[index];
-                            Dynamics.AX.Application.PurchRFQTable arg0Local = arg0;
                             
                             {
-                                    currentCountStackConstruct.Pop();
-                                    currentCountStackConstruct.Push((index + 1));
-                                    return nextCoCSubscriber(arg0Local);
+                                    __currentCountStackConstruct.Pop();
+                                    __currentCountStackConstruct.Push((index + 1));
+                                    return nextCoCSubscriber(arg0);
                             }
                         }
                     }
@@ -409,20 +407,19 @@ namespace Dynamics.AX.Application
             {
                 System.Collections.Generic.Stack<int> __currentCountStackMetricType = Dynamics.AX.Application.DLWHMTelemetryPurchRFQResend.__method_call_count_record2TL;
                 
-                System.Collections.Generic.Stack<int> currentCountStackMetricType = __currentCountStackMetricType;
                 
                 if (((__currentCountStackMetricType != null) && (metricTypeList != null)))
                 {
-                    if ((currentCountStackMetricType.Count != 0))
+                    if ((__currentCountStackMetricType.Count != 0))
                     {
-                        int index = currentCountStackMetricType.Peek();
+                        int index = __currentCountStackMetricType.Peek();
                         if ((index < metricTypeList.Count))
                         {
                             DLWHMTelemetryPurchRFQResend.DLWHMTelemetryPurchRFQResend_metricType_d nextCoCSubscriber = metricTypeList[index];
                             
                             {
-                                    currentCountStackMetricType.Pop();
-                                    currentCountStackMetricType.Push((index + 1));
+                                    __currentCountStackMetricType.Pop();
+                                    __currentCountStackMetricType.Push((index + 1));
                                     return nextCoCSubscriber();
                             }
                         }
@@ -435,13 +432,12 @@ namespace Dynamics.AX.Application
             {
                 System.Collections.Generic.Stack<int> currentCountStackShouldLogEvent = instance.getMethodCallCountStack("shouldLogEvent");
                 
-                System.Collections.Generic.Stack<int> currentCountStackShouldLogEvent2 = currentCountStackShouldLogEvent;
                 
                 if (((currentCountStackShouldLogEvent != null) && (shouldLogEventList != null)))
                 {
-                    if ((currentCountStackShouldLogEvent2.Count != 0))
+                    if ((currentCountStackShouldLogEvent.Count != 0))
                     {
-                        int i = currentCountStackShouldLogEvent2.Peek();
+                        int i = currentCountStackShouldLogEvent.Peek();
                         while ((i < shouldLogEventTypeList.Count))
                         {
                             if ((instance.GetType().Equals(shouldLogEventTypeList[i]) || instance.GetType().IsSubclassOf(shouldLogEventTypeList[i])))
@@ -452,23 +448,22 @@ namespace Dynamics.AX.Application
                         }
                         if ((i < shouldLogEventList.Count))
                         {
-                            currentCountStackShouldLogEvent2.Pop();
-                            currentCountStackShouldLogEvent2.Push(i);
+                            currentCountStackShouldLogEvent.Pop();
+                            currentCountStackShouldLogEvent.Push(i);
                         }
                         else
                         {
-                            currentCountStackShouldLogEvent2.Pop();
-                            currentCountStackShouldLogEvent2.Push(i);
+                            currentCountStackShouldLogEvent.Pop();
+                            currentCountStackShouldLogEvent.Push(i);
                         }
                         if ((i < shouldLogEventList.Count))
                         {
                             DLWHMTelemetryPurchRFQResend.DLWHMTelemetryPurchRFQResend_shouldLogEvent_d nextCoCSubscriber = shouldLogEventList[i];
-                            DLWHMTelemetryPurchRFQResend instanceLocal = instance;
                             
                             {
-                                    currentCountStackShouldLogEvent2.Pop();
-                                    currentCountStackShouldLogEvent2.Push((i + 1));
-                                    return nextCoCSubscriber(instanceLocal);
+                                    currentCountStackShouldLogEvent.Pop();
+                                    currentCountStackShouldLogEvent.Push((i + 1));
+                                    return nextCoCSubscriber(instance);
                             }
                         }
                     }
@@ -480,13 +475,12 @@ namespace Dynamics.AX.Application
             {
                 System.Collections.Generic.Stack<int> currentCountStackPopulateProperties = instance.getMethodCallCountStack("populateProperties");
                 
-                System.Collections.Generic.Stack<int> currentCountStackPopulateProperties2 = currentCountStackPopulateProperties;
                 
                 if (((currentCountStackPopulateProperties != null) && (populatePropertiesList != null)))
                 {
-                    if ((currentCountStackPopulateProperties2.Count != 0))
+                    if ((currentCountStackPopulateProperties.Count != 0))
                     {
-                        int i = currentCountStackPopulateProperties2.Peek();
+                        int i = currentCountStackPopulateProperties.Peek();
                         while ((i < populatePropertiesTypeList.Count))
                         {
                             if ((instance.GetType().Equals(populatePropertiesTypeList[i]) || instance.GetType().IsSubclassOf(populatePropertiesTypeList[i])))
@@ -497,23 +491,22 @@ namespace Dynamics.AX.Application
                         }
                         if ((i < populatePropertiesList.Count))
                         {
-                            currentCountStackPopulateProperties2.Pop();
-                            currentCountStackPopulateProperties2.Push(i);
+                            currentCountStackPopulateProperties.Pop();
+                            currentCountStackPopulateProperties.Push(i);
                         }
                         else
                         {
-                            currentCountStackPopulateProperties2.Pop();
-                            currentCountStackPopulateProperties2.Push(i);
+                            currentCountStackPopulateProperties.Pop();
+                            currentCountStackPopulateProperties.Push(i);
                         }
                         if ((i < populatePropertiesList.Count))
                         {
                             DLWHMTelemetryPurchRFQResend.DLWHMTelemetryPurchRFQResend_populateProperties_d nextCoCSubscriber = populatePropertiesList[i];
-                            DLWHMTelemetryPurchRFQResend instanceLocal = instance;
                             
                             {
-                                    currentCountStackPopulateProperties2.Pop();
-                                    currentCountStackPopulateProperties2.Push((i + 1));
-                                    nextCoCSubscriber(instanceLocal);
+                                    currentCountStackPopulateProperties.Pop();
+                                    currentCountStackPopulateProperties.Push((i + 1));
+                                    nextCoCSubscriber(instance);
                                     return;
                             }
                         }

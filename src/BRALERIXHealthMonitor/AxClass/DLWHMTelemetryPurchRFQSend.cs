@@ -42,15 +42,15 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (__constructListEnumeratorStack == null)
-                        __constructListEnumeratorStack = new Stack<int>();
-                    __constructListEnumeratorStack.Push(0);
+                    if (__constructHandlerIndices == null)
+                        __constructHandlerIndices = new Stack<int>();
+                    __constructHandlerIndices.Push(0);
                     return DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.construct(null, _purchRFQTable);
                 }
                 finally
                 {
-                    __constructListEnumeratorStack.Pop();
-                    if (__constructListEnumeratorStack.Count <= 0) __constructListEnumeratorStack = null;
+                    __constructHandlerIndices.Pop();
+                    if (__constructHandlerIndices.Count <= 0) __constructHandlerIndices = null;
                 }
             }
             else return DLWHMTelemetryPurchRFQSend.constructCore(_purchRFQTable);
@@ -124,15 +124,15 @@ namespace Dynamics.AX.Application
             {
                 try
                 {
-                    if (__metricTypeListEnumeratorStack == null)
-                        __metricTypeListEnumeratorStack = new Stack<int>();
-                    __metricTypeListEnumeratorStack.Push(0);
+                    if (__metricTypeHandlerIndices == null)
+                        __metricTypeHandlerIndices = new Stack<int>();
+                    __metricTypeHandlerIndices.Push(0);
                     return DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.metricType(null);
                 }
                 finally
                 {
-                    __metricTypeListEnumeratorStack.Pop();
-                    if (__metricTypeListEnumeratorStack.Count <= 0) __metricTypeListEnumeratorStack = null;
+                    __metricTypeHandlerIndices.Pop();
+                    if (__metricTypeHandlerIndices.Count <= 0) __metricTypeHandlerIndices = null;
                 }
             }
             else return DLWHMTelemetryPurchRFQSend.metricTypeCore();
@@ -167,7 +167,7 @@ namespace Dynamics.AX.Application
         
         [SpecialName]
         [DebuggerHidden]
-        public static Stack<int> __constructListEnumeratorStack
+        public static Stack<int> __constructHandlerIndices
         {
             get
             {
@@ -182,7 +182,7 @@ namespace Dynamics.AX.Application
         
         [SpecialName]
         [DebuggerHidden]
-        public static Stack<int> __metricTypeListEnumeratorStack
+        public static Stack<int> __metricTypeHandlerIndices
         {
             get
             {
@@ -389,19 +389,16 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static DLWHMTelemetryPurchRFQSend construct(DLWHMTelemetryPurchRFQSend instance, PurchRFQTable _purchRFQTable)
             {
-                Stack<int> listEnumeratorStack = DLWHMTelemetryPurchRFQSend.__constructListEnumeratorStack;
-                Stack<int> e = listEnumeratorStack;
-                if (listEnumeratorStack != null && DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.constructList != null && e.Count != 0)
+                Stack<int> handlerIndices = DLWHMTelemetryPurchRFQSend.__constructHandlerIndices;
+                if (handlerIndices != null && DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.constructList != null && handlerIndices.Count != 0)
                 {
                     int index;
-                    if ((index = e.Peek()) < DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.constructList.Count)
+                    if ((index = handlerIndices.Peek()) < DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.constructList.Count)
                     {
                         DLWHMTelemetryPurchRFQSend.constructDelegate f = DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.constructList[index];
-                        PurchRFQTable arg0 = _purchRFQTable;
-                        Stack<int> temp0 = e;
-                        temp0.Pop();
-                        temp0.Push(index + 1);
-                        return f(arg0);
+                        handlerIndices.Pop();
+                        handlerIndices.Push(index + 1);
+                        return f(_purchRFQTable);
                     }
                 }
                 return DLWHMTelemetryPurchRFQSend.constructCore(_purchRFQTable);
@@ -409,17 +406,15 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static DLWHMTelemetryType metricType(DLWHMTelemetryPurchRFQSend instance)
             {
-                Stack<int> listEnumeratorStack = DLWHMTelemetryPurchRFQSend.__metricTypeListEnumeratorStack;
-                Stack<int> e = listEnumeratorStack;
-                if (listEnumeratorStack != null && DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.metricTypeList != null && e.Count != 0)
+                Stack<int> handlerIndices = DLWHMTelemetryPurchRFQSend.__metricTypeHandlerIndices;
+                if (handlerIndices != null && DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.metricTypeList != null && handlerIndices.Count != 0)
                 {
                     int index;
-                    if ((index = e.Peek()) < DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.metricTypeList.Count)
+                    if ((index = handlerIndices.Peek()) < DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.metricTypeList.Count)
                     {
                         DLWHMTelemetryPurchRFQSend.metricTypeDelegate f = DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.metricTypeList[index];
-                        Stack<int> temp1 = e;
-                        temp1.Pop();
-                        temp1.Push(index + 1);
+                        handlerIndices.Pop();
+                        handlerIndices.Push(index + 1);
                         return f();
                     }
                 }
@@ -428,12 +423,11 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static bool shouldLogEvent(DLWHMTelemetryPurchRFQSend instance)
             {
-                Stack<int> listEnumeratorStack = instance.addFunctionRecursionCallStack("shouldLogEvent");
-                Stack<int> e = listEnumeratorStack;
-                if (listEnumeratorStack != null && DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.shouldLogEventList != null && e.Count != 0)
+                Stack<int> handlerIndices = instance.addFunctionRecursionCallStack("shouldLogEvent");
+                if (handlerIndices != null && DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.shouldLogEventList != null && handlerIndices.Count != 0)
                 {
                     int index;
-                    if ((index = e.Peek()) < DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.shouldLogEventList.Count)
+                    if ((index = handlerIndices.Peek()) < DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.shouldLogEventList.Count)
                     {
                         for (; index < DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.shouldLogEventTypeList.Count && 
                             !instance.GetType().Equals(DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.shouldLogEventTypeList[index]) && 
@@ -441,17 +435,15 @@ namespace Dynamics.AX.Application
                             index++) ;
                         if (index >= DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.shouldLogEventList.Count)
                         {
-                            e.Pop();
-                            e.Push(index);
+                            handlerIndices.Pop();
+                            handlerIndices.Push(index);
                         }
                         else
                         {
                             DLWHMTelemetryPurchRFQSend.shouldLogEventDelegate f = DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.shouldLogEventList[index];
-                            DLWHMTelemetryPurchRFQSend arg0 = instance;
-                            Stack<int> temp2 = e;
-                            temp2.Pop();
-                            temp2.Push(index + 1);
-                            return f(arg0);
+                            handlerIndices.Pop();
+                            handlerIndices.Push(index + 1);
+                            return f(instance);
                         }
                     }
                 }
@@ -460,12 +452,11 @@ namespace Dynamics.AX.Application
             [DebuggerHidden()]
             public static void populateProperties(DLWHMTelemetryPurchRFQSend instance)
             {
-                Stack<int> listEnumeratorStack = instance.addFunctionRecursionCallStack("populateProperties");
-                Stack<int> e = listEnumeratorStack;
-                if (listEnumeratorStack != null && DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.populatePropertiesList != null && e.Count != 0)
+                Stack<int> handlerIndices = instance.addFunctionRecursionCallStack("populateProperties");
+                if (handlerIndices != null && DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.populatePropertiesList != null && handlerIndices.Count != 0)
                 {
                     int index;
-                    if ((index = e.Peek()) < DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.populatePropertiesList.Count)
+                    if ((index = handlerIndices.Peek()) < DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.populatePropertiesList.Count)
                     {
                         for (; index < DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.populatePropertiesTypeList.Count && 
                             !instance.GetType().Equals(DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.populatePropertiesTypeList[index]) && 
@@ -473,17 +464,15 @@ namespace Dynamics.AX.Application
                             index++) ;
                         if (index >= DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.populatePropertiesList.Count)
                         {
-                            e.Pop();
-                            e.Push(index);
+                            handlerIndices.Pop();
+                            handlerIndices.Push(index);
                         }
                         else
                         {
                             DLWHMTelemetryPurchRFQSend.populatePropertiesDelegate f = DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.populatePropertiesList[index];
-                            DLWHMTelemetryPurchRFQSend arg0 = instance;
-                            Stack<int> temp3 = e;
-                            temp3.Pop();
-                            temp3.Push(index + 1);
-                            f(arg0);
+                            handlerIndices.Pop();
+                            handlerIndices.Push(index + 1);
+                            f(instance);
                             return;
                         }
                     }

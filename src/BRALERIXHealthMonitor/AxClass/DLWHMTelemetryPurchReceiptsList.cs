@@ -371,43 +371,36 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DLWHMTelemetryPurchReceiptsList nextConstruct(DLWHMTelemetryPurchReceiptsList instance, PurchTable arg0)
             {
-                Stack<int> stack = __constructExecutionCount;
-                Stack<int> stack2 = stack;
-                if (stack == null || constructList == null || stack2.Count == 0)
+                if (__constructExecutionCount == null || constructList == null || __constructExecutionCount.Count == 0)
                 {
                     return constructCore(arg0);
                 }
                 int num;
-                if ((num = stack2.Peek()) >= constructList.Count)
+                if ((num = __constructExecutionCount.Peek()) >= constructList.Count)
                 {
                     return constructCore(arg0);
                 }
                 XppDel_DLWHMTelemetryPurchReceiptsList_construct xppDel_DLWHMTelemetryPurchReceiptsList_construct = constructList[num];
-                PurchTable purchTable = arg0;
-                Stack<int> stack3 = stack2;
-                stack3.Pop();
-                stack3.Push(num + 1);
-                return xppDel_DLWHMTelemetryPurchReceiptsList_construct(purchTable);
+                __constructExecutionCount.Pop();
+                __constructExecutionCount.Push(num + 1);
+                return xppDel_DLWHMTelemetryPurchReceiptsList_construct(arg0);
             }
 
             [DebuggerHidden]
             public static DLWHMTelemetryType nextMetricType(DLWHMTelemetryPurchReceiptsList instance)
             {
-                Stack<int> stack = __metricTypeExecutionCount;
-                Stack<int> stack2 = stack;
-                if (stack == null || metricTypeList == null || stack2.Count == 0)
+                if (__metricTypeExecutionCount == null || metricTypeList == null || __metricTypeExecutionCount.Count == 0)
                 {
                     return metricTypeCore();
                 }
                 int num;
-                if ((num = stack2.Peek()) >= metricTypeList.Count)
+                if ((num = __metricTypeExecutionCount.Peek()) >= metricTypeList.Count)
                 {
                     return metricTypeCore();
                 }
                 XppDel_DLWHMTelemetryPurchReceiptsList_metricType xppDel_DLWHMTelemetryPurchReceiptsList_metricType = metricTypeList[num];
-                Stack<int> stack3 = stack2;
-                stack3.Pop();
-                stack3.Push(num + 1);
+                __metricTypeExecutionCount.Pop();
+                __metricTypeExecutionCount.Push(num + 1);
                 return xppDel_DLWHMTelemetryPurchReceiptsList_metricType();
             }
 
@@ -415,12 +408,11 @@ namespace Dynamics.AX.Application
             public static bool nextShouldLogEvent(DLWHMTelemetryPurchReceiptsList instance)
             {
                 Stack<int> stack = instance.__getExecutionCount("shouldLogEvent");
-                Stack<int> stack2 = stack;
-                if (stack == null || shouldLogEventList == null || stack2.Count == 0)
+                if (stack == null || shouldLogEventList == null || stack.Count == 0)
                 {
                     return instance.shouldLogEventCore();
                 }
-                int i = stack2.Peek();
+                int i = stack.Peek();
                 if (i < shouldLogEventList.Count)
                 {
                     while (true)
@@ -439,14 +431,12 @@ namespace Dynamics.AX.Application
                     if (i < shouldLogEventList.Count)
                     {
                         XppDel_DLWHMTelemetryPurchReceiptsList_shouldLogEvent xppDel_DLWHMTelemetryPurchReceiptsList_shouldLogEvent = shouldLogEventList[i];
-                        DLWHMTelemetryPurchReceiptsList dLWHMTelemetryPurchReceiptsList = instance;
-                        Stack<int> stack3 = stack2;
-                        stack3.Pop();
-                        stack3.Push(i + 1);
-                        return xppDel_DLWHMTelemetryPurchReceiptsList_shouldLogEvent(dLWHMTelemetryPurchReceiptsList);
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        return xppDel_DLWHMTelemetryPurchReceiptsList_shouldLogEvent(instance);
                     }
-                    stack2.Pop();
-                    stack2.Push(i);
+                    stack.Pop();
+                    stack.Push(i);
                 }
                 return instance.shouldLogEventCore();
             }
@@ -455,13 +445,12 @@ namespace Dynamics.AX.Application
             public static void nextPopulateProperties(DLWHMTelemetryPurchReceiptsList instance)
             {
                 Stack<int> stack = instance.__getExecutionCount("populateProperties");
-                Stack<int> stack2 = stack;
-                if (stack == null || populatePropertiesList == null || stack2.Count == 0)
+                if (stack == null || populatePropertiesList == null || stack.Count == 0)
                 {
                     instance.populatePropertiesCore();
                     return;
                 }
-                int i = stack2.Peek();
+                int i = stack.Peek();
                 if (i < populatePropertiesList.Count)
                 {
                     while (true)
@@ -480,15 +469,13 @@ namespace Dynamics.AX.Application
                     if (i < populatePropertiesList.Count)
                     {
                         XppDel_DLWHMTelemetryPurchReceiptsList_populateProperties xppDel_DLWHMTelemetryPurchReceiptsList_populateProperties = populatePropertiesList[i];
-                        DLWHMTelemetryPurchReceiptsList dLWHMTelemetryPurchReceiptsList = instance;
-                        Stack<int> stack3 = stack2;
-                        stack3.Pop();
-                        stack3.Push(i + 1);
-                        xppDel_DLWHMTelemetryPurchReceiptsList_populateProperties(dLWHMTelemetryPurchReceiptsList);
+                        stack.Pop();
+                        stack.Push(i + 1);
+                        xppDel_DLWHMTelemetryPurchReceiptsList_populateProperties(instance);
                         return;
                     }
-                    stack2.Pop();
-                    stack2.Push(i);
+                    stack.Pop();
+                    stack.Push(i);
                 }
                 instance.populatePropertiesCore();
             }

@@ -364,19 +364,16 @@ namespace Dynamics.AX.Application
             public static DLWHMTelemetryReport constructNext(DLWHMTelemetryReport instance,string arg0,bool arg1,SrsPrintDestinationSettings arg2,SysOperationExecutionMode arg3)
             {
                 System.Collections.Generic.Stack<int> eventIndex =  DLWHMTelemetryReport.getConstructEventIndex();
-                var prologueMethodIndexNullable = eventIndex;
-                if (prologueMethodIndexNullable != null && constructList!=null)
+                if (eventIndex != null && constructList!=null)
                 {
-                    System.Collections.Generic.Stack<int> prologueMethodIndex = prologueMethodIndexNullable;
-                    if (prologueMethodIndex.Count!=0)
+                    if (eventIndex.Count!=0)
                             {
-                        int i = prologueMethodIndex.Peek();
+                        int i = eventIndex.Peek();
                         if (i< constructList.Count)
                         {
                             DLWHMTelemetryReport.ConstructDelegate prologueDelegate = constructList[i];
-                            System.Collections.Generic.Stack<int> prologueEventIndex = prologueMethodIndex;
-                            prologueEventIndex.Pop();
-                            prologueEventIndex.Push(i + 1);
+                            eventIndex.Pop();
+                            eventIndex.Push(i + 1);
                             return prologueDelegate(arg0,arg1,arg2,arg3
                             );
                         }
@@ -389,19 +386,16 @@ namespace Dynamics.AX.Application
             public static DLWHMTelemetryType metricTypeNext(DLWHMTelemetryReport instance)
             {
                 System.Collections.Generic.Stack<int> eventIndex =  DLWHMTelemetryReport.getMetricTypeEventIndex();
-                var prologueMethodIndexNullable = eventIndex;
-                if (prologueMethodIndexNullable != null && metricTypeList!=null)
+                if (eventIndex != null && metricTypeList!=null)
                 {
-                    System.Collections.Generic.Stack<int> prologueMethodIndex = prologueMethodIndexNullable;
-                    if (prologueMethodIndex.Count!=0)
+                    if (eventIndex.Count!=0)
                             {
-                        int i = prologueMethodIndex.Peek();
+                        int i = eventIndex.Peek();
                         if (i< metricTypeList.Count)
                         {
                             DLWHMTelemetryReport.MetricTypeDelegate prologueDelegate = metricTypeList[i];
-                            System.Collections.Generic.Stack<int> prologueEventIndex = prologueMethodIndex;
-                            prologueEventIndex.Pop();
-                            prologueEventIndex.Push(i + 1);
+                            eventIndex.Pop();
+                            eventIndex.Push(i + 1);
                             return prologueDelegate();
                         }
                     }
@@ -412,29 +406,25 @@ namespace Dynamics.AX.Application
             public static bool shouldLogEventNext(DLWHMTelemetryReport instance)
             {
                 System.Collections.Generic.Stack<int> eventIndex = instance.getEventIndex("shouldLogEvent");
-                var prologueMethodIndexNullable = eventIndex;
-                if (prologueMethodIndexNullable != null && shouldLogEventList!=null)
+                if (eventIndex != null && shouldLogEventList!=null)
                 {
-                    System.Collections.Generic.Stack<int> prologueMethodIndex = prologueMethodIndexNullable;
-                    if (prologueMethodIndex.Count!=0)
+                    if (eventIndex.Count!=0)
                             {
-                        int i = prologueMethodIndex.Peek();
+                        int i = eventIndex.Peek();
                         if (i< shouldLogEventList.Count)
                         {
                             while (i < shouldLogEventTypeList.Count && !(instance.GetType().Equals(shouldLogEventTypeList[i]) || instance.GetType().IsSubclassOf(shouldLogEventTypeList[i])))i++;
                             if (i >= shouldLogEventList.Count)
                             {
-                                prologueMethodIndex.Pop();
-                                prologueMethodIndex.Push(i);
+                                eventIndex.Pop();
+                                eventIndex.Push(i);
                             }
                             else
                             {
                                 DLWHMTelemetryReport.ShouldLogEventDelegate prologueDelegate = shouldLogEventList[i];
-                                DLWHMTelemetryReport prologueParam0 = instance;
-                                System.Collections.Generic.Stack<int> prologueEventIndex = prologueMethodIndex;
-                                prologueEventIndex.Pop();
-                                prologueEventIndex.Push(i + 1);
-                                return prologueDelegate(prologueParam0);
+                                eventIndex.Pop();
+                                eventIndex.Push(i + 1);
+                                return prologueDelegate(instance);
                             }
                         }
                     }
@@ -445,29 +435,25 @@ namespace Dynamics.AX.Application
             public static void populatePropertiesNext(DLWHMTelemetryReport instance)
             {
                 System.Collections.Generic.Stack<int> eventIndex = instance.getEventIndex("populateProperties");
-                var prologueMethodIndexNullable = eventIndex;
-                if (prologueMethodIndexNullable != null && populatePropertiesList!=null)
+                if (eventIndex != null && populatePropertiesList!=null)
                 {
-                    System.Collections.Generic.Stack<int> prologueMethodIndex = prologueMethodIndexNullable;
-                    if (prologueMethodIndex.Count!=0)
+                    if (eventIndex.Count!=0)
                             {
-                        int i = prologueMethodIndex.Peek();
+                        int i = eventIndex.Peek();
                         if (i< populatePropertiesList.Count)
                         {
                             while (i < populatePropertiesTypeList.Count && !(instance.GetType().Equals(populatePropertiesTypeList[i]) || instance.GetType().IsSubclassOf(populatePropertiesTypeList[i])))i++;
                             if (i >= populatePropertiesList.Count)
                             {
-                                prologueMethodIndex.Pop();
-                                prologueMethodIndex.Push(i);
+                                eventIndex.Pop();
+                                eventIndex.Push(i);
                             }
                             else
                             {
                                 DLWHMTelemetryReport.PopulatePropertiesDelegate prologueDelegate = populatePropertiesList[i];
-                                DLWHMTelemetryReport prologueParam0 = instance;
-                                System.Collections.Generic.Stack<int> prologueEventIndex = prologueMethodIndex;
-                                prologueEventIndex.Pop();
-                                prologueEventIndex.Push(i + 1);
-                                prologueDelegate(prologueParam0);
+                                eventIndex.Pop();
+                                eventIndex.Push(i + 1);
+                                prologueDelegate(instance);
                                 return;
                             }
                         }

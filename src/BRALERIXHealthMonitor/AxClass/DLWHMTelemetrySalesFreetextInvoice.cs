@@ -400,17 +400,15 @@ namespace Dynamics.AX.Application
             public static DLWHMTelemetrySalesFreetextInvoice nextConstruct(DLWHMTelemetrySalesFreetextInvoice instance, SalesTable arg0)
             {
                 var stack = DLWHMTelemetrySalesFreetextInvoice.getConstructStack();
-                Stack<int> position = stack;
-                if (stack != null && constructList != null && (position.Count != 0))
+                if (stack != null && constructList != null && (stack.Count != 0))
                 {
                     int index;
-                    if ((index = position.Peek()) < constructList.Count)
+                    if ((index = stack.Peek()) < constructList.Count)
                     {
                         var r = constructList[index];
-                        SalesTable cachedArg0 = arg0;
                         stack.Pop();
                         stack.Push(index + 1);
-                        DLWHMTelemetrySalesFreetextInvoice retVal = r(cachedArg0);
+                        DLWHMTelemetrySalesFreetextInvoice retVal = r(arg0);
                         return retVal;
                     }
                 }
@@ -421,11 +419,10 @@ namespace Dynamics.AX.Application
             public static DLWHMTelemetryType nextMetricType(DLWHMTelemetrySalesFreetextInvoice instance)
             {
                 var stack = DLWHMTelemetrySalesFreetextInvoice.getMetricTypeStack();
-                Stack<int> position = stack;
-                if (stack != null && metricTypeList != null && (position.Count != 0))
+                if (stack != null && metricTypeList != null && (stack.Count != 0))
                 {
                     int index;
-                    if ((index = position.Peek()) < metricTypeList.Count)
+                    if ((index = stack.Peek()) < metricTypeList.Count)
                     {
                         var r = metricTypeList[index];
                         stack.Pop();
@@ -441,11 +438,10 @@ namespace Dynamics.AX.Application
             public static bool nextShouldLogEvent(DLWHMTelemetrySalesFreetextInvoice instance)
             {
                 var stack = instance.getCocStack("shouldLogEvent");
-                Stack<int> position = stack;
-                if (stack != null && shouldLogEventList != null && (position.Count != 0))
+                if (stack != null && shouldLogEventList != null && (stack.Count != 0))
                 {
                     int index;
-                    if ((index = position.Peek()) < shouldLogEventList.Count)
+                    if ((index = stack.Peek()) < shouldLogEventList.Count)
                     {
                         while (index < shouldLogEventTypeList.Count)
                         {
@@ -458,16 +454,15 @@ namespace Dynamics.AX.Application
                         }
                         if (index >= shouldLogEventList.Count)
                         {
-                            position.Pop();
-                            position.Push(index);
+                            stack.Pop();
+                            stack.Push(index);
                         }
                         else
                         {
                             var r = shouldLogEventList[index];
-                            DLWHMTelemetrySalesFreetextInvoice cachedInstance = instance;
                             stack.Pop();
                             stack.Push(index + 1);
-                            bool retVal = r(cachedInstance);
+                            bool retVal = r(instance);
                             return retVal;
                         }
                     }
@@ -479,11 +474,10 @@ namespace Dynamics.AX.Application
             public static void nextPopulateProperties(DLWHMTelemetrySalesFreetextInvoice instance)
             {
                 var stack = instance.getCocStack("populateProperties");
-                Stack<int> position = stack;
-                if (stack != null && populatePropertiesList != null && (position.Count != 0))
+                if (stack != null && populatePropertiesList != null && (stack.Count != 0))
                 {
                     int index;
-                    if ((index = position.Peek()) < populatePropertiesList.Count)
+                    if ((index = stack.Peek()) < populatePropertiesList.Count)
                     {
                         while (index < populatePropertiesTypeList.Count)
                         {
@@ -496,16 +490,15 @@ namespace Dynamics.AX.Application
                         }
                         if (index >= populatePropertiesList.Count)
                         {
-                            position.Pop();
-                            position.Push(index);
+                            stack.Pop();
+                            stack.Push(index);
                         }
                         else
                         {
                             var r = populatePropertiesList[index];
-                            DLWHMTelemetrySalesFreetextInvoice cachedInstance = instance;
                             stack.Pop();
                             stack.Push(index + 1);
-                            r(cachedInstance);
+                            r(instance);
                             return ;
                         }
                     }

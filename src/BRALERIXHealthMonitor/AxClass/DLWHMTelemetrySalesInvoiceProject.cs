@@ -406,11 +406,10 @@ namespace Dynamics.AX.Application
                         if((instancesIndex < constructList.Count))
                         {
                             CoC_construct_Type methodDelegate = constructList[instancesIndex];
-                            SalesTable _param0 = param0;
                             global::System.Collections.Generic.Stack<int> frame = stackForCoC;
                             frame.Pop();
                             frame.Push((instancesIndex + 1));
-                            return methodDelegate(_param0);
+                            return methodDelegate(param0);
                         }
                     }
                 }
@@ -469,11 +468,10 @@ namespace Dynamics.AX.Application
                             else
                             {
                                 CoC_shouldLogEvent_Type methodDelegate = shouldLogEventList[nextInvocation];
-                                DLWHMTelemetrySalesInvoiceProject _instance = instance;
                                 global::System.Collections.Generic.Stack<int> frame = localsForCoC;
                                 frame.Pop();
                                 frame.Push((nextInvocation + 1));
-                                return methodDelegate(_instance);
+                                return methodDelegate(instance);
                             }
                         }
                     }
@@ -510,11 +508,10 @@ namespace Dynamics.AX.Application
                             else
                             {
                                 CoC_populateProperties_Type methodDelegate = populatePropertiesList[nextInvocation];
-                                DLWHMTelemetrySalesInvoiceProject _instance = instance;
                                 global::System.Collections.Generic.Stack<int> frame = localsForCoC;
                                 frame.Pop();
                                 frame.Push((nextInvocation + 1));
-                                methodDelegate(_instance);
+                                methodDelegate(instance);
                                 return;
                             }
                         }

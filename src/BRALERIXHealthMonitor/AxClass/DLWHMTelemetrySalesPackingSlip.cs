@@ -45,13 +45,12 @@ namespace Dynamics.AX.Application
                     if ((executionIndex = __Stack.Peek()) < constructList.Count)
                     {
                         constructDelegate nextInChain = constructList[executionIndex];
-                        SalesTable __arg0 = arg0;
                         var __oldStackFrame = __Stack;
                         {
                             __oldStackFrame.Pop();
                             __oldStackFrame.Push(executionIndex + 1);
                         }
-                        return nextInChain(__arg0);
+                        return nextInChain(arg0);
                     }
                 }
                 return DLWHMTelemetrySalesPackingSlip.constructCore(arg0);
@@ -99,13 +98,12 @@ namespace Dynamics.AX.Application
                         if (executionIndex < shouldLogEventList.Count)
                         {
                             shouldLogEventDelegate nextInChain = shouldLogEventList[executionIndex];
-                            DLWHMTelemetrySalesPackingSlip __instance = instance;
                             var __oldStackFrame = __Stack;
                             {
                                 __oldStackFrame.Pop();
                                 __oldStackFrame.Push(executionIndex + 1);
                             }
-                            return nextInChain(__instance);
+                            return nextInChain(instance);
                         }
                         else
                         {
@@ -136,13 +134,12 @@ namespace Dynamics.AX.Application
                         if (executionIndex < populatePropertiesList.Count)
                         {
                             populatePropertiesDelegate nextInChain = populatePropertiesList[executionIndex];
-                            DLWHMTelemetrySalesPackingSlip __instance = instance;
                             var __oldStackFrame = __Stack;
                             {
                                 __oldStackFrame.Pop();
                                 __oldStackFrame.Push(executionIndex + 1);
                             }
-                            nextInChain(__instance);
+                            nextInChain(instance);
                             return;
                         }
                         else

@@ -374,18 +374,15 @@ namespace Dynamics.AX.Application
             public static DLWHMTelemetrySalesPickingList constructNext(DLWHMTelemetrySalesPickingList instance, SalesTable arg0)
             {
                 System.Collections.Generic.Stack<int> stack = DLWHMTelemetrySalesPickingList.getConstructChainStack();
-                System.Collections.Generic.Stack<int> chain = stack;
-                if (((stack != null) && (constructList != null)) && (chain.Count != 0))
+                if (((stack != null) && (constructList != null)) && (stack.Count != 0))
                 {
                     int index;
-                    if ((index = chain.Peek()) < constructList.Count)
+                    if ((index = stack.Peek()) < constructList.Count)
                     {
                         DLWHMTelemetrySalesPickingList.ConstructDelegate next = constructList[index];
-                        SalesTable salesTableArg = arg0;
-                        System.Collections.Generic.Stack<int> chainStack = chain;
-                        chainStack.Pop();
-                        chainStack.Push(index + 1);
-                        return next(salesTableArg);
+                        stack.Pop();
+                        stack.Push(index + 1);
+                        return next(arg0);
                     }
                 }
                 return DLWHMTelemetrySalesPickingList.constructBody(arg0);
@@ -395,16 +392,14 @@ namespace Dynamics.AX.Application
             public static DLWHMTelemetryType metricTypeNext(DLWHMTelemetrySalesPickingList instance)
             {
                 System.Collections.Generic.Stack<int> stack = DLWHMTelemetrySalesPickingList.getMetricTypeChainStack();
-                System.Collections.Generic.Stack<int> chain = stack;
-                if (((stack != null) && (metricTypeList != null)) && (chain.Count != 0))
+                if (((stack != null) && (metricTypeList != null)) && (stack.Count != 0))
                 {
                     int index;
-                    if ((index = chain.Peek()) < metricTypeList.Count)
+                    if ((index = stack.Peek()) < metricTypeList.Count)
                     {
                         DLWHMTelemetrySalesPickingList.MetricTypeDelegate next = metricTypeList[index];
-                        System.Collections.Generic.Stack<int> chainStack = chain;
-                        chainStack.Pop();
-                        chainStack.Push(index + 1);
+                        stack.Pop();
+                        stack.Push(index + 1);
                         return next();
                     }
                 }
@@ -415,9 +410,8 @@ namespace Dynamics.AX.Application
             public static bool shouldLogEventNext(DLWHMTelemetrySalesPickingList instance)
             {
                 System.Collections.Generic.Stack<int> stack = instance.getChainStack("shouldLogEvent");
-                System.Collections.Generic.Stack<int> chain = stack;
                 int index;
-                if (((stack != null) && (shouldLogEventList != null)) && (chain.Count != 0) && ((index = chain.Peek()) < shouldLogEventList.Count))
+                if (((stack != null) && (shouldLogEventList != null)) && (stack.Count != 0) && ((index = stack.Peek()) < shouldLogEventList.Count))
                 {
                     while (index < shouldLogEventTypeList.Count)
                     {
@@ -429,17 +423,15 @@ namespace Dynamics.AX.Application
                     }
                     if (index >= shouldLogEventList.Count)
                     {
-                        chain.Pop();
-                        chain.Push(index);
+                        stack.Pop();
+                        stack.Push(index);
                     }
                     else
                     {
                         DLWHMTelemetrySalesPickingList.ShouldLogEventDelegate next = shouldLogEventList[index];
-                        DLWHMTelemetrySalesPickingList target = instance;
-                        System.Collections.Generic.Stack<int> chainStack = chain;
-                        chainStack.Pop();
-                        chainStack.Push(index + 1);
-                        return next(target);
+                        stack.Pop();
+                        stack.Push(index + 1);
+                        return next(instance);
                     }
                 }
                 return instance.shouldLogEventBody();
@@ -449,9 +441,8 @@ namespace Dynamics.AX.Application
             public static void populatePropertiesNext(DLWHMTelemetrySalesPickingList instance)
             {
                 System.Collections.Generic.Stack<int> stack = instance.getChainStack("populateProperties");
-                System.Collections.Generic.Stack<int> chain = stack;
                 int index;
-                if (((stack != null) && (populatePropertiesList != null)) && (chain.Count != 0) && ((index = chain.Peek()) < populatePropertiesList.Count))
+                if (((stack != null) && (populatePropertiesList != null)) && (stack.Count != 0) && ((index = stack.Peek()) < populatePropertiesList.Count))
                 {
                     while (index < populatePropertiesTypeList.Count)
                     {
@@ -463,17 +454,15 @@ namespace Dynamics.AX.Application
                     }
                     if (index >= populatePropertiesList.Count)
                     {
-                        chain.Pop();
-                        chain.Push(index);
+                        stack.Pop();
+                        stack.Push(index);
                     }
                     else
                     {
                         DLWHMTelemetrySalesPickingList.PopulatePropertiesDelegate next = populatePropertiesList[index];
-                        DLWHMTelemetrySalesPickingList target = instance;
-                        System.Collections.Generic.Stack<int> chainStack = chain;
-                        chainStack.Pop();
-                        chainStack.Push(index + 1);
-                        next(target);
+                        stack.Pop();
+                        stack.Push(index + 1);
+                        next(instance);
                         return;
                     }
                 }
