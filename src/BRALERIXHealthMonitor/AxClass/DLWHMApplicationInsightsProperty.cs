@@ -250,11 +250,11 @@ instance,
 [ In] string _value,
 [ In] SysApplicationInsightsComplianceDataType _dataType)
 {
-	Stack<int> NextIndex = DLWHMApplicationInsightsProperty._ConstructNextIndex;
-	if (NextIndex != null && constructList != null && NextIndex.Count > 0)
+	Stack<int> handlerIndices = DLWHMApplicationInsightsProperty._ConstructNextIndex;
+	if (handlerIndices != null && constructList != null && handlerIndices.Count > 0)
 	{
 		int nextInterceptorIndex;
-		nextInterceptorIndex = NextIndex.Peek();
+		nextInterceptorIndex = handlerIndices.Peek();
 		if (nextInterceptorIndex < constructList.Count)
 		{
 			ConstructDelegate
@@ -265,8 +265,8 @@ instance,
 				_valueInner = _value;
 			SysApplicationInsightsComplianceDataType
 				_dataTypeInner = _dataType;
-			NextIndex.Pop();
-			NextIndex.Push(nextInterceptorIndex + 1);
+			handlerIndices.Pop();
+			handlerIndices.Push(nextInterceptorIndex + 1);
 			return nextInterceptor(_keyInner, _valueInner, _dataTypeInner);
 		}
 	}
@@ -280,27 +280,27 @@ public static object[] _initialize(
 [ In] DLWHMApplicationInsightsProperty
 instance)
 {
-	Stack<int> NextIndex = instance._getNextIndexFor("initialize");
-	if (NextIndex != null && initializeList != null && NextIndex.Count > 0)
+	Stack<int> handlerIndices = instance._getNextIndexFor("initialize");
+	if (handlerIndices != null && initializeList != null && handlerIndices.Count > 0)
 	{
 		int nextInterceptorIndex;
-		nextInterceptorIndex = NextIndex.Peek();
+		nextInterceptorIndex = handlerIndices.Peek();
 		if (nextInterceptorIndex < initializeList.Count)
 		{
 			while (nextInterceptorIndex < initializeTypeList.Count && !instance.GetType().Equals(initializeTypeList[nextInterceptorIndex]) && !instance.GetType().IsSubclassOf(initializeTypeList[nextInterceptorIndex]))
 				nextInterceptorIndex++;
 			if (nextInterceptorIndex >= initializeList.Count)
 			{
-				NextIndex.Pop();
-				NextIndex.Push(nextInterceptorIndex);
+				handlerIndices.Pop();
+				handlerIndices.Push(nextInterceptorIndex);
 				return instance._initialize();
 			}
 			InitializeDelegate
 				nextInterceptor = initializeList[nextInterceptorIndex];
 			DLWHMApplicationInsightsProperty
 				instanceInner = instance;
-			NextIndex.Pop();
-			NextIndex.Push(nextInterceptorIndex + 1);
+			handlerIndices.Pop();
+			handlerIndices.Push(nextInterceptorIndex + 1);
 			return nextInterceptor(instanceInner);
 		}
 	}

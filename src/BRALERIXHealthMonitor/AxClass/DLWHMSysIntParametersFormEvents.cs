@@ -52,13 +52,13 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void nextSysIntParameters_OnInitializing(DLWHMSysIntParametersFormEvents instance, xFormRun arg0, FormEventArgs arg1)
             {
-                System.Collections.Generic.Stack<int> current = DLWHMSysIntParametersFormEvents.getSysIntParameters_OnInitializingStack();
+                System.Collections.Generic.Stack<int> handlerIndices = DLWHMSysIntParametersFormEvents.getSysIntParameters_OnInitializingStack();
                 Int32 index;
-                if (current != null && SysIntParameters_OnInitializingList != null && current.Count != 0 && (index = current.Peek()) < SysIntParameters_OnInitializingList.Count)
+                if (handlerIndices != null && SysIntParameters_OnInitializingList != null && handlerIndices.Count != 0 && (index = handlerIndices.Peek()) < SysIntParameters_OnInitializingList.Count)
                 {
                     DLWHMSysIntParametersFormEvents.SysIntParameters_OnInitializingDelegate handler = SysIntParameters_OnInitializingList[index];
-                    current.Pop();
-                    current.Push(index + 1);
+                    handlerIndices.Pop();
+                    handlerIndices.Push(index + 1);
                     handler.Invoke(arg0, arg1);
                 }
                 else
@@ -70,13 +70,13 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void nextDLWHMSettings_OnPageActivated(DLWHMSysIntParametersFormEvents instance, FormControl arg0, FormControlEventArgs arg1)
             {
-                System.Collections.Generic.Stack<int> current = DLWHMSysIntParametersFormEvents.getDLWHMSettings_OnPageActivatedStack();
+                System.Collections.Generic.Stack<int> handlerIndices = DLWHMSysIntParametersFormEvents.getDLWHMSettings_OnPageActivatedStack();
                 Int32 index;
-                if (current != null && DLWHMSettings_OnPageActivatedList != null && current.Count != 0 && (index = current.Peek()) < DLWHMSettings_OnPageActivatedList.Count)
+                if (handlerIndices != null && DLWHMSettings_OnPageActivatedList != null && handlerIndices.Count != 0 && (index = handlerIndices.Peek()) < DLWHMSettings_OnPageActivatedList.Count)
                 {
                     DLWHMSysIntParametersFormEvents.DLWHMSettings_OnPageActivatedDelegate handler = DLWHMSettings_OnPageActivatedList[index];
-                    current.Pop();
-                    current.Push(index + 1);
+                    handlerIndices.Pop();
+                    handlerIndices.Push(index + 1);
                     handler.Invoke(arg0, arg1);
                 }
                 else

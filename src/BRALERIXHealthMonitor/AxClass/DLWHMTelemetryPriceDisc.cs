@@ -267,15 +267,15 @@ namespace Dynamics.AX.Application
                 return this.shouldLogEventCore();
             }
 
-            System.Collections.Generic.Stack<int> evet__async_execution_context = default;
+            System.Collections.Generic.Stack<int> handlerIndices = default;
 
             try
             {
-                evet__async_execution_context = this.getExecutionContext
+                handlerIndices = this.getExecutionContext
                 (
                     "shouldLogEvent"
                 );
-                evet__async_execution_context.Push(0);
+                handlerIndices.Push(0);
 
                 return DLWHMTelemetryPriceDiscCoCHelper.nextShouldLogEvent
                 (
@@ -284,8 +284,8 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                evet__async_execution_context.Pop();
-                if (evet__async_execution_context.Count <= 0)
+                handlerIndices.Pop();
+                if (handlerIndices.Count <= 0)
                 {
                     this.removeExecutionContext
                     (
@@ -340,15 +340,15 @@ namespace Dynamics.AX.Application
                 return;
             }
 
-            System.Collections.Generic.Stack<int> evet__async_execution_context = default;
+            System.Collections.Generic.Stack<int> handlerIndices = default;
 
             try
             {
-                evet__async_execution_context = this.getExecutionContext
+                handlerIndices = this.getExecutionContext
                 (
                     "populateProperties"
                 );
-                evet__async_execution_context.Push(0);
+                handlerIndices.Push(0);
 
                 DLWHMTelemetryPriceDiscCoCHelper.nextPopulateProperties
                 (
@@ -357,8 +357,8 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                evet__async_execution_context.Pop();
-                if (evet__async_execution_context.Count <= 0)
+                handlerIndices.Pop();
+                if (handlerIndices.Count <= 0)
                 {
                     this.removeExecutionContext
                     (
@@ -433,19 +433,19 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static DLWHMTelemetryPriceDisc nextConstruct(DLWHMTelemetryPriceDisc instance, PriceDisc_Price arg0, RetailOrderCalculator arg1, ModuleInventPurchSales arg2)
             {
-                System.Collections.Generic.Stack<int> evet__async_execution_context = DLWHMTelemetryPriceDisc.getConstructContext();
+                System.Collections.Generic.Stack<int> handlerIndices = DLWHMTelemetryPriceDisc.getConstructContext();
 
-                if (evet__async_execution_context != null && DLWHMTelemetryPriceDiscCoCHelper.constructList != null && evet__async_execution_context.Count != 0)
+                if (handlerIndices != null && DLWHMTelemetryPriceDiscCoCHelper.constructList != null && handlerIndices.Count != 0)
                 {
-                    int index = evet__async_execution_context.Peek();
+                    int index = handlerIndices.Peek();
 
                     if (index < DLWHMTelemetryPriceDiscCoCHelper.constructList.Count)
                     {
                         DLWHMTelemetryPriceDisc.ConstructDelegate next = DLWHMTelemetryPriceDiscCoCHelper.constructList[index];
 
-                        evet__async_execution_context.Pop();
+                        handlerIndices.Pop();
 
-                        evet__async_execution_context.Push(index + 1);
+                        handlerIndices.Push(index + 1);
 
                         return next
                         (
@@ -466,19 +466,19 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static DLWHMTelemetryType nextMetricType(DLWHMTelemetryPriceDisc instance)
             {
-                System.Collections.Generic.Stack<int> evet__async_execution_context = DLWHMTelemetryPriceDisc.getMetricTypeContext();
+                System.Collections.Generic.Stack<int> handlerIndices = DLWHMTelemetryPriceDisc.getMetricTypeContext();
 
-                if (evet__async_execution_context != null && DLWHMTelemetryPriceDiscCoCHelper.metricTypeList != null && evet__async_execution_context.Count != 0)
+                if (handlerIndices != null && DLWHMTelemetryPriceDiscCoCHelper.metricTypeList != null && handlerIndices.Count != 0)
                 {
-                    int index = evet__async_execution_context.Peek();
+                    int index = handlerIndices.Peek();
 
                     if (index < DLWHMTelemetryPriceDiscCoCHelper.metricTypeList.Count)
                     {
                         DLWHMTelemetryPriceDisc.MetricTypeDelegate next = DLWHMTelemetryPriceDiscCoCHelper.metricTypeList[index];
 
-                        evet__async_execution_context.Pop();
+                        handlerIndices.Pop();
 
-                        evet__async_execution_context.Push(index + 1);
+                        handlerIndices.Push(index + 1);
 
                         return next
                         (
@@ -491,14 +491,14 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static bool nextShouldLogEvent(DLWHMTelemetryPriceDisc instance)
             {
-                System.Collections.Generic.Stack<int> evet__async_execution_context = instance.getExecutionContext
+                System.Collections.Generic.Stack<int> handlerIndices = instance.getExecutionContext
                 (
                     "shouldLogEvent"
                 );
 
-                if (evet__async_execution_context != null && DLWHMTelemetryPriceDiscCoCHelper.shouldLogEventList != null && evet__async_execution_context.Count != 0)
+                if (handlerIndices != null && DLWHMTelemetryPriceDiscCoCHelper.shouldLogEventList != null && handlerIndices.Count != 0)
                 {
-                    int index = evet__async_execution_context.Peek();
+                    int index = handlerIndices.Peek();
 
                     if (index < DLWHMTelemetryPriceDiscCoCHelper.shouldLogEventList.Count)
                     {
@@ -511,9 +511,9 @@ namespace Dynamics.AX.Application
                         {
                             DLWHMTelemetryPriceDisc.ShouldLogEventDelegate next = DLWHMTelemetryPriceDiscCoCHelper.shouldLogEventList[index];
 
-                            evet__async_execution_context.Pop();
+                            handlerIndices.Pop();
 
-                            evet__async_execution_context.Push(index + 1);
+                            handlerIndices.Push(index + 1);
 
                             return next
                             (
@@ -521,9 +521,9 @@ namespace Dynamics.AX.Application
                             );
                         }
 
-                        evet__async_execution_context.Pop();
+                        handlerIndices.Pop();
 
-                        evet__async_execution_context.Push(index);
+                        handlerIndices.Push(index);
                     }
                 }
 
@@ -534,14 +534,14 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static void nextPopulateProperties(DLWHMTelemetryPriceDisc instance)
             {
-                System.Collections.Generic.Stack<int> evet__async_execution_context = instance.getExecutionContext
+                System.Collections.Generic.Stack<int> handlerIndices = instance.getExecutionContext
                 (
                     "populateProperties"
                 );
 
-                if (evet__async_execution_context != null && DLWHMTelemetryPriceDiscCoCHelper.populatePropertiesList != null && evet__async_execution_context.Count != 0)
+                if (handlerIndices != null && DLWHMTelemetryPriceDiscCoCHelper.populatePropertiesList != null && handlerIndices.Count != 0)
                 {
-                    int index = evet__async_execution_context.Peek();
+                    int index = handlerIndices.Peek();
 
                     if (index < DLWHMTelemetryPriceDiscCoCHelper.populatePropertiesList.Count)
                     {
@@ -554,9 +554,9 @@ namespace Dynamics.AX.Application
                         {
                             DLWHMTelemetryPriceDisc.PopulatePropertiesDelegate next = DLWHMTelemetryPriceDiscCoCHelper.populatePropertiesList[index];
 
-                            evet__async_execution_context.Pop();
+                            handlerIndices.Pop();
 
-                            evet__async_execution_context.Push(index + 1);
+                            handlerIndices.Push(index + 1);
 
                             next
                             (
@@ -566,9 +566,9 @@ namespace Dynamics.AX.Application
                             return;
                         }
 
-                        evet__async_execution_context.Pop();
+                        handlerIndices.Pop();
 
-                        evet__async_execution_context.Push(index);
+                        handlerIndices.Push(index);
                     }
                 }
 

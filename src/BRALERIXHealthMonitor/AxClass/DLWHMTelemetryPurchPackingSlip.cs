@@ -27,15 +27,15 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             static public DLWHMTelemetryPurchPackingSlip construct(DLWHMTelemetryPurchPackingSlip instance, PurchTable arg0)
             {
-                System.Collections.Generic.Stack<int> state = DLWHMTelemetryPurchPackingSlip.construct_Stack;
-                if (state != null && constructList != null && state.Count != 0)
+                System.Collections.Generic.Stack<int> handlerIndices = DLWHMTelemetryPurchPackingSlip.construct_Stack;
+                if (handlerIndices != null && constructList != null && handlerIndices.Count != 0)
                 {
                     int stackTop = 0;
-                    if ((stackTop = state.Peek()) < constructList.Count)
+                    if ((stackTop = handlerIndices.Peek()) < constructList.Count)
                     {
                         DLWHMTelemetryPurchPackingSlip.construct_Delegate func = constructList[stackTop];
-                        state.Pop();
-                        state.Push(stackTop + 1);
+                        handlerIndices.Pop();
+                        handlerIndices.Push(stackTop + 1);
                         return func(arg0);
                     }
                 }
@@ -45,15 +45,15 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             static public DLWHMTelemetryType metricType(DLWHMTelemetryPurchPackingSlip instance)
             {
-                System.Collections.Generic.Stack<int> state = DLWHMTelemetryPurchPackingSlip.metricType_Stack;
-                if (state != null && metricTypeList != null && state.Count != 0)
+                System.Collections.Generic.Stack<int> handlerIndices = DLWHMTelemetryPurchPackingSlip.metricType_Stack;
+                if (handlerIndices != null && metricTypeList != null && handlerIndices.Count != 0)
                 {
                     int stackTop = 0;
-                    if ((stackTop = state.Peek()) < metricTypeList.Count)
+                    if ((stackTop = handlerIndices.Peek()) < metricTypeList.Count)
                     {
                         DLWHMTelemetryPurchPackingSlip.metricType_Delegate func = metricTypeList[stackTop];
-                        state.Pop();
-                        state.Push(stackTop + 1);
+                        handlerIndices.Pop();
+                        handlerIndices.Push(stackTop + 1);
                         return func();
                     }
                 }
@@ -63,22 +63,22 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             static public bool shouldLogEvent(DLWHMTelemetryPurchPackingSlip instance)
             {
-                System.Collections.Generic.Stack<int> state = instance.getNamedStack("shouldLogEvent");
-                if (state != null && shouldLogEventList != null && state.Count != 0)
+                System.Collections.Generic.Stack<int> handlerIndices = instance.getNamedStack("shouldLogEvent");
+                if (handlerIndices != null && shouldLogEventList != null && handlerIndices.Count != 0)
                 {
                     int stackTop = 0;
-                    if ((stackTop = state.Peek()) < shouldLogEventList.Count)
+                    if ((stackTop = handlerIndices.Peek()) < shouldLogEventList.Count)
                     {
                         while (stackTop < shouldLogEventTypeList.Count && !(instance.GetType().Equals(shouldLogEventTypeList[stackTop]) || instance.GetType().IsSubclassOf(shouldLogEventTypeList[stackTop]))) stackTop++;
                         if (stackTop < shouldLogEventList.Count)
                         {
                             DLWHMTelemetryPurchPackingSlip.shouldLogEvent_Delegate func = shouldLogEventList[stackTop];
-                            state.Pop();
-                            state.Push(stackTop + 1);
+                            handlerIndices.Pop();
+                            handlerIndices.Push(stackTop + 1);
                             return func(instance);
                         }
-                        state.Pop();
-                        state.Push(stackTop);
+                        handlerIndices.Pop();
+                        handlerIndices.Push(stackTop);
                     }
                 }
                 return instance.shouldLogEventImpl();
@@ -87,23 +87,23 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden]
             static public void populateProperties(DLWHMTelemetryPurchPackingSlip instance)
             {
-                System.Collections.Generic.Stack<int> state = instance.getNamedStack("populateProperties");
-                if (state != null && populatePropertiesList != null && state.Count != 0)
+                System.Collections.Generic.Stack<int> handlerIndices = instance.getNamedStack("populateProperties");
+                if (handlerIndices != null && populatePropertiesList != null && handlerIndices.Count != 0)
                 {
                     int stackTop = 0;
-                    if ((stackTop = state.Peek()) < populatePropertiesList.Count)
+                    if ((stackTop = handlerIndices.Peek()) < populatePropertiesList.Count)
                     {
                         while (stackTop < populatePropertiesTypeList.Count && !(instance.GetType().Equals(populatePropertiesTypeList[stackTop]) || instance.GetType().IsSubclassOf(populatePropertiesTypeList[stackTop]))) stackTop++;
                         if (stackTop < populatePropertiesList.Count)
                         {
                             DLWHMTelemetryPurchPackingSlip.populateProperties_Delegate func = populatePropertiesList[stackTop];
-                            state.Pop();
-                            state.Push(stackTop + 1);
+                            handlerIndices.Pop();
+                            handlerIndices.Push(stackTop + 1);
                             func(instance);
                             return;
                         }
-                        state.Pop();
-                        state.Push(stackTop);
+                        handlerIndices.Pop();
+                        handlerIndices.Push(stackTop);
                     }
                 }
                 instance.populatePropertiesImpl();
@@ -320,19 +320,19 @@ namespace Dynamics.AX.Application
         {
             if (Dynamics.AX.Application.DLWHMTelemetryPurchPackingSlip.DLWHMTelemetryPurchPackingSlipCoCHelper.shouldLogEventList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> shouldLogEvent_Stack__copy = this.getNamedStack("shouldLogEvent");
+                System.Collections.Generic.Stack<int> handlerIndices = this.getNamedStack("shouldLogEvent");
 
                 try
                 {
-                    shouldLogEvent_Stack__copy.Push(0);
+                    handlerIndices.Push(0);
 
                     return Dynamics.AX.Application.DLWHMTelemetryPurchPackingSlip.DLWHMTelemetryPurchPackingSlipCoCHelper.shouldLogEvent(this);
                 }
                 finally
                 {
-                    shouldLogEvent_Stack__copy.Pop();
+                    handlerIndices.Pop();
 
-                    if (shouldLogEvent_Stack__copy.Count <= 0)
+                    if (handlerIndices.Count <= 0)
                     {
                         this.deleteClassInstanceStack("shouldLogEvent");
                     }
@@ -378,11 +378,11 @@ namespace Dynamics.AX.Application
         {
             if (Dynamics.AX.Application.DLWHMTelemetryPurchPackingSlip.DLWHMTelemetryPurchPackingSlipCoCHelper.populatePropertiesList.Count > 0)
             {
-                System.Collections.Generic.Stack<int> populateProperties_Stack__copy = this.getNamedStack("populateProperties");
+                System.Collections.Generic.Stack<int> handlerIndices = this.getNamedStack("populateProperties");
 
                 try
                 {
-                    populateProperties_Stack__copy.Push(0);
+                    handlerIndices.Push(0);
 
                     Dynamics.AX.Application.DLWHMTelemetryPurchPackingSlip.DLWHMTelemetryPurchPackingSlipCoCHelper.populateProperties(this);
 
@@ -390,9 +390,9 @@ namespace Dynamics.AX.Application
                 }
                 finally
                 {
-                    populateProperties_Stack__copy.Pop();
+                    handlerIndices.Pop();
 
-                    if (populateProperties_Stack__copy.Count <= 0)
+                    if (handlerIndices.Count <= 0)
                     {
                         this.deleteClassInstanceStack("populateProperties");
                     }

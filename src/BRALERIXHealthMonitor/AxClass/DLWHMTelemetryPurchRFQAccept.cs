@@ -53,35 +53,35 @@ namespace Dynamics.AX.Application
         
         public class DLWHMTelemetryPurchRFQAcceptCoCHelper
         {
-            public static System.Collections.Generic.List<Construct> constructList = new System.Collections.Generic.List<Construct>(4);
+            public static System.Collections.Generic.List<ConstructDelegate> constructList = new System.Collections.Generic.List<ConstructDelegate>(4);
             
-            public static System.Collections.Generic.List<MetricType> metricTypeList = new System.Collections.Generic.List<MetricType>(4);
+            public static System.Collections.Generic.List<MetricTypeDelegate> metricTypeList = new System.Collections.Generic.List<MetricTypeDelegate>(4);
             
-            public static System.Collections.Generic.List<LogEvent> shouldLogEventList = new System.Collections.Generic.List<LogEvent>(4);
+            public static System.Collections.Generic.List<ShouldLogEventDelegate> shouldLogEventList = new System.Collections.Generic.List<ShouldLogEventDelegate>(4);
             
             public static System.Collections.Generic.List<System.Type> shouldLogEventTypeList = new System.Collections.Generic.List<System.Type>(4);
             
-            public static System.Collections.Generic.List<PopulateProperties> populatePropertiesList = new System.Collections.Generic.List<PopulateProperties>(4);
+            public static System.Collections.Generic.List<PopulatePropertiesDelegate> populatePropertiesList = new System.Collections.Generic.List<PopulatePropertiesDelegate>(4);
             
             public static System.Collections.Generic.List<System.Type> populatePropertiesTypeList = new System.Collections.Generic.List<System.Type>(4);
             
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept nextConstruct(Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept instance, Dynamics.AX.Application.PurchRFQTable arg0)
             {
-                System.Collections.Generic.Stack<int> key = DLWHMTelemetryPurchRFQAccept.getConstructStack();
-                if (key != null)
+                System.Collections.Generic.Stack<int> handlerIndices = DLWHMTelemetryPurchRFQAccept.getConstructStack();
+                if (handlerIndices != null)
                 {
                     if (Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.constructList != null)
                     {
-                        if (key.Count != 0)
+                        if (handlerIndices.Count != 0)
                         {
                             int i;
-                            if ((i = key.Peek()) < Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.constructList.Count)
+                            if ((i = handlerIndices.Peek()) < Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.constructList.Count)
                             {
-                                Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.Construct c = Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.constructList[i];
-                                key.Pop();
-                                key.Push(i + 1);
-                                return c(arg0);
+                                Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.ConstructDelegate next = Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.constructList[i];
+                                handlerIndices.Pop();
+                                handlerIndices.Push(i + 1);
+                                return next(arg0);
                             }
                         }
                     }
@@ -92,20 +92,20 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static Dynamics.AX.Application.DLWHMTelemetryType nextMetricType(Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept instance)
             {
-                System.Collections.Generic.Stack<int> key = DLWHMTelemetryPurchRFQAccept.getMetricTypeStack();
-                if (key != null)
+                System.Collections.Generic.Stack<int> handlerIndices = DLWHMTelemetryPurchRFQAccept.getMetricTypeStack();
+                if (handlerIndices != null)
                 {
                     if (Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.metricTypeList != null)
                     {
-                        if (key.Count != 0)
+                        if (handlerIndices.Count != 0)
                         {
                             int i;
-                            if ((i = key.Peek()) < Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.metricTypeList.Count)
+                            if ((i = handlerIndices.Peek()) < Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.metricTypeList.Count)
                             {
-                                Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.MetricType c = Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.metricTypeList[i];
-                                key.Pop();
-                                key.Push(i + 1);
-                                return c();
+                                Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.MetricTypeDelegate next = Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.metricTypeList[i];
+                                handlerIndices.Pop();
+                                handlerIndices.Push(i + 1);
+                                return next();
                             }
                         }
                     }
@@ -116,15 +116,15 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static System.Boolean nextShouldLogEvent(Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept instance)
             {
-                System.Collections.Generic.Stack<int> st = instance.getCocStack("shouldLogEvent");
-                if (st != null)
+                System.Collections.Generic.Stack<int> handlerIndices = instance.getCocStack("shouldLogEvent");
+                if (handlerIndices != null)
                 {
                     if (Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.shouldLogEventList != null)
                     {
-                        if (st.Count != 0)
+                        if (handlerIndices.Count != 0)
                         {
                             int i;
-                            if ((i = st.Peek()) < Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.shouldLogEventList.Count)
+                            if ((i = handlerIndices.Peek()) < Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.shouldLogEventList.Count)
                             {
                                 while (i < shouldLogEventTypeList.Count)
                                 {
@@ -139,14 +139,14 @@ namespace Dynamics.AX.Application
 
                                 if (i < Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.shouldLogEventList.Count)
                                 {
-                                    Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.LogEvent c = Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.shouldLogEventList[i];
-                                    st.Pop();
-                                    st.Push(i + 1);
-                                    return c(instance);
+                                    Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.ShouldLogEventDelegate next = Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.shouldLogEventList[i];
+                                    handlerIndices.Pop();
+                                    handlerIndices.Push(i + 1);
+                                    return next(instance);
                                 }
 
-                                st.Pop();
-                                st.Push(i);
+                                handlerIndices.Pop();
+                                handlerIndices.Push(i);
                             }
                         }
                     }
@@ -158,15 +158,15 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static void nextPopulateProperties(Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept instance)
             {
-                System.Collections.Generic.Stack<int> st = instance.getCocStack("populateProperties");
-                if (st != null)
+                System.Collections.Generic.Stack<int> handlerIndices = instance.getCocStack("populateProperties");
+                if (handlerIndices != null)
                 {
                     if (Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.populatePropertiesList != null)
                     {
-                        if (st.Count != 0)
+                        if (handlerIndices.Count != 0)
                         {
                             int i;
-                            if ((i = st.Peek()) < Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.populatePropertiesList.Count)
+                            if ((i = handlerIndices.Peek()) < Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.populatePropertiesList.Count)
                             {
                                 while (i < populatePropertiesTypeList.Count)
                                 {
@@ -181,15 +181,15 @@ namespace Dynamics.AX.Application
 
                                 if (i < Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.populatePropertiesList.Count)
                                 {
-                                    Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.PopulateProperties c = Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.populatePropertiesList[i];
-                                    st.Pop();
-                                    st.Push(i + 1);
-                                    c(instance);
+                                    Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.PopulatePropertiesDelegate next = Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.populatePropertiesList[i];
+                                    handlerIndices.Pop();
+                                    handlerIndices.Push(i + 1);
+                                    next(instance);
                                     return;
                                 }
 
-                                st.Pop();
-                                st.Push(i);
+                                handlerIndices.Pop();
+                                handlerIndices.Push(i);
                             }
                         }
                     }
@@ -404,17 +404,17 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                System.Collections.Generic.Stack<int> st = ((System.Collections.Generic.Stack<int>)(null));
+                System.Collections.Generic.Stack<int> handlerIndices = ((System.Collections.Generic.Stack<int>)(null));
                 try
                 {
-                    st = this.getCocStack("shouldLogEvent");
-                    st.Push(0);
+                    handlerIndices = this.getCocStack("shouldLogEvent");
+                    handlerIndices.Push(0);
                     return Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.nextShouldLogEvent(this);
                 }
                 finally
                 {
-                    st.Pop();
-                    if (st.Count <= 0)
+                    handlerIndices.Pop();
+                    if (handlerIndices.Count <= 0)
                     {
                         this.removeCocStack("shouldLogEvent");
                     }
@@ -463,17 +463,17 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                System.Collections.Generic.Stack<int> st = ((System.Collections.Generic.Stack<int>)(null));
+                System.Collections.Generic.Stack<int> handlerIndices = ((System.Collections.Generic.Stack<int>)(null));
                 try
                 {
-                    st = this.getCocStack("populateProperties");
-                    st.Push(0);
+                    handlerIndices = this.getCocStack("populateProperties");
+                    handlerIndices.Push(0);
                     Dynamics.AX.Application.DLWHMTelemetryPurchRFQAccept.DLWHMTelemetryPurchRFQAcceptCoCHelper.nextPopulateProperties(this);
                 }
                 finally
                 {
-                    st.Pop();
-                    if (st.Count <= 0)
+                    handlerIndices.Pop();
+                    if (handlerIndices.Count <= 0)
                     {
                         this.removeCocStack("populateProperties");
                     }
@@ -503,13 +503,13 @@ namespace Dynamics.AX.Application
             }
         }
         
-        public delegate DLWHMTelemetryPurchRFQAccept Construct(PurchRFQTable p0);
+        public delegate DLWHMTelemetryPurchRFQAccept ConstructDelegate(PurchRFQTable p0);
         
-        public delegate DLWHMTelemetryType MetricType();
+        public delegate DLWHMTelemetryType MetricTypeDelegate();
         
-        public delegate void PopulateProperties(DLWHMTelemetryPurchRFQAccept p0);
+        public delegate void PopulatePropertiesDelegate(DLWHMTelemetryPurchRFQAccept p0);
         
-        public delegate System.Boolean LogEvent(DLWHMTelemetryPurchRFQAccept p0);
+        public delegate System.Boolean ShouldLogEventDelegate(DLWHMTelemetryPurchRFQAccept p0);
 
         private System.Collections.Generic.Stack<int> getCocStack(System.String _name)
         {

@@ -395,10 +395,10 @@ namespace Dynamics.AX.Application
                     int index;
                     if ((index = handlerIndices.Peek()) < DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.constructList.Count)
                     {
-                        DLWHMTelemetryPurchRFQSend.constructDelegate f = DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.constructList[index];
+                        DLWHMTelemetryPurchRFQSend.constructDelegate next = DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.constructList[index];
                         handlerIndices.Pop();
                         handlerIndices.Push(index + 1);
-                        return f(_purchRFQTable);
+                        return next(_purchRFQTable);
                     }
                 }
                 return DLWHMTelemetryPurchRFQSend.constructCore(_purchRFQTable);
@@ -412,10 +412,10 @@ namespace Dynamics.AX.Application
                     int index;
                     if ((index = handlerIndices.Peek()) < DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.metricTypeList.Count)
                     {
-                        DLWHMTelemetryPurchRFQSend.metricTypeDelegate f = DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.metricTypeList[index];
+                        DLWHMTelemetryPurchRFQSend.metricTypeDelegate next = DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.metricTypeList[index];
                         handlerIndices.Pop();
                         handlerIndices.Push(index + 1);
-                        return f();
+                        return next();
                     }
                 }
                 return DLWHMTelemetryPurchRFQSend.metricTypeCore();
@@ -440,10 +440,10 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            DLWHMTelemetryPurchRFQSend.shouldLogEventDelegate f = DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.shouldLogEventList[index];
+                            DLWHMTelemetryPurchRFQSend.shouldLogEventDelegate next = DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.shouldLogEventList[index];
                             handlerIndices.Pop();
                             handlerIndices.Push(index + 1);
-                            return f(instance);
+                            return next(instance);
                         }
                     }
                 }
@@ -469,10 +469,10 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            DLWHMTelemetryPurchRFQSend.populatePropertiesDelegate f = DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.populatePropertiesList[index];
+                            DLWHMTelemetryPurchRFQSend.populatePropertiesDelegate next = DLWHMTelemetryPurchRFQSend.DLWHMTelemetryPurchRFQSendCoCHelper.populatePropertiesList[index];
                             handlerIndices.Pop();
                             handlerIndices.Push(index + 1);
-                            f(instance);
+                            next(instance);
                             return;
                         }
                     }

@@ -215,17 +215,17 @@ namespace Dynamics.AX.Application
             {
                 return shouldLogEventCore();
             }
-            Stack<int> shouldLogEvent_ExecutionCount = default(Stack<int>);
+            Stack<int> handlerIndices = default(Stack<int>);
             try
             {
-                shouldLogEvent_ExecutionCount = __getExecutionCount("shouldLogEvent");
-                shouldLogEvent_ExecutionCount.Push(0);
+                handlerIndices = __getExecutionCount("shouldLogEvent");
+                handlerIndices.Push(0);
                 return DLWHMTelemetryPurchReceiptsListCoCHelper.nextShouldLogEvent(this);
             }
             finally
             {
-                shouldLogEvent_ExecutionCount.Pop();
-                if (shouldLogEvent_ExecutionCount.Count <= 0)
+                handlerIndices.Pop();
+                if (handlerIndices.Count <= 0)
                 {
                     __deleteExecutionCount("shouldLogEvent");
                 }
@@ -267,17 +267,17 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                Stack<int> populateProperties_ExecutionCount = default(Stack<int>);
+                Stack<int> handlerIndices = default(Stack<int>);
                 try
                 {
-                    populateProperties_ExecutionCount = __getExecutionCount("populateProperties");
-                    populateProperties_ExecutionCount.Push(0);
+                    handlerIndices = __getExecutionCount("populateProperties");
+                    handlerIndices.Push(0);
                     DLWHMTelemetryPurchReceiptsListCoCHelper.nextPopulateProperties(this);
                 }
                 finally
                 {
-                    populateProperties_ExecutionCount.Pop();
-                    if (populateProperties_ExecutionCount.Count <= 0)
+                    handlerIndices.Pop();
+                    if (handlerIndices.Count <= 0)
                     {
                         __deleteExecutionCount("populateProperties");
                     }

@@ -397,18 +397,16 @@ namespace Dynamics.AX.Application
             public static DLWHMTelemetrySalesInvoiceProject CoC_construct(DLWHMTelemetrySalesInvoiceProject instance, SalesTable param0)
             {
                 global::System.Collections.Generic.Stack<int> localsForCoC = DLWHMTelemetrySalesInvoiceProject.ConstructCoCStack;
-                global::System.Collections.Generic.Stack<int> stackForCoC = localsForCoC;
                 if(((localsForCoC != null) && (constructList != null)))
                 {
-                    if((stackForCoC.Count > 0))
+                    if((localsForCoC.Count > 0))
                     {
-                        int instancesIndex = stackForCoC.Peek();
+                        int instancesIndex = localsForCoC.Peek();
                         if((instancesIndex < constructList.Count))
                         {
                             CoC_construct_Type methodDelegate = constructList[instancesIndex];
-                            global::System.Collections.Generic.Stack<int> frame = stackForCoC;
-                            frame.Pop();
-                            frame.Push((instancesIndex + 1));
+                            localsForCoC.Pop();
+                            localsForCoC.Push((instancesIndex + 1));
                             return methodDelegate(param0);
                         }
                     }
@@ -420,18 +418,16 @@ namespace Dynamics.AX.Application
             public static DLWHMTelemetryType CoC_metricType(DLWHMTelemetrySalesInvoiceProject instance)
             {
                 global::System.Collections.Generic.Stack<int> localsForCoC = DLWHMTelemetrySalesInvoiceProject.MetricTypeCoCStack;
-                global::System.Collections.Generic.Stack<int> stackForCoC = localsForCoC;
                 if(((localsForCoC != null) && (metricTypeList != null)))
                 {
-                    if((stackForCoC.Count > 0))
+                    if((localsForCoC.Count > 0))
                     {
-                        int instancesIndex = stackForCoC.Peek();
+                        int instancesIndex = localsForCoC.Peek();
                         if((instancesIndex < metricTypeList.Count))
                         {
                             CoC_metricType_Type methodDelegate = metricTypeList[instancesIndex];
-                            global::System.Collections.Generic.Stack<int> frame = stackForCoC;
-                            frame.Pop();
-                            frame.Push((instancesIndex + 1));
+                            localsForCoC.Pop();
+                            localsForCoC.Push((instancesIndex + 1));
                             return methodDelegate();
                         }
                     }
@@ -443,12 +439,11 @@ namespace Dynamics.AX.Application
             public static bool CoC_shouldLogEvent(DLWHMTelemetrySalesInvoiceProject instance)
             {
                 global::System.Collections.Generic.Stack<int> stackForCoC = instance.LocalsForCoC("shouldLogEvent");
-                global::System.Collections.Generic.Stack<int> localsForCoC = stackForCoC;
                 if(((stackForCoC != null) && (shouldLogEventList != null)))
                 {
-                    if((localsForCoC.Count > 0))
+                    if((stackForCoC.Count > 0))
                     {
-                        int nextInvocation = localsForCoC.Peek();
+                        int nextInvocation = stackForCoC.Peek();
                         if((nextInvocation < shouldLogEventList.Count))
                         {
                             while((nextInvocation < shouldLogEventTypeList.Count))
@@ -462,15 +457,14 @@ namespace Dynamics.AX.Application
                             }
                             if((nextInvocation >= shouldLogEventList.Count))
                             {
-                                localsForCoC.Pop();
-                                localsForCoC.Push(nextInvocation);
+                                stackForCoC.Pop();
+                                stackForCoC.Push(nextInvocation);
                             }
                             else
                             {
                                 CoC_shouldLogEvent_Type methodDelegate = shouldLogEventList[nextInvocation];
-                                global::System.Collections.Generic.Stack<int> frame = localsForCoC;
-                                frame.Pop();
-                                frame.Push((nextInvocation + 1));
+                                stackForCoC.Pop();
+                                stackForCoC.Push((nextInvocation + 1));
                                 return methodDelegate(instance);
                             }
                         }
@@ -483,12 +477,11 @@ namespace Dynamics.AX.Application
             public static void CoC_populateProperties(DLWHMTelemetrySalesInvoiceProject instance)
             {
                 global::System.Collections.Generic.Stack<int> stackForCoC = instance.LocalsForCoC("populateProperties");
-                global::System.Collections.Generic.Stack<int> localsForCoC = stackForCoC;
                 if(((stackForCoC != null) && (populatePropertiesList != null)))
                 {
-                    if((localsForCoC.Count > 0))
+                    if((stackForCoC.Count > 0))
                     {
-                        int nextInvocation = localsForCoC.Peek();
+                        int nextInvocation = stackForCoC.Peek();
                         if((nextInvocation < populatePropertiesList.Count))
                         {
                             while((nextInvocation < populatePropertiesTypeList.Count))
@@ -502,15 +495,14 @@ namespace Dynamics.AX.Application
                             }
                             if((nextInvocation >= populatePropertiesList.Count))
                             {
-                                localsForCoC.Pop();
-                                localsForCoC.Push(nextInvocation);
+                                stackForCoC.Pop();
+                                stackForCoC.Push(nextInvocation);
                             }
                             else
                             {
                                 CoC_populateProperties_Type methodDelegate = populatePropertiesList[nextInvocation];
-                                global::System.Collections.Generic.Stack<int> frame = localsForCoC;
-                                frame.Pop();
-                                frame.Push((nextInvocation + 1));
+                                stackForCoC.Pop();
+                                stackForCoC.Push((nextInvocation + 1));
                                 methodDelegate(instance);
                                 return;
                             }

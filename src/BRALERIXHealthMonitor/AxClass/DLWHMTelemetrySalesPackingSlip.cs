@@ -400,18 +400,18 @@ namespace Dynamics.AX.Application
             {
                 return this.shouldLogEventCore();
             }
-            Stack<int> __Stack = default(Stack<int>);
+            Stack<int> handlerIndices = default(Stack<int>);
 
             try
             {
-                __Stack = this.__GetOrCreateCallStack__("shouldLogEvent");
-                __Stack.Push(0);
+                handlerIndices = this.__GetOrCreateCallStack__("shouldLogEvent");
+                handlerIndices.Push(0);
                 return Dynamics.AX.Application.DLWHMTelemetrySalesPackingSlip.DLWHMTelemetrySalesPackingSlipCoCHelper.shouldLogEventNext(this);
             }
             finally
             {
-                __Stack.Pop();
-                if (__Stack.Count <= 0)
+                handlerIndices.Pop();
+                if (handlerIndices.Count <= 0)
                 {
                     this.__DeleteCallStack__("shouldLogEvent");
                 }
@@ -456,18 +456,18 @@ namespace Dynamics.AX.Application
                 this.populatePropertiesCore();
                 return;
             }
-            Stack<int> __Stack = default(Stack<int>);
+            Stack<int> handlerIndices = default(Stack<int>);
 
             try
             {
-                __Stack = this.__GetOrCreateCallStack__("populateProperties");
-                __Stack.Push(0);
+                handlerIndices = this.__GetOrCreateCallStack__("populateProperties");
+                handlerIndices.Push(0);
                 Dynamics.AX.Application.DLWHMTelemetrySalesPackingSlip.DLWHMTelemetrySalesPackingSlipCoCHelper.populatePropertiesNext(this);
             }
             finally
             {
-                __Stack.Pop();
-                if (__Stack.Count <= 0)
+                handlerIndices.Pop();
+                if (handlerIndices.Count <= 0)
                 {
                     this.__DeleteCallStack__("populateProperties");
                 }

@@ -225,17 +225,17 @@ namespace Dynamics.AX.Application
         {
             if (DLWHMTelemetrySalesPickingListProject.DLWHMTelemetrySalesPickingListProjectCoCHelper.shouldLogEventList.Count > 0)
             {
-                Stack<int> num = default(Stack<int>);
+                Stack<int> handlerIndices = default(Stack<int>);
                 try
                 {
-                    num = this.getChainStack("shouldLogEvent");
-                    num.Push(0);
+                    handlerIndices = this.getChainStack("shouldLogEvent");
+                    handlerIndices.Push(0);
                     return DLWHMTelemetrySalesPickingListProject.DLWHMTelemetrySalesPickingListProjectCoCHelper.shouldLogEventNext(this);
                 }
                 finally
                 {
-                    num.Pop();
-                    if (num.Count <= 0)
+                    handlerIndices.Pop();
+                    if (handlerIndices.Count <= 0)
                     {
                         this.removeChainStack("shouldLogEvent");
                     }
@@ -277,18 +277,18 @@ namespace Dynamics.AX.Application
         {
             if (DLWHMTelemetrySalesPickingListProject.DLWHMTelemetrySalesPickingListProjectCoCHelper.populatePropertiesList.Count > 0)
             {
-                Stack<int> num = default(Stack<int>);
+                Stack<int> handlerIndices = default(Stack<int>);
                 try
                 {
-                    num = this.getChainStack("populateProperties");
-                    num.Push(0);
+                    handlerIndices = this.getChainStack("populateProperties");
+                    handlerIndices.Push(0);
                     DLWHMTelemetrySalesPickingListProject.DLWHMTelemetrySalesPickingListProjectCoCHelper.populatePropertiesNext(this);
                     return;
                 }
                 finally
                 {
-                    num.Pop();
-                    if (num.Count <= 0)
+                    handlerIndices.Pop();
+                    if (handlerIndices.Count <= 0)
                     {
                         this.removeChainStack("populateProperties");
                     }
