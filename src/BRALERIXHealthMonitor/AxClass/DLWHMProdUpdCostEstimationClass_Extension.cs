@@ -81,7 +81,7 @@ public DLWHMProdUpdCostEstimationClass_Extension()
                 DLWHMTelemetryProdUpdCostEstimation prodTelemetry = DLWHMTelemetryProdUpdCostEstimation.construct(_this.prodTable());
                 ProdUpdCostEstimation.ProdUpdCostEstimationCoCHelper.__nf7bd29e02504a42676452a7d(_this);
  
-                prodTelemetry.processEvent(Global.classId2Name(PredefinedFunctions.classidget((XppObjectBase)_this, ProdUpdCostEstimation.__k_ProdUpdCostEstimationId)));
+                prodTelemetry.processEvent(Global.classId2Name(PredefinedFunctions.classidget(_this, ProdUpdCostEstimation.__k_ProdUpdCostEstimationId)));
 
                 if (runPostHandler  != null)
                 {

@@ -47,7 +47,7 @@ namespace Dynamics.AX.Application
         [DebuggerStepThrough]
         protected override bool __shouldCallNew(Type type)
         {
-            return (object)type == (object)typeof(DLWHMProdUpdStartupClass_Extension);
+            return type == typeof(DLWHMProdUpdStartupClass_Extension);
         }
 
         [DebuggerHidden]
@@ -72,9 +72,9 @@ namespace Dynamics.AX.Application
                         runPreHandler(args);
                     }
                 }
-                DLWHMTelemetryProdUpdStartup prodUpdStartupTelemetry = DLWHMTelemetryProdUpdStartup.construct(((ProdUpd)@this).prodTable());
+                DLWHMTelemetryProdUpdStartup prodUpdStartupTelemetry = DLWHMTelemetryProdUpdStartup.construct(@this.prodTable());
                 ProdUpdStartUp.ProdUpdStartUpCoCHelper.__nf7bd29e02504a42676452a7d(@this);
-                prodUpdStartupTelemetry.processEvent(Global.classId2Name(PredefinedFunctions.classidget((XppObjectBase)@this, ProdUpdStartUp.__k_ProdUpdStartUpId)));
+                prodUpdStartupTelemetry.processEvent(Global.classId2Name(PredefinedFunctions.classidget(@this, ProdUpdStartUp.__k_ProdUpdStartUpId)));
                 if (runPostHandler != null)
                 {
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);

@@ -86,8 +86,8 @@ namespace Dynamics.AX.Application
                     aggregateFields.Add(recIdFieldId, 121);
                     parmPurchaseTable.AggregationList(aggregateFields);
                     PredefinedFunctions.Where(
-                        (exprNode)PredefinedFunctions.newBinNode(
-                            (exprNode)PredefinedFunctions.newFieldExpr(parmPurchaseTable, PurchParmTable.__k_ParmId_ID),
+                        PredefinedFunctions.newBinNode(
+                            PredefinedFunctions.newFieldExpr(parmPurchaseTable, PurchParmTable.__k_ParmId_ID),
                             new valueNode(@this.parmId()),
                             18),
                         parmPurchaseTable);

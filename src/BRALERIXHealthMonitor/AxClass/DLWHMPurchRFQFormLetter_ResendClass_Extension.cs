@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application
 
                     PurchParmTable PurchParmTable_1;
                     PurchParmTable_1 = PurchParmTable;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr(PurchParmTable_1, PurchParmTable.__k_ParmId_ID), (exprNode)new valueNode(_this.parmId()), (byte)18), PurchParmTable);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(PurchParmTable_1, PurchParmTable.__k_ParmId_ID), new valueNode(_this.parmId()), (byte)18), PurchParmTable);
 
                     PurchParmTable.EndFind();
 

@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
                 }
 
                 DLWHMTelemetrySalesConfirm telemetry = DLWHMTelemetrySalesConfirm.construct(_this.salesTable());
-                SalesFormLetter.SalesFormLetterCoCHelper.__nf7bd29e02504a42676452a7d((SalesFormLetter)_this);
+                SalesFormLetter.SalesFormLetterCoCHelper.__nf7bd29e02504a42676452a7d(_this);
 
                 // The contract value is not set when the confirmation is not run from the dialog,
                 // so the posted orders are counted from the parameter records instead.
@@ -105,14 +105,14 @@ namespace Dynamics.AX.Application
                     tmpFieldList.Add(tmpFieldID, 121);
                     tmpSalesParmTable2.AggregationList(tmpFieldList);
                     SalesParmTable tmpSalesParmTable = tmpSalesParmTable2;
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(tmpSalesParmTable, SalesParmTable.__k_ParmId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(((SalesFormLetter)_this).salesParmUpdate().ParmId), 18), tmpSalesParmTable2);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(tmpSalesParmTable, SalesParmTable.__k_ParmId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_this.salesParmUpdate().ParmId), 18), tmpSalesParmTable2);
                     tmpSalesParmTable2.EndFind();
                     numberOfOrdersPosted = (int)tmpSalesParmTable2.RecId;
                 }
 
                 telemetry.addRuntimeProperty(DLWHMConstants.NumberOfOrdersPosted, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(@"%1", numberOfOrdersPosted));
                 telemetry.addRuntimeProperty(DLWHMConstants.Printing, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(@"%1", ((FormLetterServiceController)_this).printFormLetter()));
-                telemetry.addRuntimeProperty(DLWHMConstants.Proforma, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(@"%1", ((SalesFormLetter)_this).proforma()));
+                telemetry.addRuntimeProperty(DLWHMConstants.Proforma, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt(@"%1", _this.proforma()));
                 telemetry.processEvent(Global.classId2Name(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.classidget(_this, SalesFormLetter_Confirm.__k_SalesFormLetter_ConfirmId)));
                 if (runPostHandler != null)
                 {

@@ -80,7 +80,7 @@ public DLWHMSalesFormLetter_PackingSlipClass_Extension()
                 }
  
                 DLWHMTelemetrySalesPackingSlip salesPackingSlip = DLWHMTelemetrySalesPackingSlip.construct(_this.salesTable());
-                SalesFormLetter.SalesFormLetterCoCHelper.__nf7bd29e02504a42676452a7d((SalesFormLetter)_this);
+                SalesFormLetter.SalesFormLetterCoCHelper.__nf7bd29e02504a42676452a7d(_this);
  
  
                 int numberOfOrdersPosted = _this.getOutputContract().parmNumberOfOrdersPosted();
@@ -109,7 +109,7 @@ public DLWHMSalesFormLetter_PackingSlipClass_Extension()
                 salesPackingSlip.addRuntimeProperty(DLWHMConstants.NumberOfOrdersPosted, PredefinedFunctions.strfmt("%1", new object[] { numberOfOrdersPosted }));
                 salesPackingSlip.addRuntimeProperty(DLWHMConstants.Printing, PredefinedFunctions.strfmt("%1", new object[] { _this.printFormLetter() }));
                 salesPackingSlip.addRuntimeProperty(DLWHMConstants.Proforma, PredefinedFunctions.strfmt("%1", new object[] { _this.proforma() }));
-                salesPackingSlip.processEvent(Global.classId2Name(PredefinedFunctions.classidget((XppObjectBase)_this, SalesFormLetter_PackingSlip.__k_SalesFormLetter_PackingSlipId)));
+                salesPackingSlip.processEvent(Global.classId2Name(PredefinedFunctions.classidget(_this, SalesFormLetter_PackingSlip.__k_SalesFormLetter_PackingSlipId)));
 
                 if (runPostHandler  != null)
                 {

@@ -89,8 +89,8 @@ namespace Dynamics.AX.Application
 
                 #region CoC Function Body
 
-                DLWHMTelemetrySalesPickingList telemetry = DLWHMTelemetrySalesPickingList.construct(((SalesFormLetter)_this).salesTable());
-                SalesFormLetter.SalesFormLetterCoCHelper.__nf7bd29e02504a42676452a7d((SalesFormLetter)_this); // original call
+                DLWHMTelemetrySalesPickingList telemetry = DLWHMTelemetrySalesPickingList.construct(_this.salesTable());
+                SalesFormLetter.SalesFormLetterCoCHelper.__nf7bd29e02504a42676452a7d(_this); // original call
 
                 int numberOfOrdersPosted = ((FormLetterServiceController)_this).getOutputContract().parmNumberOfOrdersPosted();
 
@@ -104,9 +104,9 @@ namespace Dynamics.AX.Application
                     salesParmTable.AggregationList(countFields);
 
                     PredefinedFunctions.Where(
-                        (exprNode)PredefinedFunctions.newBinNode(
-                            (exprNode)PredefinedFunctions.newFieldExpr((Common)salesParmTable, SalesParmTable.__k_ParmId_ID),
-                            (exprNode)new valueNode(((SalesFormLetter)_this).salesParmUpdate().ParmId),
+                        PredefinedFunctions.newBinNode(
+                            PredefinedFunctions.newFieldExpr((Common)salesParmTable, SalesParmTable.__k_ParmId_ID),
+                            new valueNode(_this.salesParmUpdate().ParmId),
                             18),
                         (Common)salesParmTable);
                     salesParmTable.EndFind();
@@ -116,7 +116,7 @@ namespace Dynamics.AX.Application
 
                 telemetry.addRuntimeProperty(DLWHMConstants.NumberOfOrdersPosted, PredefinedFunctions.strfmt("%1", new object[] { numberOfOrdersPosted }));
                 telemetry.addRuntimeProperty(DLWHMConstants.Printing, PredefinedFunctions.strfmt("%1", new object[] { ((FormLetterServiceController)_this).printFormLetter() }));
-                telemetry.addRuntimeProperty(DLWHMConstants.Proforma, PredefinedFunctions.strfmt("%1", new object[] { ((SalesFormLetter)_this).proforma() }));
+                telemetry.addRuntimeProperty(DLWHMConstants.Proforma, PredefinedFunctions.strfmt("%1", new object[] { _this.proforma() }));
                 telemetry.processEvent(Global.classId2Name(PredefinedFunctions.classidget(_this, SalesFormLetter_PickingList.__k_SalesFormLetter_PickingListId)));
 
                 #endregion

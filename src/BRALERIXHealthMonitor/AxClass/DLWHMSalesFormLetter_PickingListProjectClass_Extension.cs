@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application
 
                     SalesParmTable SalesParmTable_1;
                     SalesParmTable_1 = SalesParmTable;
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode((exprNode)PredefinedFunctions.newFieldExpr(SalesParmTable_1, SalesParmTable.__k_ParmId_ID), (exprNode)new valueNode(_this.salesParmUpdate().ParmId), (byte)18), SalesParmTable);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(SalesParmTable_1, SalesParmTable.__k_ParmId_ID), new valueNode(_this.salesParmUpdate().ParmId), (byte)18), SalesParmTable);
 
                     SalesParmTable.EndFind();
 

@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryBase.xpp", "Dynamics.AX.Application.DLWHMTelemetryBase::telemetryName", 29u);
                 context_enter_event_1 = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryBase.telemetryName", 1, "ixsalio");
-                return Global.classId2Name(PredefinedFunctions.classidget((XppObjectBase) this, DLWHMTelemetryBase.__k_DLWHMTelemetryBaseId));
+                return Global.classId2Name(PredefinedFunctions.classidget(this, DLWHMTelemetryBase.__k_DLWHMTelemetryBaseId));
             }
             finally
             {
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application
                         {
                             throw;
                         }
-                        Global.warning(PredefinedFunctions.strfmt(LabelHelper.GetLabel("DLWHM", "DLWHM0060"), new object[] { Global.classId2Name(PredefinedFunctions.classidget((XppObjectBase) this, DLWHMTelemetryBase.__k_DLWHMTelemetryBaseId)) }));
+                        Global.warning(PredefinedFunctions.strfmt(LabelHelper.GetLabel("DLWHM", "DLWHM0060"), new object[] { Global.classId2Name(PredefinedFunctions.classidget(this, DLWHMTelemetryBase.__k_DLWHMTelemetryBaseId)) }));
                     }
                 }
                 finally
@@ -346,7 +346,7 @@ namespace Dynamics.AX.Application
                         {
                             throw;
                         }
-                        Global.warning(PredefinedFunctions.strfmt(LabelHelper.GetLabel("DLWHM", "DLWHM0060"), new object[] { Global.classId2Name(PredefinedFunctions.classidget((XppObjectBase) this, DLWHMTelemetryBase.__k_DLWHMTelemetryBaseId)) }));
+                        Global.warning(PredefinedFunctions.strfmt(LabelHelper.GetLabel("DLWHM", "DLWHM0060"), new object[] { Global.classId2Name(PredefinedFunctions.classidget(this, DLWHMTelemetryBase.__k_DLWHMTelemetryBaseId)) }));
                     }
                 }
                 finally
@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application
                         {
                             throw;
                         }
-                        Global.warning(PredefinedFunctions.strfmt(LabelHelper.GetLabel("DLWHM", "DLWHM0061"), new object[] { Global.classId2Name(PredefinedFunctions.classidget((XppObjectBase) this, DLWHMTelemetryBase.__k_DLWHMTelemetryBaseId)) }));
+                        Global.warning(PredefinedFunctions.strfmt(LabelHelper.GetLabel("DLWHM", "DLWHM0061"), new object[] { Global.classId2Name(PredefinedFunctions.classidget(this, DLWHMTelemetryBase.__k_DLWHMTelemetryBaseId)) }));
                     }
                 }
                 finally
@@ -545,7 +545,7 @@ namespace Dynamics.AX.Application
                             {
                                 throw;
                             }
-                            Global.warning(PredefinedFunctions.strfmt(LabelHelper.GetLabel("DLWHM", "DLWHM0062"), new object[] { Global.classId2Name(PredefinedFunctions.classidget((XppObjectBase) this, DLWHMTelemetryBase.__k_DLWHMTelemetryBaseId)) }));
+                            Global.warning(PredefinedFunctions.strfmt(LabelHelper.GetLabel("DLWHM", "DLWHM0062"), new object[] { Global.classId2Name(PredefinedFunctions.classidget(this, DLWHMTelemetryBase.__k_DLWHMTelemetryBaseId)) }));
                         }
                     }
                     finally
@@ -621,7 +621,7 @@ namespace Dynamics.AX.Application
                         {
                             throw;
                         }
-                        Global.warning(PredefinedFunctions.strfmt(LabelHelper.GetLabel("DLWHM", "DLWHM0063"), new object[] { Global.classId2Name(PredefinedFunctions.classidget((XppObjectBase) this, DLWHMTelemetryBase.__k_DLWHMTelemetryBaseId)), _name }));
+                        Global.warning(PredefinedFunctions.strfmt(LabelHelper.GetLabel("DLWHM", "DLWHM0063"), new object[] { Global.classId2Name(PredefinedFunctions.classidget(this, DLWHMTelemetryBase.__k_DLWHMTelemetryBaseId)), _name }));
                     }
                 }
                 finally
@@ -701,7 +701,7 @@ namespace Dynamics.AX.Application
                         {
                             throw;
                         }
-                        Global.warning(PredefinedFunctions.strfmt(LabelHelper.GetLabel("DLWHM", "DLWHM0064"), new object[] { Global.classId2Name(PredefinedFunctions.classidget((XppObjectBase) this, DLWHMTelemetryBase.__k_DLWHMTelemetryBaseId)), traceMessage }));
+                        Global.warning(PredefinedFunctions.strfmt(LabelHelper.GetLabel("DLWHM", "DLWHM0064"), new object[] { Global.classId2Name(PredefinedFunctions.classidget(this, DLWHMTelemetryBase.__k_DLWHMTelemetryBaseId)), traceMessage }));
                     }
                 }
                 finally
@@ -804,7 +804,7 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetryBase.xpp", "Dynamics.AX.Application.DLWHMTelemetryBase::metricName", 194u);
                 context_enter_event_1 = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryBase.metricName", 1, "ixsalio");
-                return Global.classId2Name(PredefinedFunctions.classidget((XppObjectBase) this, DLWHMTelemetryBase.__k_DLWHMTelemetryBaseId));
+                return Global.classId2Name(PredefinedFunctions.classidget(this, DLWHMTelemetryBase.__k_DLWHMTelemetryBaseId));
             }
             finally
             {

@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application
         [DebuggerStepThrough]
         protected override bool __shouldCallNew(Type type)
         {
-            return ((object)type == (object)typeof(DLWHMTelemetryDRA));
+            return (type == typeof(DLWHMTelemetryDRA));
         }
 
         [DebuggerHidden]

@@ -502,7 +502,7 @@ namespace Dynamics.AX.Application
 
                     if (index < DLWHMTelemetryPriceDiscCoCHelper.shouldLogEventList.Count)
                     {
-                        while (index < DLWHMTelemetryPriceDiscCoCHelper.shouldLogEventTypeList.Count && !(((object)instance).GetType().Equals(DLWHMTelemetryPriceDiscCoCHelper.shouldLogEventTypeList[index]) || ((object)instance).GetType().IsSubclassOf(DLWHMTelemetryPriceDiscCoCHelper.shouldLogEventTypeList[index])))
+                        while (index < DLWHMTelemetryPriceDiscCoCHelper.shouldLogEventTypeList.Count && !(instance.GetType().Equals(DLWHMTelemetryPriceDiscCoCHelper.shouldLogEventTypeList[index]) || instance.GetType().IsSubclassOf(DLWHMTelemetryPriceDiscCoCHelper.shouldLogEventTypeList[index])))
                         {
                             index++;
                         }
@@ -545,7 +545,7 @@ namespace Dynamics.AX.Application
 
                     if (index < DLWHMTelemetryPriceDiscCoCHelper.populatePropertiesList.Count)
                     {
-                        while (index < DLWHMTelemetryPriceDiscCoCHelper.populatePropertiesTypeList.Count && !(((object)instance).GetType().Equals(DLWHMTelemetryPriceDiscCoCHelper.populatePropertiesTypeList[index]) || ((object)instance).GetType().IsSubclassOf(DLWHMTelemetryPriceDiscCoCHelper.populatePropertiesTypeList[index])))
+                        while (index < DLWHMTelemetryPriceDiscCoCHelper.populatePropertiesTypeList.Count && !(instance.GetType().Equals(DLWHMTelemetryPriceDiscCoCHelper.populatePropertiesTypeList[index]) || instance.GetType().IsSubclassOf(DLWHMTelemetryPriceDiscCoCHelper.populatePropertiesTypeList[index])))
                         {
                             index++;
                         }

@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DLWHMTelemetryProdUpdRelease.construct", 1, "ixsalio");
                 if (constructPreHandler != null || constructPostHandler != null)
                 {
-                    xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((object)null);
+                    xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
                     if (constructPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_prodTable", _prodTable);

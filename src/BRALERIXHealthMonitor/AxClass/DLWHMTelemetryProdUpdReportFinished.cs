@@ -98,7 +98,7 @@ namespace Dynamics.AX.Application
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryProdUpdReportFinished.construct", 1, "ixsalio");
                 if (constructPreHandler != null || constructPostHandler != null)
                 {
-                    xppPrePostArgsLocalVar = new XppPrePostArgs((object)null);
+                    xppPrePostArgsLocalVar = new XppPrePostArgs(null);
                     if (constructPreHandler != null)
                     {
                         xppPrePostArgsLocalVar.addArg("_prodTable", _prodTable);

@@ -66,7 +66,7 @@ namespace Dynamics.AX.Application
         [DebuggerStepThrough]
         protected override bool __shouldCallNew(Type type)
         {
-            return (object)type == (object)typeof(DLWHMTelemetryProjInvoice);
+            return type == typeof(DLWHMTelemetryProjInvoice);
         }
 
         [DebuggerHidden]
@@ -428,7 +428,7 @@ namespace Dynamics.AX.Application
                     int index;
                     if ((index = coCMethodIndexStack.Peek()) < DLWHMTelemetryProjInvoice.DLWHMTelemetryProjInvoiceCoCHelper.shouldLogEventList.Count)
                     {
-                        while (index < DLWHMTelemetryProjInvoice.DLWHMTelemetryProjInvoiceCoCHelper.shouldLogEventTypeList.Count && !(((object)instance).GetType().Equals(DLWHMTelemetryProjInvoice.DLWHMTelemetryProjInvoiceCoCHelper.shouldLogEventTypeList[index]) || ((object)instance).GetType().IsSubclassOf(DLWHMTelemetryProjInvoice.DLWHMTelemetryProjInvoiceCoCHelper.shouldLogEventTypeList[index])))
+                        while (index < DLWHMTelemetryProjInvoice.DLWHMTelemetryProjInvoiceCoCHelper.shouldLogEventTypeList.Count && !(instance.GetType().Equals(DLWHMTelemetryProjInvoice.DLWHMTelemetryProjInvoiceCoCHelper.shouldLogEventTypeList[index]) || instance.GetType().IsSubclassOf(DLWHMTelemetryProjInvoice.DLWHMTelemetryProjInvoiceCoCHelper.shouldLogEventTypeList[index])))
                         {
                             index++;
                         }
@@ -455,7 +455,7 @@ namespace Dynamics.AX.Application
                     int index;
                     if ((index = coCMethodIndexStack.Peek()) < DLWHMTelemetryProjInvoice.DLWHMTelemetryProjInvoiceCoCHelper.populatePropertiesList.Count)
                     {
-                        while (index < DLWHMTelemetryProjInvoice.DLWHMTelemetryProjInvoiceCoCHelper.populatePropertiesTypeList.Count && !(((object)instance).GetType().Equals(DLWHMTelemetryProjInvoice.DLWHMTelemetryProjInvoiceCoCHelper.populatePropertiesTypeList[index]) || ((object)instance).GetType().IsSubclassOf(DLWHMTelemetryProjInvoice.DLWHMTelemetryProjInvoiceCoCHelper.populatePropertiesTypeList[index])))
+                        while (index < DLWHMTelemetryProjInvoice.DLWHMTelemetryProjInvoiceCoCHelper.populatePropertiesTypeList.Count && !(instance.GetType().Equals(DLWHMTelemetryProjInvoice.DLWHMTelemetryProjInvoiceCoCHelper.populatePropertiesTypeList[index]) || instance.GetType().IsSubclassOf(DLWHMTelemetryProjInvoice.DLWHMTelemetryProjInvoiceCoCHelper.populatePropertiesTypeList[index])))
                         {
                             index++;
                         }

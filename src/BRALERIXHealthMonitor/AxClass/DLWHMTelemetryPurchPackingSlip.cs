@@ -191,7 +191,7 @@ namespace Dynamics.AX.Application
                 wasPublisherEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryPurchPackingSlip.construct", 1, "ixsalio");
                 if (construct_WPreEvent != null || construct_WPostEvent != null)
                 {
-                    xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs((object)null);
+                    xppPrePostArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
                     if (construct_WPreEvent != null)
                     {
                         xppPrePostArgs.addArg(@"_purchTable", _purchTable);

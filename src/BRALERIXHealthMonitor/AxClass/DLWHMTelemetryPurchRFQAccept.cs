@@ -128,7 +128,7 @@ namespace Dynamics.AX.Application
                             {
                                 while (i < shouldLogEventTypeList.Count)
                                 {
-                                    System.Boolean isMatch = ((object)instance).GetType().Equals(shouldLogEventTypeList[i]) || ((object)instance).GetType().IsSubclassOf(shouldLogEventTypeList[i]);
+                                    System.Boolean isMatch = instance.GetType().Equals(shouldLogEventTypeList[i]) || instance.GetType().IsSubclassOf(shouldLogEventTypeList[i]);
                                     if (isMatch)
                                     {
                                         break;
@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application
                             {
                                 while (i < populatePropertiesTypeList.Count)
                                 {
-                                    System.Boolean isMatch = ((object)instance).GetType().Equals(populatePropertiesTypeList[i]) || ((object)instance).GetType().IsSubclassOf(populatePropertiesTypeList[i]);
+                                    System.Boolean isMatch = instance.GetType().Equals(populatePropertiesTypeList[i]) || instance.GetType().IsSubclassOf(populatePropertiesTypeList[i]);
                                     if (isMatch)
                                     {
                                         break;

@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application
         [DebuggerStepThrough()]
         protected override bool __shouldCallNew(global::System.Type o)
         {
-            return ((object)o == (object)typeof(DLWHMTelemetrySalesInvoiceProject));
+            return (o == typeof(DLWHMTelemetrySalesInvoiceProject));
         }
 
         [DebuggerHidden()]

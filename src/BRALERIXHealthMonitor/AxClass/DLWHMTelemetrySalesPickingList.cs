@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPickingList.construct", 1, "ixsalio");
                 if (constructPreHandler != null || constructPostHandler != null)
                 {
-                    args = new XppPrePostArgs((object)null);
+                    args = new XppPrePostArgs(null);
                     if (constructPreHandler != null)
                     {
                         args.addArg("_salesTable", _salesTable);
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
                         else
                         {
                             mappedTable = new SalesTable();
-                            ((Common) mappedTable).SetNullCursor();
+                            mappedTable.SetNullCursor();
                         }
                         _salesTable = mappedTable;
                     }
