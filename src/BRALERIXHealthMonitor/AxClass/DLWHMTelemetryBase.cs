@@ -874,30 +874,30 @@ namespace Dynamics.AX.Application
            [In] string _dimension2Value,
            [In] string _dimension3Name,
            [In] string _dimension3Value,
-           [In] bool _skipError1 = true,
-           [In] bool _skipError2 = true,
-           [In] bool _skipError3 = true,
-           [In] bool _skipError4 = true)
+           [In] bool _dimension2NameIsDefault = true,
+           [In] bool _dimension2ValueIsDefault = true,
+           [In] bool _dimension3NameIsDefault = true,
+           [In] bool _dimension3ValueIsDefault = true)
         {
-            if (_skipError1)
+            if (_dimension2NameIsDefault)
             {
                 _dimension2Name = "";
             }
-            if (_skipError2)
+            if (_dimension2ValueIsDefault)
             {
                 _dimension2Value = "";
             }
-            if (_skipError3)
+            if (_dimension3NameIsDefault)
             {
                 _dimension3Name = "";
             }
-            if (_skipError4)
+            if (_dimension3ValueIsDefault)
             {
                 _dimension3Value = "";
             }
             if (DLWHMTelemetryBaseCoCHelper.logMetricWithDimensionsList.Count <= 0)
             {
-                this.logMetricWithDimensionsOriginal(_value, _dimension1Name, _dimension1Value, _dimension2Name, _dimension2Value, _dimension3Name, _dimension3Value, _skipError1, _skipError2, _skipError3, _skipError4);
+                this.logMetricWithDimensionsOriginal(_value, _dimension1Name, _dimension1Value, _dimension2Name, _dimension2Value, _dimension3Name, _dimension3Value, _dimension2NameIsDefault, _dimension2ValueIsDefault, _dimension3NameIsDefault, _dimension3ValueIsDefault);
                 return;
             }
             Stack<int> handlerIndices = null;
@@ -905,7 +905,7 @@ namespace Dynamics.AX.Application
             {
                 handlerIndices = this.getCoCHandlerIndices("logMetricWithDimensions");
                 handlerIndices.Push(0);
-                DLWHMTelemetryBaseCoCHelper.logMetricWithDimensions(this, _value, _dimension1Name, _dimension1Value, _dimension2Name, _dimension2Value, _dimension3Name, _dimension3Value, _skipError1, _skipError2, _skipError3, _skipError4);
+                DLWHMTelemetryBaseCoCHelper.logMetricWithDimensions(this, _value, _dimension1Name, _dimension1Value, _dimension2Name, _dimension2Value, _dimension3Name, _dimension3Value, _dimension2NameIsDefault, _dimension2ValueIsDefault, _dimension3NameIsDefault, _dimension3ValueIsDefault);
             }
             finally
             {
@@ -927,10 +927,10 @@ namespace Dynamics.AX.Application
            [In] string _dimension2Value,
            [In] string _dimension3Name,
            [In] string _dimension3Value,
-           [In] bool _skipError1 = true,
-           [In] bool _skipError2 = true,
-           [In] bool _skipError3 = true,
-           [In] bool _skipError4 = true)
+           [In] bool _dimension2NameIsDefault = true,
+           [In] bool _dimension2ValueIsDefault = true,
+           [In] bool _dimension3NameIsDefault = true,
+           [In] bool _dimension3ValueIsDefault = true)
         {
             bool context_enter_event_1 = false;
             try
@@ -1479,7 +1479,7 @@ namespace Dynamics.AX.Application
             public static List<LogMetricWithDimensionsHandler> logMetricWithDimensionsList = new List<LogMetricWithDimensionsHandler>(4);
             public static List<System.Type> logMetricWithDimensionsTypeList = new List<System.Type>(4);
             [DebuggerHidden]
-            public static void logMetricWithDimensions(DLWHMTelemetryBase instance, decimal _value, string _dimension1Name, string _dimension1Value, string _dimension2Name, string _dimension2Value, string _dimension3Name, string _dimension3Value, bool _skipError1, bool _skipError2, bool _skipError3, bool _skipError4)
+            public static void logMetricWithDimensions(DLWHMTelemetryBase instance, decimal _value, string _dimension1Name, string _dimension1Value, string _dimension2Name, string _dimension2Value, string _dimension3Name, string _dimension3Value, bool _dimension2NameIsDefault, bool _dimension2ValueIsDefault, bool _dimension3NameIsDefault, bool _dimension3ValueIsDefault)
             {
                 Stack<int> handlerIndicesStack = instance.getCoCHandlerIndices("logMetricWithDimensions");
                 if (handlerIndicesStack != null && DLWHMTelemetryBaseCoCHelper.logMetricWithDimensionsList != null && handlerIndicesStack.Count != 0)
@@ -1505,7 +1505,7 @@ namespace Dynamics.AX.Application
                         handlerIndicesStack.Push(handlerIndex);
                     }
                 }
-                instance.logMetricWithDimensionsOriginal(_value, _dimension1Name, _dimension1Value, _dimension2Name, _dimension2Value, _dimension3Name, _dimension3Value, _skipError1, _skipError2, _skipError3, _skipError4);
+                instance.logMetricWithDimensionsOriginal(_value, _dimension1Name, _dimension1Value, _dimension2Name, _dimension2Value, _dimension3Name, _dimension3Value, _dimension2NameIsDefault, _dimension2ValueIsDefault, _dimension3NameIsDefault, _dimension3ValueIsDefault);
             }
 
             public static List<LogEventHandler> logEventList = new List<LogEventHandler>(4);

@@ -7,16 +7,12 @@ namespace Dynamics.AX.Application
     {
         public static DLWHMTelemetryReqTransPOMarkFirm construct(int _firmedOrderCount, bool _isAutoFirm, string _callerPurchId, bool _ismultiThreadedRun)
         {
-            var result = new DLWHMTelemetryReqTransPOMarkFirm(_firmedOrderCount, _isAutoFirm, _callerPurchId, _ismultiThreadedRun);
-
-            return result;
+            return new DLWHMTelemetryReqTransPOMarkFirm(_firmedOrderCount, _isAutoFirm, _callerPurchId, _ismultiThreadedRun);
         }
 
         public static DLWHMTelemetryType metricType()
         {
-            var result = ExtensibleEnumValues.DLWHMTelemetryType_Values.Production;
-
-            return result;
+            return ExtensibleEnumValues.DLWHMTelemetryType_Values.Production;
         }
 
         protected DLWHMTelemetryReqTransPOMarkFirm(int _firmedOrderCount, bool _isAutoFirm, string _callerPurchId, bool _ismultiThreadedRun)
