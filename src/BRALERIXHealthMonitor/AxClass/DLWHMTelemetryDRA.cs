@@ -189,15 +189,15 @@ namespace Dynamics.AX.Application
                 this.job.FirstOnly();
                 PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.job, DocumentRoutingJob.__k_JobId_ID), new valueNode(_blobItemName), 18), this.job);
                 this.job.EndFind();
-                long num = MultiplyHelper.Multiply(DateTimeUtil.getDifference(this.job.EndProcessTime, this.job.StartProcessTime), 1000);
-                long num3 = MultiplyHelper.Multiply(DateTimeUtil.getDifference(this.job.StartProcessTime, this.job.createdDateTime), 1000);
+                long processingTimeInMs = MultiplyHelper.Multiply(DateTimeUtil.getDifference(this.job.EndProcessTime, this.job.StartProcessTime), 1000);
+                long waitingTimeInMs = MultiplyHelper.Multiply(DateTimeUtil.getDifference(this.job.StartProcessTime, this.job.createdDateTime), 1000);
                 this.addBaseProperty(DLWHMConstants.JobId, PredefinedFunctions.strfmt("%1", new object[] { this.job.JobId }));
                 this.addBaseProperty(DLWHMConstants.Status, PredefinedFunctions.Enum2Str(_jobStatus));
                 this.addBaseProperty(DLWHMConstants.StartProcessTime, PredefinedFunctions.strfmt("%1", new object[] { this.job.StartProcessTime }));
                 this.addBaseProperty(DLWHMConstants.EndProcessTime, PredefinedFunctions.strfmt("%1", new object[] { this.job.EndProcessTime }));
                 this.addBaseProperty(DLWHMConstants.CreatedDateTime, PredefinedFunctions.strfmt("%1", new object[] { this.job.createdDateTime }));
-                this.addBaseProperty(DLWHMConstants.WaitingTimeInMs, PredefinedFunctions.strfmt("%1", new object[] { num3 }));
-                this.addBaseProperty(DLWHMConstants.ProcessingTimeInMs, PredefinedFunctions.strfmt("%1", new object[] { num }));
+                this.addBaseProperty(DLWHMConstants.WaitingTimeInMs, PredefinedFunctions.strfmt("%1", new object[] { waitingTimeInMs }));
+                this.addBaseProperty(DLWHMConstants.ProcessingTimeInMs, PredefinedFunctions.strfmt("%1", new object[] { processingTimeInMs }));
                 this.addBaseProperty(DLWHMConstants.PrinterName, PredefinedFunctions.strfmt("%1", new object[] { this.job.PrinterName }));
                 this.addBaseProperty(DLWHMConstants.CreatedBy, PredefinedFunctions.strfmt("%1", new object[] { this.job.createdBy }));
             }
@@ -246,18 +246,18 @@ namespace Dynamics.AX.Application
         protected bool shouldLogEventImpl()
         {
             bool publisherScopeEntered = false;
-            bool flag2;
+            bool shouldLog;
             try
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/DLWHealthMonitor\\AxClass_DLWHMTelemetryDRA.xpp", "Dynamics.AX.Application.DLWHMTelemetryDRA::shouldLogEvent", 45);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetryDRA.shouldLogEvent", 1, "ixsalio");
                 if (this.telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Information)
                 {
-                    flag2 = false;
+                    shouldLog = false;
                 }
                 else
                 {
-                    flag2 = true;
+                    shouldLog = true;
                 }
             }
             finally
@@ -268,7 +268,7 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetryDRA.shouldLogEvent", 1, "ixsalio");
                 }
             }
-            return flag2;
+            return shouldLog;
         }
 
         [DebuggerHidden]

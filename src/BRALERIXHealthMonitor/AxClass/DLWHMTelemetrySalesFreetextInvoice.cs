@@ -79,8 +79,7 @@ namespace Dynamics.AX.Application
                         DLWHMTelemetrySalesFreetextInvoice.setConstructStack(new Stack<int>());
                     }
                     DLWHMTelemetrySalesFreetextInvoice.getConstructStack().Push(0);
-                    DLWHMTelemetrySalesFreetextInvoice r = DLWHMTelemetrySalesFreetextInvoiceCoCHelper.nextConstruct(null, _salesTable);
-                    return r;
+                    return DLWHMTelemetrySalesFreetextInvoiceCoCHelper.nextConstruct(null, _salesTable);
                 }
                 finally
                 {
@@ -110,8 +109,8 @@ namespace Dynamics.AX.Application
                     {
                         xppPrePostArgs.addArg("_salesTable",  _salesTable);
                         DLWHMTelemetrySalesFreetextInvoice.constructPreHandler(xppPrePostArgs);
-                        object t = CastHelper.ObjectToCommon(xppPrePostArgs.getArg("_salesTable"));
-                        Common record = t as Common;
+                        object arg = CastHelper.ObjectToCommon(xppPrePostArgs.getArg("_salesTable"));
+                        Common record = arg as Common;
                         if (record != null && record.GetType() != typeof(Common))
                         {
                             _salesTable = (SalesTable)record.GetMapTable();
@@ -156,8 +155,7 @@ namespace Dynamics.AX.Application
                         DLWHMTelemetrySalesFreetextInvoice.setMetricTypeStack(new Stack<int>());
                     }
                     DLWHMTelemetrySalesFreetextInvoice.getMetricTypeStack().Push(0);
-                    DLWHMTelemetryType r = DLWHMTelemetrySalesFreetextInvoiceCoCHelper.nextMetricType(null);
-                    return r;
+                    return DLWHMTelemetrySalesFreetextInvoiceCoCHelper.nextMetricType(null);
                 }
                 finally
                 {
@@ -236,8 +234,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     stack.Push(0);
-                    bool r = DLWHMTelemetrySalesFreetextInvoiceCoCHelper.nextShouldLogEvent(this);
-                    return r;
+                    return DLWHMTelemetrySalesFreetextInvoiceCoCHelper.nextShouldLogEvent(this);
                 }
                 finally
                 {
@@ -405,11 +402,10 @@ namespace Dynamics.AX.Application
                     int index;
                     if ((index = stack.Peek()) < constructList.Count)
                     {
-                        var r = constructList[index];
+                        var next = constructList[index];
                         stack.Pop();
                         stack.Push(index + 1);
-                        DLWHMTelemetrySalesFreetextInvoice retVal = r(arg0);
-                        return retVal;
+                        return next(arg0);
                     }
                 }
                 return DLWHMTelemetrySalesFreetextInvoice.constructCore( arg0);
@@ -424,11 +420,10 @@ namespace Dynamics.AX.Application
                     int index;
                     if ((index = stack.Peek()) < metricTypeList.Count)
                     {
-                        var r = metricTypeList[index];
+                        var next = metricTypeList[index];
                         stack.Pop();
                         stack.Push(index + 1);
-                        DLWHMTelemetryType retVal = r();
-                        return retVal;
+                        return next();
                     }
                 }
                 return DLWHMTelemetrySalesFreetextInvoice.metricTypeCore();
@@ -459,11 +454,10 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            var r = shouldLogEventList[index];
+                            var next = shouldLogEventList[index];
                             stack.Pop();
                             stack.Push(index + 1);
-                            bool retVal = r(instance);
-                            return retVal;
+                            return next(instance);
                         }
                     }
                 }
@@ -495,10 +489,10 @@ namespace Dynamics.AX.Application
                         }
                         else
                         {
-                            var r = populatePropertiesList[index];
+                            var next = populatePropertiesList[index];
                             stack.Pop();
                             stack.Push(index + 1);
-                            r(instance);
+                            next(instance);
                             return ;
                         }
                     }

@@ -36,19 +36,17 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DLWHMTelemetrySalesPackingSlip constructNext(DLWHMTelemetrySalesPackingSlip instance, SalesTable arg0)
             {
-                var __callStack = DLWHMTelemetrySalesPackingSlip.__CallStack__;
-                var __Stack = __callStack;
+                var handlerIndices = DLWHMTelemetrySalesPackingSlip.__CallStack__;
                 if (
-                __callStack != null && constructList != null && __Stack.Count != 0)
+                handlerIndices != null && constructList != null && handlerIndices.Count != 0)
                 {
                     int executionIndex;
-                    if ((executionIndex = __Stack.Peek()) < constructList.Count)
+                    if ((executionIndex = handlerIndices.Peek()) < constructList.Count)
                     {
                         constructDelegate nextInChain = constructList[executionIndex];
-                        var __oldStackFrame = __Stack;
                         {
-                            __oldStackFrame.Pop();
-                            __oldStackFrame.Push(executionIndex + 1);
+                            handlerIndices.Pop();
+                            handlerIndices.Push(executionIndex + 1);
                         }
                         return nextInChain(arg0);
                     }
@@ -59,19 +57,17 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DLWHMTelemetryType metricTypeNext(DLWHMTelemetrySalesPackingSlip instance)
             {
-                var __callStack = DLWHMTelemetrySalesPackingSlip.__CallStack_metricType__;
-                var __Stack = __callStack;
+                var handlerIndices = DLWHMTelemetrySalesPackingSlip.__CallStack_metricType__;
                 if (
-                __callStack != null && metricTypeList != null && __Stack.Count != 0)
+                handlerIndices != null && metricTypeList != null && handlerIndices.Count != 0)
                 {
                     int executionIndex;
-                    if ((executionIndex = __Stack.Peek()) < metricTypeList.Count)
+                    if ((executionIndex = handlerIndices.Peek()) < metricTypeList.Count)
                     {
                         metricTypeDelegate nextInChain = metricTypeList[executionIndex];
-                        var __oldStackFrame = __Stack;
                         {
-                            __oldStackFrame.Pop();
-                            __oldStackFrame.Push(executionIndex + 1);
+                            handlerIndices.Pop();
+                            handlerIndices.Push(executionIndex + 1);
                         }
                         return nextInChain();
                     }
@@ -82,13 +78,12 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static bool shouldLogEventNext(DLWHMTelemetrySalesPackingSlip instance)
             {
-                Stack<int> __callStack = instance.__GetOrCreateCallStack__("shouldLogEvent");
-                var __Stack = __callStack;
+                Stack<int> handlerIndices = instance.__GetOrCreateCallStack__("shouldLogEvent");
                 if (
-                __callStack != null && shouldLogEventList != null && __Stack.Count != 0)
+                handlerIndices != null && shouldLogEventList != null && handlerIndices.Count != 0)
                 {
                     int executionIndex;
-                    if ((executionIndex = __Stack.Peek()) < shouldLogEventList.Count)
+                    if ((executionIndex = handlerIndices.Peek()) < shouldLogEventList.Count)
                     {
                         while (executionIndex < shouldLogEventTypeList.Count && 
                         !(instance.GetType().Equals(shouldLogEventTypeList[executionIndex]) || instance.GetType().IsSubclassOf(shouldLogEventTypeList[executionIndex])))
@@ -98,17 +93,16 @@ namespace Dynamics.AX.Application
                         if (executionIndex < shouldLogEventList.Count)
                         {
                             shouldLogEventDelegate nextInChain = shouldLogEventList[executionIndex];
-                            var __oldStackFrame = __Stack;
                             {
-                                __oldStackFrame.Pop();
-                                __oldStackFrame.Push(executionIndex + 1);
+                                handlerIndices.Pop();
+                                handlerIndices.Push(executionIndex + 1);
                             }
                             return nextInChain(instance);
                         }
                         else
                         {
-                            __Stack.Pop();
-                            __Stack.Push(executionIndex);
+                            handlerIndices.Pop();
+                            handlerIndices.Push(executionIndex);
                         }
                     }
                 }
@@ -118,13 +112,12 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static void populatePropertiesNext(DLWHMTelemetrySalesPackingSlip instance)
             {
-                Stack<int> __callStack = instance.__GetOrCreateCallStack__("populateProperties");
-                var __Stack = __callStack;
+                Stack<int> handlerIndices = instance.__GetOrCreateCallStack__("populateProperties");
                 if (
-                __callStack != null && populatePropertiesList != null && __Stack.Count != 0)
+                handlerIndices != null && populatePropertiesList != null && handlerIndices.Count != 0)
                 {
                     int executionIndex;
-                    if ((executionIndex = __Stack.Peek()) < populatePropertiesList.Count)
+                    if ((executionIndex = handlerIndices.Peek()) < populatePropertiesList.Count)
                     {
                         while (executionIndex < populatePropertiesTypeList.Count && 
                         !(instance.GetType().Equals(populatePropertiesTypeList[executionIndex]) || instance.GetType().IsSubclassOf(populatePropertiesTypeList[executionIndex])))
@@ -134,18 +127,17 @@ namespace Dynamics.AX.Application
                         if (executionIndex < populatePropertiesList.Count)
                         {
                             populatePropertiesDelegate nextInChain = populatePropertiesList[executionIndex];
-                            var __oldStackFrame = __Stack;
                             {
-                                __oldStackFrame.Pop();
-                                __oldStackFrame.Push(executionIndex + 1);
+                                handlerIndices.Pop();
+                                handlerIndices.Push(executionIndex + 1);
                             }
                             nextInChain(instance);
                             return;
                         }
                         else
                         {
-                            __Stack.Pop();
-                            __Stack.Push(executionIndex);
+                            handlerIndices.Pop();
+                            handlerIndices.Push(executionIndex);
                         }
                     }
                 }
@@ -208,8 +200,8 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         public static DLWHMTelemetrySalesPackingSlip construct([In]Dynamics.AX.Application.SalesTable _salesTable)
         {
-            var __callStack = DLWHMTelemetrySalesPackingSlip.DLWHMTelemetrySalesPackingSlipCoCHelper.constructList;
-            if (__callStack.Count <= 0)
+            var handlers = DLWHMTelemetrySalesPackingSlip.DLWHMTelemetrySalesPackingSlipCoCHelper.constructList;
+            if (handlers.Count <= 0)
             {
                 return Dynamics.AX.Application.DLWHMTelemetrySalesPackingSlip.constructCore(_salesTable);
             }
@@ -301,8 +293,8 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         public static Dynamics.AX.Application.DLWHMTelemetryType metricType()
         {
-            var __callStack = DLWHMTelemetrySalesPackingSlip.DLWHMTelemetrySalesPackingSlipCoCHelper.metricTypeList;
-            if (__callStack.Count <= 0)
+            var handlers = DLWHMTelemetrySalesPackingSlip.DLWHMTelemetrySalesPackingSlipCoCHelper.metricTypeList;
+            if (handlers.Count <= 0)
             {
                 return Dynamics.AX.Application.DLWHMTelemetrySalesPackingSlip.metricTypeCore();
             }
@@ -395,8 +387,8 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         protected override bool shouldLogEvent()
         {
-            var __callStack = DLWHMTelemetrySalesPackingSlip.DLWHMTelemetrySalesPackingSlipCoCHelper.shouldLogEventList;
-            if (__callStack.Count <= 0)
+            var handlers = DLWHMTelemetrySalesPackingSlip.DLWHMTelemetrySalesPackingSlipCoCHelper.shouldLogEventList;
+            if (handlers.Count <= 0)
             {
                 return this.shouldLogEventCore();
             }
@@ -450,8 +442,8 @@ namespace Dynamics.AX.Application
         [DebuggerHidden]
         protected override void populateProperties()
         {
-            var __callStack = DLWHMTelemetrySalesPackingSlip.DLWHMTelemetrySalesPackingSlipCoCHelper.populatePropertiesList;
-            if (__callStack.Count <= 0)
+            var handlers = DLWHMTelemetrySalesPackingSlip.DLWHMTelemetrySalesPackingSlipCoCHelper.populatePropertiesList;
+            if (handlers.Count <= 0)
             {
                 this.populatePropertiesCore();
                 return;

@@ -105,8 +105,8 @@ namespace Dynamics.AX.Application
                     {
                         args.addArg("_salesTable", _salesTable);
                         constructPreHandler(args);
-                        object obj2 = CastHelper.ObjectToCommon(args.getArg("_salesTable"));
-                        Common common = ((obj2 != null) && (obj2.GetType() != typeof(Common))) ? (obj2 as Common) : null;
+                        object arg = CastHelper.ObjectToCommon(args.getArg("_salesTable"));
+                        Common common = ((arg != null) && (arg.GetType() != typeof(Common))) ? (arg as Common) : null;
                         SalesTable table;
                         if (common != null)
                         {
@@ -247,18 +247,18 @@ namespace Dynamics.AX.Application
         protected bool shouldLogEventBody()
         {
             bool publisherScopeEntered = false;
-            bool flag2;
+            bool shouldLog;
             try
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMTelemetrySalesPickingListProject.xpp", "Dynamics.AX.Application.DLWHMTelemetrySalesPickingListProject::shouldLogEvent", 34u);
                 publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMTelemetrySalesPickingListProject.shouldLogEvent", 1, "ixsalio");
                 if (this.telemetryLoggingParams.SeverityLevel > DLWHMTelemetrySeverityLevel.Information)
                 {
-                    flag2 = false;
+                    shouldLog = false;
                 }
                 else
                 {
-                    flag2 = true;
+                    shouldLog = true;
                 }
             }
             finally
@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application
                     ManagedSessionState.LeavePublisherScope("class:DLWHMTelemetrySalesPickingListProject.shouldLogEvent", 1, "ixsalio");
                 }
             }
-            return flag2;
+            return shouldLog;
         }
 
         [DebuggerHidden]
