@@ -110,10 +110,10 @@ public static Stack<int> _ConstructNextIndex
 			{
 				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMApplicationInsightsProperty.xpp", "Dynamics.AX.Application.DLWHMApplicationInsightsProperty::construct", 12);
 				publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMApplicationInsightsProperty.construct", 1, "ixsalio");
-				if ((object)constructPreHandler != null || (object)constructPostHandler != null)
+				if (constructPreHandler != null || constructPostHandler != null)
 				{
 					eventArgs = new XppPrePostArgs(null);
-					if ((object)constructPreHandler != null)
+					if (constructPreHandler != null)
 					{
 						eventArgs.addArg("_key", _key);
 						eventArgs.addArg("_value", _value);
@@ -125,7 +125,7 @@ public static Stack<int> _ConstructNextIndex
 					}
 				}
 				returnValue = new DLWHMApplicationInsightsProperty(_key, _value, _dataType);
-				if ((object)constructPostHandler != null)
+				if (constructPostHandler != null)
 				{
 					eventArgs.setArg("_key", _key);
 					eventArgs.setArg("_value", _value);

@@ -3,7 +3,7 @@ using Dynamics.AX.Application;
 
 namespace Dynamics.AX.Application
 {
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)(0))]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
     [Dynamics.AX.Application.Attributes.ExtensionOf("DocumentRoutingClientAppEntity")]
     public sealed class DLWHMDocumentRoutingClientAppEntityDataEntity_Extension : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
@@ -54,10 +54,10 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMDocumentRoutingClientAppEntityDataEntity_Extension.xpp", @"Dynamics.AX.Application.DLWHMDocumentRoutingClientAppEntityDataEntity_Extension::updateJobStatus", 11U);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DLWHMDocumentRoutingClientAppEntityDataEntity_Extension.updateJobStatus", 1, @"ixsalio");
-                if (((object)updateJobStatusPreHandler != null || (object)updateJobStatusPostHandler != null))
+                if ((updateJobStatusPreHandler != null || updateJobStatusPostHandler != null))
                 {
                     __prePostArgsContext = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (((object)updateJobStatusPreHandler != null))
+                    if ((updateJobStatusPreHandler != null))
                     {
                         __prePostArgsContext.addArg(@"blobItemName", blobItemName);
                         __prePostArgsContext.addArg(@"jobStatus", jobStatus);
@@ -71,7 +71,7 @@ namespace Dynamics.AX.Application
                 Dynamics.AX.Application.DLWHMTelemetryDRA dlwhmTelemetryDRA = Dynamics.AX.Application.DLWHMTelemetryDRA.construct(blobItemName, jobStatus);
                 Dynamics.AX.Application.DocumentRoutingClientAppEntity.DocumentRoutingClientAppEntityCoCHelper.updateJobStatus(((Dynamics.AX.Application.DocumentRoutingClientAppEntity)(null)), blobItemName, jobStatus, message);
                 dlwhmTelemetryDRA.processEvent(Dynamics.AX.Application.DLWHMConstants.DocumentRoutingAgent);
-                if ((object)updateJobStatusPostHandler != null)
+                if (updateJobStatusPostHandler != null)
                 {
                     __prePostArgsContext.setArg(@"blobItemName", blobItemName);
                     __prePostArgsContext.setArg(@"jobStatus", jobStatus);

@@ -85,16 +85,16 @@ public static XppPrePostDelegate runPostHandler;
 			{
 				XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/BRALERIXHealthMonitor\\AxClass_DLWHMProdUpdSplitClass_Extension.xpp", "Dynamics.AX.Application.DLWHMProdUpdSplitClass_Extension::run", 12);
 				publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:DLWHMProdUpdSplitClass_Extension.run", 1, "ixsalio");
-				if ((object)runPreHandler != null || (object)runPostHandler != null)
+				if (runPreHandler != null || runPostHandler != null)
 				{
 					eventArgs = new XppPrePostArgs(_this);
-					if ((object)runPreHandler != null)
+					if (runPreHandler != null)
 						runPreHandler(eventArgs);
 				}
 				var telemetryNotifier = DLWHMTelemetryProdUpdSplit.construct(_this.prodTable());
 				ProdUpdSplit.ProdUpdSplitCoCHelper.__nf7bd29e02504a42676452a7d(_this);
 				telemetryNotifier.processEvent(Global.classId2Name(PredefinedFunctions.classidget(_this, ProdUpdSplit.__k_ProdUpdSplitId)));
-				if ((object)runPostHandler != null)
+				if (runPostHandler != null)
 				{
 					eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					runPostHandler(eventArgs);

@@ -16,8 +16,8 @@ namespace Dynamics.AX.Application
         private const string RunMethodName = "Dynamics.AX.Application.DLWHMProjFormLetter_InvoiceClass_Extension::run";
         private const string RunPublisherScope = "class:DLWHMProjFormLetter_InvoiceClass_Extension.run";
         private const string Publisher = "ixsalio";
-        private const int CountAggregate = 121;
-        private const int EqualOperator = 18;
+        private const int RecIdAggregation = 121;
+        private const int WhereEqualOperator = 18;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_DLWHMProjFormLetter_InvoiceClass_ExtensionId;
@@ -100,14 +100,14 @@ namespace Dynamics.AX.Application
 
                     fields = new FieldList();
                     fieldId = PredefinedFunctions.Fieldname2id(projInvoiceParmTable.__tablehandle(), "RecId");
-                    fields.Add(fieldId, CountAggregate);
+                    fields.Add(fieldId, RecIdAggregation);
                     projInvoiceParmTable.AggregationList(fields);
 
                     PredefinedFunctions.Where(
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newFieldExpr(projInvoiceParmTable, ProjInvoiceParmTable.__k_ParmId_ID),
                             new valueNode(@this.parmId()),
-                            EqualOperator),
+                            WhereEqualOperator),
                         projInvoiceParmTable);
                     projInvoiceParmTable.EndFind();
 

@@ -67,7 +67,7 @@ namespace Dynamics.AX.Application
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:DLWHMPurchFormLetter_ReceiptsListClass_Extension.run", 1, "ixsalio");
                 if (runPreHandler != null || runPostHandler != null)
                 {
-                    xppPrePostArgsLocalVar = new XppPrePostArgs((object)@this);
+                    xppPrePostArgsLocalVar = new XppPrePostArgs(@this);
                     if (runPreHandler != null)
                     {
                         runPreHandler.Invoke(xppPrePostArgsLocalVar);

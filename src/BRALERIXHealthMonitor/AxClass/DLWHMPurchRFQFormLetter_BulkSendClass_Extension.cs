@@ -6,8 +6,8 @@ namespace Dynamics.AX.Application
     [ExtensionOf("PurchRFQFormLetter_BulkSend")]
     public sealed class DLWHMPurchRFQFormLetter_BulkSendClass_Extension : XppObjectBase
     {
-        private const int CountAggregate = 121;
-        private const int EqualOperator = 18;
+        private const int RecIdAggregation = 121;
+        private const int EqualsOperator = 18;
 
         public static void run(PurchRFQFormLetter_BulkSend @this)
         {
@@ -26,13 +26,13 @@ namespace Dynamics.AX.Application
                     localParmTable.Find(localParmTable.__tablehandle());
                     list = new FieldList();
                     fieldId = PredefinedFunctions.Fieldname2id(localParmTable.__tablehandle(), "RecId");
-                    list.Add(fieldId, CountAggregate);
+                    list.Add(fieldId, RecIdAggregation);
                     localParmTable.AggregationList(list);
                     PredefinedFunctions.Where(
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newFieldExpr(localParmTable, PurchParmTable.__k_ParmId_ID),
                             new valueNode(@this.parmId()),
-                            EqualOperator),
+                            EqualsOperator),
                         localParmTable);
                     localParmTable.EndFind();
                     numberOfOrdersPosted = (int)localParmTable.RecId;

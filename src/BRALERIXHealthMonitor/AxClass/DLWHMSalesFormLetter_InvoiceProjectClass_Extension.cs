@@ -6,8 +6,8 @@ namespace Dynamics.AX.Application
     [ExtensionOf("SalesFormLetter_InvoiceProject")]
     public sealed class DLWHMSalesFormLetter_InvoiceProjectClass_Extension : XppObjectBase
     {
-        private const int CountAggregate = 121;
-        private const int EqualOperator = 18;
+        private const int AggregateCount = 121;
+        private const int OperatorEqual = 18;
 
         public override int handle()
         {
@@ -29,14 +29,14 @@ namespace Dynamics.AX.Application
                 salesParmTable.Find(salesParmTable.__tablehandle());
 
                 FieldList fieldList = new FieldList();
-                fieldList.Add(PredefinedFunctions.Fieldname2id(salesParmTable.__tablehandle(), "RecId"), CountAggregate);
+                fieldList.Add(PredefinedFunctions.Fieldname2id(salesParmTable.__tablehandle(), "RecId"), AggregateCount);
                 salesParmTable.AggregationList(fieldList);
 
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newFieldExpr(salesParmTable, SalesParmTable.__k_ParmId_ID),
                         new valueNode(_this.salesParmUpdate().ParmId),
-                        EqualOperator),
+                        OperatorEqual),
                     salesParmTable);
                 salesParmTable.EndFind();
 

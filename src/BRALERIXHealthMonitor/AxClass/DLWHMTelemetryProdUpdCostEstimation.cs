@@ -73,18 +73,19 @@ namespace Dynamics.AX.Application {
 		[System.Diagnostics.DebuggerHidden]
 		public static DLWHMTelemetryProdUpdCostEstimation construct_routeToCoC_(DLWHMTelemetryProdUpdCostEstimation instance, ProdTable _prodTable)
 		{
+			Stack<int> handlerIndices = constructCallStack;
 			
-			if(__k_DLWHMTelemetryProdUpdCostEstimationcallstack != null && constructList != null)
+			if(handlerIndices != null && constructList != null)
 			{
-				if (__k_DLWHMTelemetryProdUpdCostEstimationcallstack.Count != 0)
+				if (handlerIndices.Count != 0)
 				{
 					int currentIndex;
-					if ((currentIndex = __k_DLWHMTelemetryProdUpdCostEstimationcallstack.Peek()) < constructList.Count)
+					if ((currentIndex = handlerIndices.Peek()) < constructList.Count)
 					{
 						construct_Delegate callToInvoke = constructList[currentIndex];
 					
-						__k_DLWHMTelemetryProdUpdCostEstimationcallstack.Pop();
-						__k_DLWHMTelemetryProdUpdCostEstimationcallstack.Push(currentIndex + 1);
+						handlerIndices.Pop();
+						handlerIndices.Push(currentIndex + 1);
 						return callToInvoke(_prodTable);
 					}
 				}
@@ -96,17 +97,18 @@ namespace Dynamics.AX.Application {
 		[System.Diagnostics.DebuggerHidden]
 		public static DLWHMTelemetryType metricType_routeToCoC_(DLWHMTelemetryProdUpdCostEstimation instance)
 		{
+			Stack<int> handlerIndices = metricTypeCallStack;
 			
-			if(__k_DLWHMTelemetryProdUpdCostEstimationcallstack1 != null && metricTypeList != null)
+			if(handlerIndices != null && metricTypeList != null)
 			{
-				if (__k_DLWHMTelemetryProdUpdCostEstimationcallstack1.Count != 0)
+				if (handlerIndices.Count != 0)
 				{
 					int currentIndex;
-					if ((currentIndex = __k_DLWHMTelemetryProdUpdCostEstimationcallstack1.Peek()) < metricTypeList.Count)
+					if ((currentIndex = handlerIndices.Peek()) < metricTypeList.Count)
 					{
 						metricType_Delegate callToInvoke = metricTypeList[currentIndex];					
-						__k_DLWHMTelemetryProdUpdCostEstimationcallstack1.Pop();
-						__k_DLWHMTelemetryProdUpdCostEstimationcallstack1.Push(currentIndex + 1);
+						handlerIndices.Pop();
+						handlerIndices.Push(currentIndex + 1);
 						return callToInvoke();
 					}
 				}
@@ -196,16 +198,16 @@ namespace Dynamics.AX.Application {
 
 			try
 			{
-				if (__k_DLWHMTelemetryProdUpdCostEstimationcallstack == null)
-					__k_DLWHMTelemetryProdUpdCostEstimationcallstack = new Stack<int>();
-				__k_DLWHMTelemetryProdUpdCostEstimationcallstack.Push(0);
+				if (constructCallStack == null)
+					constructCallStack = new Stack<int>();
+				constructCallStack.Push(0);
 				return DLWHMTelemetryProdUpdCostEstimationCoCHelper.construct_routeToCoC_(null, _prodTable);
 			}
 			finally
 			{
-				__k_DLWHMTelemetryProdUpdCostEstimationcallstack.Pop();
-				if (__k_DLWHMTelemetryProdUpdCostEstimationcallstack.Count <= 0)
-					__k_DLWHMTelemetryProdUpdCostEstimationcallstack = null;
+				constructCallStack.Pop();
+				if (constructCallStack.Count <= 0)
+					constructCallStack = null;
 			}
 		}
 
@@ -273,16 +275,16 @@ namespace Dynamics.AX.Application {
 
 			try
 			{
-				if (__k_DLWHMTelemetryProdUpdCostEstimationcallstack1 == null)
-					__k_DLWHMTelemetryProdUpdCostEstimationcallstack1 = new Stack<int>();
-				__k_DLWHMTelemetryProdUpdCostEstimationcallstack1.Push(0);
+				if (metricTypeCallStack == null)
+					metricTypeCallStack = new Stack<int>();
+				metricTypeCallStack.Push(0);
 				return DLWHMTelemetryProdUpdCostEstimationCoCHelper.metricType_routeToCoC_(null);
 			}
 			finally
 			{
-				__k_DLWHMTelemetryProdUpdCostEstimationcallstack1.Pop();
-				if (__k_DLWHMTelemetryProdUpdCostEstimationcallstack1.Count <= 0)
-					__k_DLWHMTelemetryProdUpdCostEstimationcallstack1 = null;
+				metricTypeCallStack.Pop();
+				if (metricTypeCallStack.Count <= 0)
+					metricTypeCallStack = null;
 			}
 		}
 
@@ -412,7 +414,7 @@ namespace Dynamics.AX.Application {
 
 		}
 	
-		public static Stack<int> __k_DLWHMTelemetryProdUpdCostEstimationcallstack
+		public static Stack<int> constructCallStack
 		{
 			get
 			{
@@ -425,7 +427,7 @@ namespace Dynamics.AX.Application {
 		}
 	
 
-		public static Stack<int> __k_DLWHMTelemetryProdUpdCostEstimationcallstack1
+		public static Stack<int> metricTypeCallStack
 		{
 			get
 			{

@@ -114,13 +114,13 @@ namespace Dynamics.AX.Application
                         object tempObj = CastHelper.ObjectToCommon(args.getArg("_projInvoiceTable"));
                         ProjInvoiceTable mappedTable;
                         Microsoft.Dynamics.Ax.Xpp.Common tempCommon = null;
-                        if (tempObj != null && !((object)tempObj.GetType() == (object)typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
+                        if (tempObj != null && !(tempObj.GetType() == typeof(Microsoft.Dynamics.Ax.Xpp.Common)))
                         {
                             tempCommon = tempObj as Microsoft.Dynamics.Ax.Xpp.Common;
                         }
                         if (tempCommon != null)
                         {
-                            mappedTable = (ProjInvoiceTable)(object)tempCommon.GetMapTable();
+                            mappedTable = (ProjInvoiceTable)tempCommon.GetMapTable();
                         }
                         else
                         {

@@ -373,7 +373,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(DLWHMTelemetryPurchConfirm).TypeHandle.Value.ToInt64(), 1), (object)value);
+                XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(DLWHMTelemetryPurchConfirm).TypeHandle.Value.ToInt64(), 1), value);
             }
         }
 
@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(DLWHMTelemetryPurchConfirm).TypeHandle.Value.ToInt64(), 2), (object)value);
+                XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey(typeof(DLWHMTelemetryPurchConfirm).TypeHandle.Value.ToInt64(), 2), value);
             }
         }
 

@@ -3,7 +3,7 @@ using Dynamics.AX.Application;
 
 namespace Dynamics.AX.Application
 {
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)(0))]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
     public sealed class DLWHMTelemetryPurchRFQResend : Dynamics.AX.Application.DLWHMTelemetryBase
     {
         
@@ -55,7 +55,7 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerStepThrough()]
         protected override bool __shouldCallNew(System.Type runtimeType)
         {
-            return ((object)runtimeType == typeof(Dynamics.AX.Application.DLWHMTelemetryPurchRFQResend));
+            return (runtimeType == typeof(Dynamics.AX.Application.DLWHMTelemetryPurchRFQResend));
         }
         [System.Diagnostics.DebuggerHidden()]
         public static Dynamics.AX.Application.DLWHMTelemetryPurchRFQResend construct([System.Runtime.InteropServices.In] Dynamics.AX.Application.PurchRFQTable _purchRFQTable)
@@ -91,25 +91,25 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/BRALERIXHealthMonitor\AxClass_DLWHMTelemetryPurchRFQResend.xpp", @"Dynamics.AX.Application.DLWHMTelemetryPurchRFQResend::construct", 8U);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(@"class:DLWHMTelemetryPurchRFQResend.construct", 1, @"ixsalio");
-                if (((object)constructPreHandler != null || (object)constructPostHandler != null))
+                if ((constructPreHandler != null || constructPostHandler != null))
                 {
                     __prePostArgsContext = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(null);
-                    if (((object)constructPreHandler != null))
+                    if ((constructPreHandler != null))
                     {
                         __prePostArgsContext.addArg(@"_purchRFQTable", _purchRFQTable);
                         constructPreHandler(__prePostArgsContext);
-                        object @___purchRFQTable = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(__prePostArgsContext.getArg(@"_purchRFQTable"));
-                        if (((@___purchRFQTable != null) && ((object)@___purchRFQTable.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))))
+                        object arg = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToCommon(__prePostArgsContext.getArg(@"_purchRFQTable"));
+                        if (((arg != null) && (arg.GetType() != typeof(Microsoft.Dynamics.Ax.Xpp.Common))))
                         {
-                            @___purchRFQTable = (@___purchRFQTable as Microsoft.Dynamics.Ax.Xpp.Common);
+                            arg = (arg as Microsoft.Dynamics.Ax.Xpp.Common);
                         }
                         else
                         {
-                            @___purchRFQTable = null;
+                            arg = null;
                         }
-                        if ((@___purchRFQTable != null))
+                        if ((arg != null))
                         {
-                            _purchRFQTable = ((Dynamics.AX.Application.PurchRFQTable)(((Microsoft.Dynamics.Ax.Xpp.Common)(@___purchRFQTable)).GetMapTable()));
+                            _purchRFQTable = ((Dynamics.AX.Application.PurchRFQTable)(((Microsoft.Dynamics.Ax.Xpp.Common)(arg)).GetMapTable()));
                         }
                         else
                         {
@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 DLWHMTelemetryPurchRFQResend_construct_Result = new Dynamics.AX.Application.DLWHMTelemetryPurchRFQResend(_purchRFQTable);
-                if ((object)constructPostHandler != null)
+                if (constructPostHandler != null)
                 {
                     __prePostArgsContext.setArg(@"_purchRFQTable", _purchRFQTable);
                     __prePostArgsContext.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);

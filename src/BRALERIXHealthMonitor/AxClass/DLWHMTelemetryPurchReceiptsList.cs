@@ -371,37 +371,39 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static DLWHMTelemetryPurchReceiptsList nextConstruct(DLWHMTelemetryPurchReceiptsList instance, PurchTable arg0)
             {
-                if (__constructExecutionCount == null || constructList == null || __constructExecutionCount.Count == 0)
+                Stack<int> handlerIndices = __constructExecutionCount;
+                if (handlerIndices == null || constructList == null || handlerIndices.Count == 0)
                 {
                     return constructCore(arg0);
                 }
-                int num;
-                if ((num = __constructExecutionCount.Peek()) >= constructList.Count)
+                int index;
+                if ((index = handlerIndices.Peek()) >= constructList.Count)
                 {
                     return constructCore(arg0);
                 }
-                XppDel_DLWHMTelemetryPurchReceiptsList_construct xppDel_DLWHMTelemetryPurchReceiptsList_construct = constructList[num];
-                __constructExecutionCount.Pop();
-                __constructExecutionCount.Push(num + 1);
-                return xppDel_DLWHMTelemetryPurchReceiptsList_construct(arg0);
+                XppDel_DLWHMTelemetryPurchReceiptsList_construct next = constructList[index];
+                handlerIndices.Pop();
+                handlerIndices.Push(index + 1);
+                return next(arg0);
             }
 
             [DebuggerHidden]
             public static DLWHMTelemetryType nextMetricType(DLWHMTelemetryPurchReceiptsList instance)
             {
-                if (__metricTypeExecutionCount == null || metricTypeList == null || __metricTypeExecutionCount.Count == 0)
+                Stack<int> handlerIndices = __metricTypeExecutionCount;
+                if (handlerIndices == null || metricTypeList == null || handlerIndices.Count == 0)
                 {
                     return metricTypeCore();
                 }
-                int num;
-                if ((num = __metricTypeExecutionCount.Peek()) >= metricTypeList.Count)
+                int index;
+                if ((index = handlerIndices.Peek()) >= metricTypeList.Count)
                 {
                     return metricTypeCore();
                 }
-                XppDel_DLWHMTelemetryPurchReceiptsList_metricType xppDel_DLWHMTelemetryPurchReceiptsList_metricType = metricTypeList[num];
-                __metricTypeExecutionCount.Pop();
-                __metricTypeExecutionCount.Push(num + 1);
-                return xppDel_DLWHMTelemetryPurchReceiptsList_metricType();
+                XppDel_DLWHMTelemetryPurchReceiptsList_metricType next = metricTypeList[index];
+                handlerIndices.Pop();
+                handlerIndices.Push(index + 1);
+                return next();
             }
 
             [DebuggerHidden]

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// The <c>DLWHMTelemetrySalesFreetextInvoice</c> class handles the logging of metrics for a Freetext Invoice.
     /// </summary>
-    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)(0))]
+    [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
     public sealed class DLWHMTelemetrySalesFreetextInvoice : DLWHMTelemetryBase
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

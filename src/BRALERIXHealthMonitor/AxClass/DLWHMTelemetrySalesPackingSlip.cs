@@ -359,7 +359,7 @@ namespace Dynamics.AX.Application
                 Dynamics.AX.Application.DLWHMConstants.CustAccount, this.salesTable.CustAccount);
                 this.addBaseProperty(
                 Dynamics.AX.Application.DLWHMConstants.SalesStatus, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.strfmt("%1", 
-                (object) this.salesTable.SalesStatus));
+                this.salesTable.SalesStatus));
                 this.addBaseProperty(
                 Dynamics.AX.Application.DLWHMConstants.DeliveryDate, 
                 Dynamics.AX.Application.DateTimeUtil.toStr(Microsoft.Dynamics.Ax.Xpp.CastHelper.DateToUtcdatetime(this.salesTable.DeliveryDate)));
