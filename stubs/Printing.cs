@@ -29,11 +29,11 @@ namespace Dynamics.AX.Application
 
     public class SrsPrintMgmtExecutionInfo : XppObjectBase
     {
-        private int documentId;
+        private string documentId = "";
 
-        public int parmDocumentId() { return this.documentId; }
+        public string parmDocumentId() { return this.documentId; }
 
-        public int parmDocumentId(int documentId) { return this.documentId = documentId; }
+        public string parmDocumentId(string documentId) { return this.documentId = documentId; }
     }
 
     public class SrsReportDataContract : XppObjectBase

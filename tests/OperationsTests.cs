@@ -26,7 +26,7 @@ namespace BRALERIXHealthMonitor.Tests
             controller.isInBatch(true);
             controller.parmReportContract().parmPrintSettings().printMedium(SRSPrintMediumType.Printer);
             SrsPrintMgmtExecutionInfo executionInfo = new SrsPrintMgmtExecutionInfo();
-            executionInfo.parmDocumentId(4);
+            executionInfo.parmDocumentId("CIV-000004");
             controller.parmReportContract().parmReportExecutionInfo(executionInfo);
             SysOperationStartResult result = SysOperationStartResult.NotStarted;
 
@@ -38,9 +38,10 @@ namespace BRALERIXHealthMonitor.Tests
             Assert.Equal("Yes", sent.Properties["Batch"]);
             Assert.Equal("Printer", sent.Properties["Destination"]);
             Assert.Equal("ScheduledBatch", sent.Properties["ExecutionMode"]);
-            Assert.Equal("4", sent.Properties["NumberOfOrdersPosted"]);
+            // Print management's execution info identifies the one document printed; its id is no count.
+            Assert.Equal("1", sent.Properties["NumberOfOrdersPosted"]);
 
-            // Without print management's execution info, one document is counted.
+            // Without print management's execution info, one document is counted too.
             controller.parmReportContract().parmReportExecutionInfo(null);
             Assert.Equal("1", send<DLWHMTelemetryReport>(() => controller.startOperation()).Properties["NumberOfOrdersPosted"]);
         }

@@ -77,9 +77,7 @@ namespace Dynamics.AX.Application
                 SysOperationStartResult startResult = SysOperationStartResult.NotStarted;
                 DLWHMTelemetryReport _telemetryReport = DLWHMTelemetryReport.construct(_this.reportName, CastHelper.ToBoolean(XppObjectBase.MakeReflectionCallOnObjectType(_this, "isInBatch", new object[0])), _printSettings, _this.executionMode);
                 startResult = SrsReportRunController.SrsReportRunControllerCoCHelper.__n5404df42a59105ff42b7dfec(_this);
-                SrsReportDataContract _srsReportDataContract = (SrsReportDataContract)XppObjectBase.MakeReflectionCallOnObjectType(_this, "getReportContract", new object[0]);
-                object _reportExecutionInfo = _srsReportDataContract.parmReportExecutionInfo();
-                int _numberOfDocuments = _reportExecutionInfo is SrsPrintMgmtExecutionInfo ? CastHelper.ObjectToInt(XppObjectBase.MakeReflectionCallOnObjectType(_reportExecutionInfo, "parmDocumentId", new object[0])) : 1;
+                int _numberOfDocuments = 1;
                 _telemetryReport.addRuntimeProperty(DLWHMConstants.NumberOfOrdersPosted, PredefinedFunctions.strfmt("%1", new object[] { _numberOfDocuments }));
                 _telemetryReport.processEvent(DLWHMConstants.PrintDocuments);
                 result = startResult;
